@@ -1,5 +1,4 @@
 using System;
-using M_TEsT;
 
 namespace AlvaTro
 {

@@ -373,7 +373,7 @@ namespace AlvaTro
             m_alignment = onoff;
             m_waku = waku;
         }
-        static public void Frame_setRectmax(double X, double Y, double W, double H, bool dspmode)
+        static public void Frame_setRectmax(double X, double Y, double W, double H, bool flg = false)
         {
             rectanglemax[0].X = (float)X;
             rectanglemax[0].Y = (float)Y;
@@ -398,7 +398,7 @@ namespace AlvaTro
             //2023.09.03
             void xxx()
             {
-                if (dspmode == true) Frame_Paint_bak(true);
+                if (flg == true) Frame_Paint_bak(true);
             }
             xxx();
 

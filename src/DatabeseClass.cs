@@ -5,21 +5,14 @@ using System.Data.SQLite;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Controls.Primitives;
 using System.Windows.Forms;
 using System.Windows.Media;
-using TRAC_CONFIG._11._pncControlSketch;
 using Application = System.Windows.Forms.Application;
 using Brush = System.Windows.Media.Brush;
 using Brushes = System.Windows.Media.Brushes;
-using HorizontalAlignment = System.Windows.HorizontalAlignment;
-using Label = System.Windows.Controls.Label;
 using MessageBox = System.Windows.Forms.MessageBox;
 using Path = System.IO.Path;
 using Point = System.Drawing.Point;
-using TextBox = System.Windows.Controls.TextBox;
-using UserControl = System.Windows.Controls.UserControl;
 
 namespace AlvaTro
 {
@@ -34,8 +27,8 @@ namespace AlvaTro
         [DllImport("user32.dll")]
         public static extern IntPtr SendMessage(HandleRef hWnd, int msg, IntPtr wParam, IntPtr lParam);
 
-        public static string m_SQLiteConnection;
-        public static bool sendcancel = false;
+        public enum LogMode { LOGMODE_NORMAL = 0, LOGMODE_WAKU = 11 }
+
 
 
         /// <summary>
@@ -133,7 +126,7 @@ namespace AlvaTro
         /// <param name="g_mode">0:read  1:write</param>
         /// <param name="setfile">addr file name</param>
         /// <returns></returns>
-        public static int ReadAllData(int g_mode, string setfile)
+        public static int ReadAllData(int g_mode, string setfile = "")
         {
             WriteMSG("ReadAllData(s)", 1);
             // When TaminalFlg is set nothing is read or written and 1 is returned, and sendcancel

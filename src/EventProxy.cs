@@ -6,7 +6,6 @@ using AlvaTro;
 using System.Runtime.CompilerServices;
 using LiveCharts;
 using LiveCharts.Wpf;
-using System.Windows.Controls;
 using PdfSharp;
 using PdfSharp.Fonts;
 using MigraDoc;
@@ -35,13 +34,13 @@ namespace AlvaTro
         /// Raising with no subscriber is a silent no-op, so a notice sent before any form
         /// subscribes is lost.
         /// </summary>
-        public static void CallSetOfflineEvent(bool setd, int mode) //SetOfflineイベントハンドラ
+        public static void CallSetOfflineEvent(bool TrigerCheck, int mode = 0) //SetOfflineイベントハンドラ
         {
             // The null check and the call read the static event separately, so an unsubscribe
             // between them could leave a null delegate to invoke.
             if (SetOfflineEvent != null)
             {
-                SetOfflineEvent(setd, mode);
+                SetOfflineEvent(TrigerCheck, mode);
             }
         }
         /// <summary>

@@ -971,23 +971,23 @@ namespace AlvaTro
         /// <summary>
         /// テーブルロック
         /// </summary>
-        public void Tabl_lock(bool tmode)
+        public void Tabl_lock(bool b2)
         {
             if (_uc_panel != null)
             {
                 // Only _uc_panel is checked; Settings and TableFrame are assumed to exist.
-                _uc_panel.Settings.TableFrame.Tablelock(tmode);
+                _uc_panel.Settings.TableFrame.Tablelock(b2);
             }
         }
 
         /// <summary>
         /// エリアロック
         /// </summary>
-        public void Roi_lock(bool tmode)
+        public void Roi_lock(bool b2)
         {
             if (_uc_panel != null)
             {
-                _uc_panel.Settings.SyoriFrame.Roilock(tmode);
+                _uc_panel.Settings.SyoriFrame.Roilock(b2);
             }
         }
 

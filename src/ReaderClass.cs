@@ -22,6 +22,8 @@ namespace AlvaTro
 
         public static string ipOrHost = "192.168.209.10"; //ServerIP
         public static int port = 27110; //ServerPort
+        public const int TimeOut = 3000;      //コマンド応答待ち(ms)
+        public const int TimeOut_Mini = 1500; //短いコマンド応答待ち(ms)
         public static event ReceiveEventHandler OnReceiveData;
 
         public static event DisconnectedEventHandler OnDisconnected;
@@ -1257,7 +1259,7 @@ namespace AlvaTro
             return true;
         }
 
-        public static string Commandsend(string sendMsg, int settimeout, string endchk, string endchk2 = "")
+        public static string Commandsend(string sendMsg, int settimeout, string endchk = "", string endchk2 = "")
         {
             if (SingletonModel.Instance.offline)
             {
@@ -2469,7 +2471,7 @@ namespace AlvaTro
             return resMsg;
         }
 
-        public static string Imagesend(string sendMsg, int settimeout, string endchk)
+        public static string Imagesend(string sendMsg, int settimeout, string endchk = "")
         {
             if (SingletonModel.Instance.offline)
             {

@@ -76,6 +76,8 @@ namespace AlvaTro
         public int dsp_gamen_m { get; set; }
         public int DatPort { get; set; }//シーケンスPLC
         public bool sancsFlg { get; set; }//計測単位
+        public bool alvitecFlg { get; set; }
+        public bool syranexFlg { get; set; }
         public int languagemode { get; set; }//言語モード
         public int activegamen { get; set; }//稼働状況グラフ起動画面No
         public int encodingmode { get; set; }//文字コードモード
@@ -150,13 +152,13 @@ namespace AlvaTro
         public bool IPnewmode { get; set; } = true;
         public bool IPnewmodem { get; set; } = true;
         /// <summary>
-        /// A double, while ZoomImg2 is an int; code that moves values between the two will
-        /// truncate.
+        /// A double, while ZoomImg2 is a float; code that moves values between the two will
+        /// round.
         /// </summary>
         public double ZoomImg { get; set; } = 1;//初期1~4
         public int edittableno { get; set; } = 1;
         public bool wakudsp2 { get; set; } = true;
-        public int ZoomImg2 { get; set; } = 1;//初期1~4
+        public float ZoomImg2 { get; set; } = 1;//初期1~4
         public int maxline { get; set; } = 1000;
         /// <summary>
         /// SpecialFolder.Personal is the user's Documents folder; all four save paths start there
@@ -183,5 +185,13 @@ namespace AlvaTro
         public int _TestM { get; set; }
         public bool _backupImage { get; set; }
         public bool _ImageMake { get; set; }
+
+        public enum MNType { MNType_Simple = 0, MNType_Professional = 1 }
+        public static class MachineMode { public const int MACROSCOPE = 1; }
+        public enum ModeFlag { VIEW = 3 }
+        public enum Offlinemode { Offlinemode_Real = 0 }
+        public enum WAKU_Type { CC = 2 }
+        /// <summary>UserControl_ImageDisplay's tab pages, in the order its designer adds them.</summary>
+        public enum TabNames { Achieve, Tuning, Position, Dianogosis, ROI_setting, ID_code, OCR, Recovery, Rajikon, OCR_setting, OCR_test, Inspection_design, minilight, lightSetting, intensity }
     }
 }

@@ -168,10 +168,10 @@ namespace AlvaTro
 
                     //190603
                     string shuttA;
-                    shuttA = DatabeseClass.GetFCSAREA(1);
+                    shuttA = DatabeseClass.GetFCSAREA(1).ToString();
 
                     //2019/06/03──────────────────────────────────────>
-                    shuttA = DatabeseClass.SetFCSAREA(shuttA, 1);
+                    shuttA = DatabeseClass.SetFCSAREA(int.Parse(shuttA), 1);
                     string sendstr = "FCSAREA=" + shuttA;
                     DatabeseClass.WriteMSG("2021.12.20:明るさ調整データ登録(retdat)：" + shuttA, 10);
                     // The area setting waits 1000 ms, while each FCSDIST send below waits 25000

@@ -214,7 +214,7 @@ namespace AlvaTro
         /// 現在の倍率を取得する
         /// </summary>
         /// <param name="msgdsp">0:フィールド倍率、読み取り倍率のデフォルト設定を行う。1:フィールド倍率、読み取り倍率の表示を確認し設定する。</param>
-        private void Calc_Distance2(int msgdsp)
+        private void Calc_Distance2(int msgdsp = 0)
         {
 
             //システム内部イベントによる発生の場合、処理を行わない。

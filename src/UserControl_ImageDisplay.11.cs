@@ -1,6 +1,3 @@
-using ConfigData;
-using ConfigModel;
-using ConfigRepository;
 using System;
 using System.Windows.Forms;
 using System.Drawing;

@@ -121,7 +121,7 @@ namespace AlvaTro
                                 Flag_Reading = false;
                                 EndThread();
                                 Flag_Live = false;
-                                Button_Single_set(9, b2: true);
+                                Button_Single_set(9, true);
                                 if (_main_window != null)
                                 {
                                     _main_window.Tabl_lock(b2: true);
@@ -156,7 +156,7 @@ namespace AlvaTro
                                         Flag_Reading = false;
                                         EndThread();
                                         Flag_Live = false;
-                                        Button_Single_set(9, b2: true);
+                                        Button_Single_set(9, true);
                                         if (_main_window != null)
                                         {
                                             _main_window.Tabl_lock(b2: true);
@@ -231,7 +231,7 @@ namespace AlvaTro
                                         Flag_Reading = false;
                                         EndThread();
                                         Flag_Live = false;
-                                        Button_Single_set(9, b2: true);
+                                        Button_Single_set(9, true);
                                         if (_main_window != null)
                                         {
                                             _main_window.Tabl_lock(b2: true);
@@ -268,7 +268,7 @@ namespace AlvaTro
                                     {
                                         Flag_Reading = false;
                                         Flag_Live = false;
-                                        Button_Single_set(9, b2: true);
+                                        Button_Single_set(9, true);
                                         if (_main_window != null)
                                         {
                                             _main_window.Tabl_lock(b2: true);
@@ -914,7 +914,7 @@ namespace AlvaTro
                                     {
                                         Flag_Reading = false;
                                         Flag_Live = false;
-                                        Button_Single_set(9, b2: true);
+                                        Button_Single_set(9, true);
                                         if (_main_window != null)
                                         {
                                             _main_window.Tabl_lock(b2: true);

@@ -1009,7 +1009,7 @@ namespace AlvaTro
         /// Mode 0 also resets the counters and empties the result grids. Any other mode clears only
         /// the chart series and the x position.
         /// </summary>
-        private void cleardat(int mode)
+        private void cleardat(int mode = 0)
         {
             if (mode == 0)
             {

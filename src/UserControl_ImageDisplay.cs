@@ -361,11 +361,11 @@ namespace AlvaTro
 			DatabeseClass.m_zoom_scale2 = 1f;
 			DatabeseClass.m_zoom_mode = true;
 			DatabeseClass.m_alignment = false;
-			DatabeseClass.Frame_Polygon(flg: false);
+			DatabeseClass.Frame_Polygon(false);
 			DatabeseClass.Frame_setscale(1f);
-			DatabeseClass.Frame_Events(pictureBox1, pictureBox3, kasane: true);
+			DatabeseClass.Frame_Events(pictureBox1, pictureBox3, true);
 			DatabeseClass.EnableDoubleBuffering(pictureBox3);
-			DatabeseClass.Frame_visible(b: true);
+			DatabeseClass.Frame_visible(true);
 			DatabeseClass.Frame_zoom_f2(panel2, pictureBox1);
 		}
 

@@ -242,12 +242,12 @@ namespace AlvaTro
             textBox2.Text = Numeric_cellSize2.Value.ToString("F3");
             textBox3.Text = Numeric_ketsuzo2.Value.ToString("F1");
 
-            read_str = DatabeseClass.GetFCSDIST();
+            read_str = DatabeseClass.GetFCSDIST().ToString();
 
 
             // textBox1 is filled from the control after this call, so it shows what the control
             // accepted, not the raw device string.
-            DatabeseClass.Chk_object_N(numericUpDown1, read_str);
+            DatabeseClass.Chk_object_N(numericUpDown1, int.Parse(read_str));
             textBox1.Text = numericUpDown1.Value.ToString();
 
 

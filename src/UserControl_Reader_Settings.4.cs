@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using static AlvaTro.DatabeseClass;
 
 using System.Text.RegularExpressions;
-using System.Windows.Media.Animation;
 using AlvaTro.Properties;
 using Microsoft.Win32;
 

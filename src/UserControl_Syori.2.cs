@@ -675,11 +675,11 @@ namespace AlvaTro
                 // テーブルコピー------------------
                 //ブロックサイズ
                 i = DatabeseClass.GetROIBINBLOCK(area_num);
-                strRet = DatabeseClass.SetROIBINBLOCK(save_func_no, i);
+                DatabeseClass.SetROIBINBLOCK(save_func_no, i);
 
                 // ロジック種類 画像タイプ
                 i = DatabeseClass.GetROCMODE(area_num);
-                strRet = DatabeseClass.SetROCMODE(save_func_no, i);
+                DatabeseClass.SetROCMODE(save_func_no, i);
 
                 //フィルタの強度
                 i = DatabeseClass.GetROIBLUR(area_num);

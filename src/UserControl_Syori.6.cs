@@ -1,5 +1,3 @@
-using AlvaTro.trtrt;
-using AlvaTro.Yohan;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -8,8 +8,6 @@ using System.Linq;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
-using AlvaTro.Commlog;
-using AlvaTro.Table_Connection;
 using static AlvaTro.Window_Connection_Register;
 using System.Data.Common;
 using System.Data.SQLite;

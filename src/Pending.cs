@@ -1,0 +1,1079 @@
+// TEMPORARY: placeholders so that all of src/ compiles while the missing classes, designer
+// fields and handlers are written. Each later issue moves what it makes real out of this file;
+// no job or test runs through anything here. Delete this file once it is empty.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace AlvaTro.Views { internal class PendingViews { } }
+namespace AlvaTro.Database1DataSet1TableAdapters
+{
+    public partial class Table_testTableAdapter : System.ComponentModel.Component { public bool ClearBeforeFill { get; set; } }
+    public partial class Table_test2TableAdapter : System.ComponentModel.Component { public bool ClearBeforeFill { get; set; } }
+}
+
+namespace AlvaTro
+{
+    public partial class Database1DataSet1 : System.Data.DataSet { }
+    public partial class UserControl_Settings { }
+    public partial class Window_Connection_Register : Form
+    {
+        public dynamic GetDatPort(params object[] a) { throw new NotImplementedException(); }
+        public dynamic GetImgPort(params object[] a) { throw new NotImplementedException(); }
+        public dynamic GetIpAdd(params object[] a) { throw new NotImplementedException(); }
+        public dynamic GetName(params object[] a) { throw new NotImplementedException(); }
+        public dynamic GetRusult(params object[] a) { throw new NotImplementedException(); }
+        public dynamic SetDatPort(params object[] a) { throw new NotImplementedException(); }
+        public dynamic SetImgPort(params object[] a) { throw new NotImplementedException(); }
+        public dynamic SetIpAdd(params object[] a) { throw new NotImplementedException(); }
+        public dynamic SetName(params object[] a) { throw new NotImplementedException(); }
+    }
+    public partial class Poptext : Form
+    {
+        public Poptext(MainWindow m, string text, bool mode) { }
+        public dynamic Popclose(params object[] a) { throw new NotImplementedException(); }
+        public dynamic settime(params object[] a) { throw new NotImplementedException(); }
+    }
+    public partial class SplashForm : Form { }
+    public partial class Switch : Panel
+    {
+        public Switch(bool b) { }
+        public dynamic Button_Change(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Button_State(params object[] a) { throw new NotImplementedException(); }
+        public dynamic button1;
+    }
+    public partial class UserControl_Cyclebuffer : UserControl
+    {
+        public UserControl_Cyclebuffer(MainWindow m) { }
+    }
+    public partial class UserControl_List_InspectionArea : UserControl
+    {
+        public dynamic Initialize_Array(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Initialize_Array_DatabeseUPDT(params object[] a) { throw new NotImplementedException(); }
+    }
+    public partial class UserControl_List_Table : UserControl
+    {
+        public UserControl_List_Table(MainWindow m) { }
+        public dynamic Initialize_Array_DatabeseUPDT(params object[] a) { throw new NotImplementedException(); }
+    }
+    public partial class UserControl_Panel : UserControl
+    {
+        public UserControl_Panel(MainWindow m) { }
+        public dynamic Change_Panel(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Enable_Change(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Form_Size_Change(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Form_Size_ChangeEnd(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Get_Flow_Obj(params object[] a) { throw new NotImplementedException(); }
+        public dynamic ImageDisplay;
+        public dynamic Loop_Change(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Loop_Cls(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Loop_Get(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Settings;
+        public dynamic UserControl_Panel_close(params object[] a) { throw new NotImplementedException(); }
+        public dynamic data_Change(params object[] a) { throw new NotImplementedException(); }
+        public dynamic data_tblChange(params object[] a) { throw new NotImplementedException(); }
+        public dynamic table_tabcheng(params object[] a) { throw new NotImplementedException(); }
+    }
+    public partial class UserControl_Reader_Frame : UserControl
+    {
+        public UserControl_Reader_Frame(MainWindow m) { }
+        public dynamic Form_Size_Change(params object[] a) { throw new NotImplementedException(); }
+        public dynamic UserControl_Reader_Frame_close(params object[] a) { throw new NotImplementedException(); }
+        public dynamic data_Change(params object[] a) { throw new NotImplementedException(); }
+        public dynamic data_UPDT(params object[] a) { throw new NotImplementedException(); }
+        public dynamic mult_Change(params object[] a) { throw new NotImplementedException(); }
+    }
+    public partial class UserControl_Setup : UserControl
+    {
+        public UserControl_Setup(MainWindow m) { }
+    }
+    public partial class UserControl_TestMode : UserControl
+    {
+        public UserControl_TestMode(MainWindow m) { }
+    }
+    public partial class Window_Firmware_Update : Form
+    {
+        public dynamic Get_TextBox_Folder_Path(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Set_TextBox_Folder_Path(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Set_TextBox_Log_Apend(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Set_button_enabled(params object[] a) { throw new NotImplementedException(); }
+    }
+    public partial class ButtonTextCustomizableMessageBox : Form
+    {
+        public ButtonTextCustomizableMessageBox(params object[] a) { }
+    }
+    public partial class Error_Correction : Form
+    {
+        public Error_Correction(params object[] a) { }
+    }
+    public partial class ImagVewForm2 : Form
+    {
+        public ImagVewForm2(params object[] a) { }
+    }
+    public partial class PMList : Form
+    {
+        public PMList(params object[] a) { }
+    }
+    public partial class UserControl_Syori_Mask_Setting : UserControl
+    {
+        public UserControl_Syori_Mask_Setting(params object[] a) { }
+    }
+    public partial class Window_About_Config : Form
+    {
+        public Window_About_Config(params object[] a) { }
+    }
+    public partial class Window_About_Opencv : Form
+    {
+        public Window_About_Opencv(params object[] a) { }
+    }
+    public partial class Window_AutoAdjust_Succeeded : Form
+    {
+        public Window_AutoAdjust_Succeeded(params object[] a) { }
+    }
+    public partial class Window_AutoAdjust_msg : Form
+    {
+        public Window_AutoAdjust_msg(params object[] a) { }
+    }
+    public partial class Window_Encoder_Setting : Form
+    {
+        public Window_Encoder_Setting(params object[] a) { }
+    }
+    public partial class Window_Image_Preprocessing : Form
+    {
+        public Window_Image_Preprocessing(params object[] a) { }
+    }
+    public partial class Window_Image_Preprocessing2 : Form
+    {
+        public Window_Image_Preprocessing2(params object[] a) { }
+    }
+    public partial class Window_Image_Preprocessing3 : Form
+    {
+        public Window_Image_Preprocessing3(params object[] a) { }
+    }
+    public partial class Window_Image_Preprocessing4 : Form
+    {
+        public Window_Image_Preprocessing4(params object[] a) { }
+    }
+    public partial class Window_ROI_M : Form
+    {
+        public Window_ROI_M(params object[] a) { }
+    }
+    public partial class Window_ROI_set : Form
+    {
+        public Window_ROI_set(params object[] a) { }
+    }
+    public partial class Window_Selection : Form
+    {
+        public Window_Selection(params object[] a) { }
+    }
+    public partial class Window_Simulation : Form
+    {
+        public Window_Simulation(params object[] a) { }
+    }
+    public partial class Window_Trapezoid_Correction : Form
+    {
+        public Window_Trapezoid_Correction(params object[] a) { }
+    }
+    public partial class Window_msg : Form
+    {
+        public Window_msg(params object[] a) { }
+    }
+    public partial class Windows_OCR_set : Form
+    {
+        public Windows_OCR_set(params object[] a) { }
+    }
+    public partial class UserControl_Settings2
+    {
+        class TabPageInfo { public TabPageInfo(TabPage page, bool v) { } }
+        class TabPageInfo2 { public TabPageInfo2(TabPage page, bool v) { } }
+    }
+    public partial class ButtonTextCustomizableMessageBox
+    {
+        public dynamic ButtonText;
+    }
+    public partial class Window_Image_Preprocessing
+    {
+        public dynamic Load_BMP(params object[] a) { throw new NotImplementedException(); }
+    }
+    public partial class Window_About_Config
+    {
+        public dynamic Hidden_Mode_State(params object[] a) { throw new NotImplementedException(); }
+    }
+    public partial class Window_msg
+    {
+        public dynamic Get_chk(params object[] a) { throw new NotImplementedException(); }
+        public dynamic set_btnmsg(params object[] a) { throw new NotImplementedException(); }
+        public dynamic set_chk(params object[] a) { throw new NotImplementedException(); }
+        public dynamic set_ichi(params object[] a) { throw new NotImplementedException(); }
+        public dynamic set_msg(params object[] a) { throw new NotImplementedException(); }
+        public dynamic set_size(params object[] a) { throw new NotImplementedException(); }
+    }
+    public partial class Window_ROI_set
+    {
+        public dynamic get_roi(params object[] a) { throw new NotImplementedException(); }
+        public dynamic get_tbl(params object[] a) { throw new NotImplementedException(); }
+        public dynamic ret_roi(params object[] a) { throw new NotImplementedException(); }
+    }
+    public partial class Windows_OCR_set
+    {
+        public dynamic GetText(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Getclose(params object[] a) { throw new NotImplementedException(); }
+        public dynamic SetText(params object[] a) { throw new NotImplementedException(); }
+    }
+    public partial class ImagVewForm2
+    {
+        public dynamic Get_OK_Clicked(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Getmaxval(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Setmaxval(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Setrealval(params object[] a) { throw new NotImplementedException(); }
+    }
+    public partial class Window_Image_Preprocessing2
+    {
+        public dynamic Get_OK_Clicked(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Load_BMP(params object[] a) { throw new NotImplementedException(); }
+        public dynamic SET_MODE(params object[] a) { throw new NotImplementedException(); }
+    }
+    public partial class Window_Image_Preprocessing4
+    {
+        public dynamic Get_OK_Clicked(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Load_BMP(params object[] a) { throw new NotImplementedException(); }
+    }
+    public partial class Window_Trapezoid_Correction
+    {
+        public dynamic Get_OK_Flag(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Get_Pos(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Load_BMP(params object[] a) { throw new NotImplementedException(); }
+    }
+    public partial class Window_Image_Preprocessing3
+    {
+        public dynamic Get_OK_Clicked(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Load_BMP(params object[] a) { throw new NotImplementedException(); }
+    }
+    public partial class UserControl_Syori_Mask_Setting
+    {
+        public dynamic MaskNums;
+        public dynamic ShowDialog(params object[] a) { throw new NotImplementedException(); }
+    }
+    public partial class ButtonTextCustomizableMessageBox
+    {
+        public DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) { throw new NotImplementedException(); }
+    }
+    public partial class UserControl_Home : UserControl { }
+    public static partial class Util
+    {
+        public static void SW_Ini(ref Switch sw, ref Panel panel, bool state) { throw new NotImplementedException(); }
+    }
+    public partial class UserControl_Flow
+    {
+        public dynamic AutoTestOff(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Button_Adjust_Brightness2;
+        public dynamic Button_Adjust_Brightness_2m;
+        public dynamic Button_Adjust_Brightness_3m;
+        public dynamic Button_Adjust_Brightness_5m;
+        public dynamic Button_Roi_Setting_m;
+        public dynamic Button_Shutter_Calc;
+        public dynamic Button_autoset_focas2;
+        public dynamic Button_autoset_focas_2m;
+        public dynamic Button_autoset_focas_3m;
+        public dynamic Button_autoset_focas_5m;
+        public dynamic Check_area;
+        public dynamic Check_height;
+        public dynamic Check_range;
+        public dynamic ComboBox_Shutter;
+        public dynamic ComboBox_Shutter_2m;
+        public dynamic ComboBox_Shutter_3m;
+        public dynamic ComboBox_Shutter_5m;
+        public dynamic Flag_Aout;
+        public dynamic Flag_umu;
+        public dynamic GUIbutton1;
+        public dynamic GUIbutton2;
+        public dynamic GUIbutton4;
+        public dynamic Help_Alim_m1;
+        public dynamic Help_Alim_m2;
+        public dynamic Help_Aout;
+        public dynamic Help_Aout_3m;
+        public dynamic Help_Aout_m;
+        public dynamic Help_Custom;
+        public dynamic Help_Foucs;
+        public dynamic Help_Foucs_3m;
+        public dynamic Help_Foucs_4m;
+        public dynamic Help_Live;
+        public dynamic Help_Live_3m;
+        public dynamic Help_Live_4m;
+        public dynamic Help_Taget;
+        public dynamic Help_Test;
+        public dynamic Help_Test_4m;
+        public dynamic Help_Test_m;
+        public dynamic Help_ocr;
+        public PictureBox Help_roi_m;
+        public dynamic Help_save;
+        public dynamic Help_save_3m;
+        public dynamic Help_sime1;
+        private void InitializeComponent() { }
+        public dynamic Label_Ai_Dist_Max;
+        public dynamic Label_Ai_Dist_Min;
+        public dynamic Label_Blob_Dist_Max;
+        public dynamic Label_Blob_Dist_Min;
+        public dynamic Label_Ocr_Dist_Max;
+        public dynamic Label_Ocr_Dist_Min;
+        public dynamic Label_Symbol_Dist_Max;
+        public dynamic Label_Symbol_Dist_Min;
+        public dynamic MAX_DEFECTS;
+        public dynamic MAX_ROI;
+        public dynamic Numeric_Ai_Read_Dist;
+        public dynamic Numeric_Blob_Read_Dist;
+        public dynamic Numeric_Blob_ShootRange_Height;
+        public dynamic Numeric_Blob_ShootRange_Width;
+        public dynamic Numeric_Ocr_Read_Dist;
+        public dynamic Numeric_Ocr_ShootRange_Width;
+        public dynamic Numeric_Ocr_ShootRange_height;
+        public dynamic Numeric_Symbol_Read_Dist;
+        public dynamic Numeric_symbol_cellSize;
+        public dynamic SIMbutton1;
+        public dynamic SIMbutton2;
+        public dynamic SIMbutton3;
+        public dynamic SIMbutton4;
+        public dynamic Studybutton1;
+        public dynamic Studybutton1_CL;
+        public dynamic Studybutton1_OK;
+        public dynamic Studybutton2;
+        public dynamic _main;
+        public dynamic _tabControl;
+        public dynamic _tabPageInfos;
+        public dynamic _uc_additional_info;
+        public dynamic _uc_reader_settings;
+        public dynamic alignment_button1;
+        public dynamic alignment_button2;
+        public dynamic alignment_checkBox1;
+        public dynamic alignment_checkBox2;
+        public dynamic aouttest_main(params object[] a) { throw new NotImplementedException(); }
+        public dynamic bukapwakudsp(params object[] a) { throw new NotImplementedException(); }
+        public dynamic button11;
+        public dynamic button4;
+        public dynamic button6;
+        public dynamic button_FLASH;
+        public dynamic button_FLASH_2m;
+        public dynamic button_aoutsetting;
+        public dynamic button_aoutsetting_3m;
+        public dynamic button_aoutsetting_m;
+        public dynamic button_aouttest;
+        public dynamic button_aouttest_3m;
+        public dynamic button_aouttest_4m;
+        public dynamic button_aouttest_5m;
+        public dynamic button_aouttest_6m;
+        public dynamic button_aouttest_m;
+        public dynamic button_save_3m;
+        public dynamic button_save_4m;
+        public dynamic button_save_5m;
+        public dynamic button_save_6m;
+        public dynamic checkBox1;
+        public dynamic checkBox12;
+        public dynamic checkBox16;
+        public dynamic checkBox_Ai_Current_Focus_Using;
+        public dynamic checkBox_Blob_Current_Focus_Using;
+        public dynamic checkBox_FC;
+        public dynamic checkBox_Ocr_Current_Focus_Using;
+        public dynamic checkBox_Symbol_Current_Focus_Using;
+        public dynamic checkBox_TOF;
+        public dynamic checkBox_TOF_2m;
+        public dynamic checkBox_TOF_3m;
+        public dynamic check_ROI1;
+        public dynamic check_ROI2;
+        public dynamic cheng_bulobuemode;
+        public dynamic cheng_sinbolemode;
+        public dynamic comboBox1;
+        public dynamic comboBox2;
+        public dynamic comboBox3;
+        public dynamic comboBox4;
+        public dynamic comboBox5;
+        public dynamic comboBox6;
+        public dynamic comboBoxPYRAMID1;
+        public dynamic comboBoxPYRAMID2;
+        public dynamic comboBoxPYRAMID3;
+        public dynamic components;
+        public dynamic groupBox4;
+        public dynamic groupBox6;
+        public dynamic is_window_roi_m_displayed;
+        public dynamic is_window_selection_displayed;
+        public dynamic is_window_simulation_displayed;
+        public dynamic label107;
+        public dynamic label108;
+        public dynamic label84;
+        public dynamic label85;
+        public dynamic led_msg;
+        public dynamic listBox1;
+        public dynamic m_SelectedIndex;
+        public dynamic memroi;
+        public dynamic memtbl;
+        public dynamic numericUpDown10;
+        public dynamic numericUpDown11;
+        public dynamic numericUpDown12;
+        public dynamic numericUpDown13;
+        public dynamic numericUpDown14;
+        public dynamic numericUpDown15;
+        public dynamic numericUpDown16;
+        public dynamic numericUpDown18;
+        public dynamic numericUpDown19;
+        public dynamic numericUpDown22;
+        public dynamic numericUpDown23;
+        public dynamic numericUpDown24;
+        public dynamic numericUpDown25;
+        public dynamic numericUpDown26;
+        public dynamic numericUpDown27;
+        public dynamic numericUpDown28;
+        public dynamic numericUpDown3;
+        public dynamic numericUpDown36;
+        public dynamic numericUpDown37;
+        public dynamic numericUpDown38;
+        public dynamic numericUpDown39;
+        public dynamic numericUpDown4;
+        public dynamic numericUpDown40;
+        public dynamic numericUpDown41;
+        public dynamic numericUpDown42;
+        public dynamic numericUpDown43;
+        public dynamic numericUpDown44;
+        public dynamic numericUpDown45;
+        public dynamic numericUpDown49;
+        public dynamic numericUpDown5;
+        public dynamic numericUpDown50;
+        public dynamic numericUpDown51;
+        public dynamic numericUpDown52;
+        public dynamic numericUpDown54;
+        public dynamic numericUpDown55;
+        public dynamic numericUpDown56;
+        public dynamic numericUpDown57;
+        public dynamic numericUpDown58;
+        public dynamic numericUpDown59;
+        public dynamic numericUpDown6;
+        public dynamic numericUpDown7;
+        public dynamic numericUpDown8;
+        public dynamic numericUpDown9;
+        public dynamic panel1;
+        public dynamic panel10;
+        public dynamic panel11;
+        public dynamic panel12;
+        public dynamic panel14;
+        public dynamic panel15;
+        public dynamic panel16;
+        public dynamic panel17;
+        public dynamic panel18;
+        public dynamic panel2;
+        public dynamic panel20;
+        public dynamic panel21;
+        public dynamic panel22;
+        public dynamic panel24;
+        public dynamic panel25;
+        public dynamic panel26;
+        public dynamic panel42;
+        public dynamic panel46;
+        public dynamic panel47;
+        public dynamic panel48;
+        public dynamic panel49;
+        public dynamic panel5;
+        public dynamic panel50;
+        public dynamic panel53;
+        public dynamic panel55;
+        public dynamic panel59;
+        public dynamic panel60;
+        public dynamic panel7;
+        public dynamic panel8;
+        public dynamic panel9;
+        public dynamic pictureBox2;
+        public dynamic pictureBox3;
+        public dynamic pictureBox4;
+        public dynamic pictureBox4_m;
+        public dynamic radioButton1;
+        public dynamic radioButton10;
+        public dynamic radioButton11;
+        public dynamic radioButton12;
+        public dynamic radioButton14;
+        public dynamic radioButton2;
+        public dynamic radioButton20;
+        public dynamic radioButton3;
+        public dynamic radioButton7;
+        public byte[] srcData;
+        public dynamic svpm1;
+        public dynamic svpm2;
+        public dynamic svpm3;
+        public dynamic svpm4;
+        public dynamic tabControl1;
+        public dynamic textBox23;
+        public dynamic textBox25;
+        public dynamic toolTip1;
+        public dynamic toolTip2;
+        public dynamic umu_panel;
+        public dynamic umuback;
+        public dynamic window_roi_m;
+        public dynamic window_selection;
+        public dynamic window_simulation;
+    }
+    public partial class UserControl_ImageDisplay
+    {
+        public static bool AddCommandQueue(string command) { throw new NotImplementedException(); }
+        public dynamic Button_Close;
+        public dynamic Button_Continue;
+        public dynamic Button_Live;
+        public dynamic Button_Send;
+        public dynamic Button_Single;
+        public dynamic Button_TableLoop;
+        public dynamic Button_TableLoop_save;
+        public dynamic ChangeTabPageVisible(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Flag_Auto_Adjustment;
+        public dynamic Flag_Continue_Reading;
+        public dynamic Flag_FOUCS;
+        public dynamic Flag_LED;
+        public dynamic Flag_Live;
+        public dynamic Flag_Reading;
+        public dynamic Flag_TEST;
+        public dynamic Flag_UMOCR;
+        public dynamic Flag_WAKU;
+        public dynamic Help_Taget;
+        public dynamic Imag_foucs(params object[] a) { throw new NotImplementedException(); }
+        private void InitializeComponent() { }
+        public dynamic MAX_QUE;
+        public dynamic ROI_B1;
+        public dynamic ROI_B10;
+        public dynamic ROI_B11;
+        public dynamic ROI_B12;
+        public dynamic ROI_B13;
+        public dynamic ROI_B14;
+        public dynamic ROI_B15;
+        public dynamic ROI_B16;
+        public dynamic ROI_B17;
+        public dynamic ROI_B18;
+        public dynamic ROI_B19;
+        public dynamic ROI_B2;
+        public dynamic ROI_B20;
+        public dynamic ROI_B3;
+        public dynamic ROI_B4;
+        public dynamic ROI_B5;
+        public dynamic ROI_B6;
+        public dynamic ROI_B7;
+        public dynamic ROI_B8;
+        public dynamic ROI_B9;
+        public dynamic ROI_S1;
+        public dynamic ROI_S10;
+        public dynamic ROI_S11;
+        public dynamic ROI_S12;
+        public dynamic ROI_S13;
+        public dynamic ROI_S14;
+        public dynamic ROI_S15;
+        public dynamic ROI_S16;
+        public dynamic ROI_S17;
+        public dynamic ROI_S18;
+        public dynamic ROI_S19;
+        public dynamic ROI_S2;
+        public dynamic ROI_S20;
+        public dynamic ROI_S3;
+        public dynamic ROI_S4;
+        public dynamic ROI_S5;
+        public dynamic ROI_S6;
+        public dynamic ROI_S7;
+        public dynamic ROI_S8;
+        public dynamic ROI_S9;
+        public dynamic Realease(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Stop_read(params object[] a) { throw new NotImplementedException(); }
+        public dynamic TBLOOP_END;
+        public dynamic TabPageManager(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Visibility;
+        public dynamic ZoomEnd2(params object[] a) { throw new NotImplementedException(); }
+        public dynamic _form;
+        public dynamic _formWindowState;
+        public dynamic _main_window;
+        public dynamic _tabControl;
+        public dynamic _tabPageInfos;
+        public dynamic _window_autoAdjust_succeeded;
+        public dynamic _window_autoadjust_msg;
+        public dynamic _window_error_correction;
+        public dynamic add_comboBox;
+        public dynamic aoutendflg;
+        public dynamic button2;
+        public dynamic canvas;
+        public dynamic cartesianChart1;
+        public dynamic checkBox1;
+        public dynamic checkBox2;
+        public dynamic checkBoxImgdsp;
+        public dynamic checktbl0;
+        public dynamic clearbutton;
+        public dynamic clearbutton_ocr;
+        public dynamic clearbutton_pm;
+        public dynamic clearbutton_umu;
+        public ComboBox comboBox1;
+        public ComboBox comboBox2;
+        public dynamic comboBox_Detail;
+        public dynamic comboBox_emphasis;
+        public dynamic components;
+        public dynamic dataGridView1;
+        public dynamic dataGridView2;
+        public dynamic dataGridView3;
+        public dynamic dataGridView4;
+        public dynamic dataGridView5;
+        public dynamic double_click_x;
+        public dynamic double_click_y;
+        public dynamic errcorrectbutton;
+        public dynamic flowLayoutPanel1;
+        public dynamic flowLayoutPanel6;
+        public dynamic foucschek;
+        public dynamic g;
+        public dynamic label1;
+        public dynamic label10;
+        public dynamic label11;
+        public dynamic label12;
+        public dynamic label13;
+        public dynamic label14;
+        public dynamic label15;
+        public dynamic label16;
+        public dynamic label17;
+        public dynamic label2;
+        public dynamic label5;
+        public dynamic label6;
+        public dynamic label7;
+        public dynamic label8;
+        public dynamic label_data;
+        public dynamic label_data2;
+        public dynamic m_QpDspFlg;
+        public dynamic m_gmode;
+        public dynamic m_maxcunt;
+        public dynamic m_maxcunt_ocr;
+        public dynamic m_maxcunt_pm;
+        public dynamic m_maxcunt_umu;
+        public LiveCharts.SeriesCollection m_series;
+        public dynamic m_x;
+        public dynamic panel2;
+        public dynamic panel3;
+        public dynamic panel_when_inspection_area_setting;
+        public dynamic pictureBox1;
+        public dynamic pictureBox3;
+        public dynamic running;
+        public dynamic running_foucs;
+        public dynamic savebutton;
+        public dynamic savebutton_ocr;
+        public dynamic savebutton_pm;
+        public dynamic savebutton_umu;
+        public TabControl tabControl1;
+        private void tabControl1_DrawItem(object sender, System.Windows.Forms.DrawItemEventArgs e) { }
+        public dynamic tabPage1;
+        public dynamic tabPage2;
+        public dynamic tabPage4;
+        public dynamic tabPage5;
+        public dynamic tabPage6;
+        public dynamic tabPage7;
+        public dynamic tabPage8;
+        public dynamic tableLayoutPanel1;
+        public dynamic tableLayoutPanel10;
+        public dynamic tableLayoutPanel7;
+        public dynamic textBox10;
+        public dynamic textBox11;
+        public dynamic textBox12;
+        public dynamic textBox7;
+        public dynamic textBox8;
+        public dynamic textBox9;
+        public dynamic thread;
+        public dynamic thread_foucs;
+        public dynamic toolTip1;
+        public dynamic windcnt;
+    }
+    public partial class UserControl_Reader_Settings
+    {
+        private void CAPINTVLnumericUpDown_Leave(object sender, EventArgs e) { }
+        private void CHTTUpDown_Leave(object sender, EventArgs e) { }
+        public dynamic ChangeTabPageVisible(params object[] a) { throw new NotImplementedException(); }
+        private void ComboBox_BR_2_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void DELAYnumericUpDown_Leave(object sender, EventArgs e) { }
+        private void GOOUTTIMnumericUpDown1_Leave(object sender, EventArgs e) { }
+        private void LINKUPTOUTnumericUpDown_Leave(object sender, EventArgs e) { }
+        private void MAXIMGnumericUpDown_Leave(object sender, EventArgs e) { }
+        private void NGOUTTIMNumericUpDown1_Leave(object sender, EventArgs e) { }
+        private void Numeric_cellSize2_Leave(object sender, EventArgs e) { }
+        private void Numeric_ketsuzo2_Leave(object sender, EventArgs e) { }
+        private void PLCDTAnumericUpDown_Leave(object sender, EventArgs e) { }
+        private void PLCINTVLnumericUpDown_Leave(object sender, EventArgs e) { }
+        private void PLCTIMnumericUpDown_Leave(object sender, EventArgs e) { }
+        private void SONCMDcomboBox1_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void SONCMDcomboBox2_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void SONCMDcomboBox3_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void SONCMDcomboBox4_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void SONCMDcomboBox5_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void TCP1CRTIMnumericUpDown_Leave(object sender, EventArgs e) { }
+        private void TCP1PORTnumericUpDown_Leave(object sender, EventArgs e) { }
+        private void TCP1STOUTnumericUpDown_Leave(object sender, EventArgs e) { }
+        private void TOTALLIMnumericUpDown_Leave(object sender, EventArgs e) { }
+        public dynamic TabPageManager(params object[] a) { throw new NotImplementedException(); }
+        private void Tab_Reader_Settings_DrawItem(object sender, System.Windows.Forms.DrawItemEventArgs e) { }
+        private void comboBox_BR_3_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void comboBox_BR_4_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void comboBox_BR_5_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void comboBox_HEAD_1_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void comboBox_HEAD_2_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void comboBox_PREFIX_1_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void comboBox_PREFIX_2_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void comboBox_PREFIX_3_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void comboBox_PREFIX_4_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void comboBox_PREFIX_5_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void comboBox_SEPA_1_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void comboBox_SEPA_2_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void comboBox_SUFFIX_1_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void comboBox_SUFFIX_2_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void comboBox_SUFFIX_3_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void comboBox_SUFFIX_4_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void comboBox_SUFFIX_5_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void comboBox_TERM_1_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void comboBox_TERM_2_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void numericUpDown10_Leave(object sender, EventArgs e) { }
+        private void numericUpDown11_Leave(object sender, EventArgs e) { }
+        private void numericUpDown1_Leave(object sender, EventArgs e) { }
+        private void numericUpDown2_Leave(object sender, EventArgs e) { }
+        private void numericUpDown3_Leave(object sender, EventArgs e) { }
+    }
+    public partial class UserControl_Settings2
+    {
+        public dynamic ComboBox_Aztec_FooterID;
+        public dynamic ComboBox_Aztec_HeaderID;
+        public dynamic ComboBox_Codabar_FooterID;
+        public dynamic ComboBox_Codabar_HeaderID;
+        public dynamic ComboBox_Code128_FooterID;
+        public dynamic ComboBox_Code128_HeaderID;
+        public dynamic ComboBox_Code39_FooterID;
+        public dynamic ComboBox_Code39_HeaderID;
+        public dynamic ComboBox_Code93_FooterID;
+        public dynamic ComboBox_Code93_HeaderID;
+        public dynamic ComboBox_Composite_FooterID;
+        public dynamic ComboBox_Composite_HeaderID;
+        public dynamic ComboBox_DataMatrix_FooterID;
+        public dynamic ComboBox_DataMatrix_HeaderID;
+        public dynamic ComboBox_GS1_FooterID;
+        public dynamic ComboBox_GS1_HeaderID;
+        public dynamic ComboBox_ITF_FooterID;
+        public dynamic ComboBox_ITF_HeaderID;
+        public dynamic ComboBox_PDF417_FooterID;
+        public dynamic ComboBox_PDF417_HeaderID;
+        public dynamic ComboBox_QR_FooterID;
+        public dynamic ComboBox_QR_HeaderID;
+        public dynamic ComboBox_UEJ_FooterID;
+        public dynamic ComboBox_UEJ_HeaderID;
+        public dynamic ComboBox_UEJ_UPCA_Digit;
+        public dynamic ComboBox_UEJ_UPCE_Output;
+        private void InitializeComponent() { }
+        public dynamic Numeric_Aztec_Output_Max;
+        public dynamic Numeric_Aztec_Output_Min;
+        public dynamic Numeric_Aztec_Range_Max;
+        public dynamic Numeric_Aztec_Range_Min;
+        public dynamic Numeric_Codabar_Output_Max;
+        public dynamic Numeric_Codabar_Output_Min;
+        public dynamic Numeric_Codabar_Range_Max;
+        public dynamic Numeric_Codabar_Range_Min;
+        public dynamic Numeric_Code128_Output_Max;
+        public dynamic Numeric_Code128_Output_Min;
+        public dynamic Numeric_Code128_Range_Max;
+        public dynamic Numeric_Code128_Range_Min;
+        public dynamic Numeric_Code39_Output_Max;
+        public dynamic Numeric_Code39_Output_Min;
+        public dynamic Numeric_Code39_Range_Max;
+        public dynamic Numeric_Code39_Range_Min;
+        public dynamic Numeric_Code93_Output_Max;
+        public dynamic Numeric_Code93_Output_Min;
+        public dynamic Numeric_Code93_Range_Max;
+        public dynamic Numeric_Code93_Range_Min;
+        public dynamic Numeric_Composite_Output_Max;
+        public dynamic Numeric_Composite_Output_Min;
+        public dynamic Numeric_Composite_Range_Max;
+        public dynamic Numeric_Composite_Range_Min;
+        public dynamic Numeric_DataMatrix_Output_Max;
+        public dynamic Numeric_DataMatrix_Output_Min;
+        public dynamic Numeric_DataMatrix_Range_Max;
+        public dynamic Numeric_DataMatrix_Range_Min;
+        public dynamic Numeric_GS1_Output_Max;
+        public dynamic Numeric_GS1_Output_Min;
+        public dynamic Numeric_GS1_Range_Max;
+        public dynamic Numeric_GS1_Range_Min;
+        public dynamic Numeric_ITF_Output_Max;
+        public dynamic Numeric_ITF_Output_Min;
+        public dynamic Numeric_ITF_Range_Max;
+        public dynamic Numeric_ITF_Range_Min;
+        public dynamic Numeric_PDF417_Output_Max;
+        public dynamic Numeric_PDF417_Output_Min;
+        public dynamic Numeric_PDF417_Range_Max;
+        public dynamic Numeric_PDF417_Range_Min;
+        public dynamic Numeric_QR_Output_Max;
+        public dynamic Numeric_QR_Output_Min;
+        public dynamic Numeric_QR_Range_Max;
+        public dynamic Numeric_QR_Range_Min;
+        public dynamic Numeric_Quality_Threshold;
+        public dynamic Numeric_UEJ_Output_Max;
+        public dynamic Numeric_UEJ_Output_Min;
+        public dynamic Numeric_UEJ_Range_Max;
+        public dynamic Numeric_UEJ_Range_Min;
+        public dynamic OUTFORMradioButton1;
+        public dynamic OUTFORMradioButton2;
+        public dynamic OUTFORMradioButton3;
+        public dynamic OUTFORMradioButton4;
+        public dynamic PQITEM2D_1;
+        public dynamic PQITEM2D_2;
+        public dynamic PQITEM2D_3;
+        public dynamic PQITEM2D_4;
+        public dynamic PQITEM2D_5;
+        public dynamic PQITEM2D_6;
+        public dynamic PQITEM2D_7;
+        public dynamic Panel_for_Reader_Settings;
+        public dynamic Panel_for_Settings;
+        public dynamic Panel_for_additional;
+        public dynamic Panel_for_table;
+        public dynamic Radio_Aztec_Disable;
+        public dynamic Radio_Aztec_Enable_Each;
+        public dynamic Radio_Aztec_Enable_Inv;
+        public dynamic Radio_Aztec_Enable_Normal;
+        public dynamic Radio_Codabar_7DR;
+        public dynamic Radio_Codabar_Mod16;
+        public dynamic Radio_DataMatrix_Disable;
+        public dynamic Radio_DataMatrix_Enable_Each;
+        public dynamic Radio_DataMatrix_Enable_Inv;
+        public dynamic Radio_DataMatrix_Enable_Normal;
+        public dynamic Radio_GS1_1;
+        public dynamic Radio_GS1_2;
+        public dynamic Radio_GS1_3;
+        public dynamic Radio_GS1_4;
+        public dynamic Radio_GS1_5;
+        public dynamic Radio_GS1_6;
+        public dynamic Radio_QR_Disable;
+        public dynamic Radio_QR_Enable_Each;
+        public dynamic Radio_QR_Enable_Inv;
+        public dynamic Radio_QR_Enable_Normal;
+        public Panel SW_Aztec_Footer;
+        public Panel SW_Aztec_Header;
+        public Panel SW_Codabar_Check;
+        public Panel SW_Codabar_Check_Send;
+        public Panel SW_Codabar_Enable;
+        public Panel SW_Codabar_Footer;
+        public Panel SW_Codabar_Header;
+        public Panel SW_Codabar_STSP_Char;
+        public Panel SW_Codabar_STSP_Send;
+        public Panel SW_Code128_Enable;
+        public Panel SW_Code128_Footer;
+        public Panel SW_Code128_Header;
+        public Panel SW_Code39_Check;
+        public Panel SW_Code39_Check_Send;
+        public Panel SW_Code39_Enable;
+        public Panel SW_Code39_FULLASCII;
+        public Panel SW_Code39_Footer;
+        public Panel SW_Code39_Header;
+        public Panel SW_Code39_STSP_Send;
+        public Panel SW_Code93_Enable;
+        public Panel SW_Code93_Footer;
+        public Panel SW_Code93_Header;
+        public Panel SW_Composite_Enable;
+        private void SW_Composite_Enable_EVENT(object sender, EventArgs e) { }
+        public Panel SW_Composite_Footer;
+        public Panel SW_Composite_Header;
+        public Panel SW_DataMatrix_Rectangle;
+        public Panel SW_GS1_Footer;
+        public Panel SW_GS1_Header;
+        public Panel SW_ITF_Check;
+        public Panel SW_ITF_Check_Send;
+        public Panel SW_ITF_Enable;
+        public Panel SW_ITF_Footer;
+        public Panel SW_ITF_Header;
+        public Panel SW_MULTIRSY_Enable;
+        public Panel SW_PDF417_Enable;
+        private void SW_PDF417_Enable_EVENT(object sender, EventArgs e) { }
+        public Panel SW_PDF417_Footer;
+        public Panel SW_PDF417_Header;
+        public Panel SW_Quality_Enable;
+        public Panel SW_UEJ_13_Check;
+        private void SW_UEJ_13_Check_EVENT(object sender, EventArgs e) { }
+        public Panel SW_UEJ_8_Check;
+        private void SW_UEJ_8_Check_EVENT(object sender, EventArgs e) { }
+        public Panel SW_UEJ_Enable;
+        private void SW_UEJ_Enable_EVENT(object sender, EventArgs e) { }
+        public Panel SW_UEJ_Footer;
+        public Panel SW_UEJ_Header;
+        public Panel SW_UEJ_UPCA_Check;
+        private void SW_UEJ_UPCA_Check_EVENT(object sender, EventArgs e) { }
+        public Panel SW_UEJ_UPCA_Number;
+        private void SW_UEJ_UPCA_Number_EVENT(object sender, EventArgs e) { }
+        public Panel SW_UEJ_UPCE_Check;
+        private void SW_UEJ_UPCE_Check_EVENT(object sender, EventArgs e) { }
+        public Panel SW_UEJ_UPCE_Number;
+        private void SW_UEJ_UPCE_Number_EVENT(object sender, EventArgs e) { }
+        public dynamic Tab_1D;
+        public dynamic Tab_2D;
+        public dynamic _main;
+        public Switch _sw_Aztec_Footer;
+        public Switch _sw_Aztec_Header;
+        public Switch _sw_Codabar_Check;
+        public Switch _sw_Codabar_Check_Send;
+        public Switch _sw_Codabar_Enable;
+        public Switch _sw_Codabar_Footer;
+        public Switch _sw_Codabar_Header;
+        public Switch _sw_Codabar_STSP_Char;
+        public Switch _sw_Codabar_STSP_Send;
+        public Switch _sw_Code128_Enable;
+        public Switch _sw_Code128_Footer;
+        public Switch _sw_Code128_Header;
+        public Switch _sw_Code39_Check;
+        public Switch _sw_Code39_Check_Send;
+        public Switch _sw_Code39_Enable;
+        public Switch _sw_Code39_FULLASCII;
+        public Switch _sw_Code39_Footer;
+        public Switch _sw_Code39_Header;
+        public Switch _sw_Code39_STSP_Send;
+        public Switch _sw_Code93_Enable;
+        public Switch _sw_Code93_Footer;
+        public Switch _sw_Code93_Header;
+        public Switch _sw_Composite_Enable;
+        public Switch _sw_Composite_Footer;
+        public Switch _sw_Composite_Header;
+        public Switch _sw_DataMatrix_Rectangle;
+        public Switch _sw_GS1_Footer;
+        public Switch _sw_GS1_Header;
+        public Switch _sw_ITF_Check;
+        public Switch _sw_ITF_Check_Send;
+        public Switch _sw_ITF_Enable;
+        public Switch _sw_ITF_Footer;
+        public Switch _sw_ITF_Header;
+        public Switch _sw_PDF417_Enable;
+        public Switch _sw_PDF417_Footer;
+        public Switch _sw_PDF417_Header;
+        public Switch _sw_Quality_Enable;
+        public Switch _sw_UEJ_13_Check;
+        public Switch _sw_UEJ_8_Check;
+        public Switch _sw_UEJ_Enable;
+        public Switch _sw_UEJ_Footer;
+        public Switch _sw_UEJ_Header;
+        public Switch _sw_UEJ_UPCA_Check;
+        public Switch _sw_UEJ_UPCA_Number;
+        public Switch _sw_UEJ_UPCE_Check;
+        public Switch _sw_UEJ_UPCE_Number;
+        public Switch _sw_multirsy_Enable;
+        public dynamic _tabControl;
+        public dynamic _tabControl2;
+        public dynamic _tabPageInfos;
+        public dynamic _tabPageInfos2;
+        public dynamic _uc_additional_info;
+        public dynamic _uc_reader_settings;
+        public dynamic comboBox1;
+        public dynamic comboBox10;
+        public dynamic comboBox11;
+        public dynamic comboBox12;
+        public dynamic comboBox13;
+        public dynamic comboBox14;
+        public dynamic comboBox15;
+        public dynamic comboBox16;
+        public dynamic comboBox17;
+        public dynamic comboBox18;
+        public dynamic comboBox19;
+        public dynamic comboBox2;
+        public dynamic comboBox20;
+        public dynamic comboBox3;
+        public dynamic comboBox4;
+        public dynamic comboBox5;
+        public dynamic comboBox6;
+        public dynamic comboBox7;
+        public dynamic comboBox8;
+        public dynamic comboBox9;
+        public dynamic flowLayoutPanel1;
+        public dynamic numericUpDown1;
+        public dynamic numericUpDown1_1;
+        public dynamic numericUpDown1_10;
+        public dynamic numericUpDown1_11;
+        public dynamic numericUpDown1_12;
+        public dynamic numericUpDown1_13;
+        public dynamic numericUpDown1_14;
+        public dynamic numericUpDown1_15;
+        public dynamic numericUpDown1_16;
+        public dynamic numericUpDown1_17;
+        public dynamic numericUpDown1_18;
+        public dynamic numericUpDown1_19;
+        public dynamic numericUpDown1_2;
+        public dynamic numericUpDown1_20;
+        public dynamic numericUpDown1_3;
+        public dynamic numericUpDown1_4;
+        public dynamic numericUpDown1_5;
+        public dynamic numericUpDown1_6;
+        public dynamic numericUpDown1_7;
+        public dynamic numericUpDown1_8;
+        public dynamic numericUpDown1_9;
+        public dynamic numericUpDown2_1;
+        public dynamic numericUpDown2_10;
+        public dynamic numericUpDown2_11;
+        public dynamic numericUpDown2_12;
+        public dynamic numericUpDown2_13;
+        public dynamic numericUpDown2_14;
+        public dynamic numericUpDown2_15;
+        public dynamic numericUpDown2_16;
+        public dynamic numericUpDown2_17;
+        public dynamic numericUpDown2_18;
+        public dynamic numericUpDown2_19;
+        public dynamic numericUpDown2_2;
+        public dynamic numericUpDown2_20;
+        public dynamic numericUpDown2_3;
+        public dynamic numericUpDown2_4;
+        public dynamic numericUpDown2_5;
+        public dynamic numericUpDown2_6;
+        public dynamic numericUpDown2_7;
+        public dynamic numericUpDown2_8;
+        public dynamic numericUpDown2_9;
+        public dynamic numericUpDown3_1;
+        public dynamic numericUpDown3_10;
+        public dynamic numericUpDown3_11;
+        public dynamic numericUpDown3_12;
+        public dynamic numericUpDown3_13;
+        public dynamic numericUpDown3_14;
+        public dynamic numericUpDown3_15;
+        public dynamic numericUpDown3_16;
+        public dynamic numericUpDown3_17;
+        public dynamic numericUpDown3_18;
+        public dynamic numericUpDown3_19;
+        public dynamic numericUpDown3_2;
+        public dynamic numericUpDown3_20;
+        public dynamic numericUpDown3_3;
+        public dynamic numericUpDown3_4;
+        public dynamic numericUpDown3_5;
+        public dynamic numericUpDown3_6;
+        public dynamic numericUpDown3_7;
+        public dynamic numericUpDown3_8;
+        public dynamic numericUpDown3_9;
+        public dynamic radioButton1;
+        public dynamic radioButton2;
+        public dynamic radioButton3;
+        public dynamic radioButton4;
+        public dynamic tabPage1;
+        public dynamic tabPage3;
+        public dynamic tabPage4;
+        public dynamic tabPage5;
+        public dynamic tableLayoutPanel14;
+    }
+    public partial class UserControl_Syori
+    {
+        private void ComboBox_DPM_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void ComboBox_Mirror_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void ComboBox_VERIMODE_SelectedIndexChanged(object sender, EventArgs e) { }
+        public dynamic VERIDATA_Chang(params object[] a) { throw new NotImplementedException(); }
+        private void checkBox12_CheckedChanged(object sender, EventArgs e) { }
+        private void checkBox13_CheckedChanged(object sender, EventArgs e) { }
+        private void checkBox4_CheckedChanged(object sender, EventArgs e) { }
+        private void label29_Click(object sender, EventArgs e) { }
+        private void numericUpDown1_Leave(object sender, EventArgs e) { }
+        private void numericUpDown1_ValueChanged(object sender, EventArgs e) { }
+        private void numericUpDown2_Leave(object sender, EventArgs e) { }
+        private void numericUpDown2_ValueChanged(object sender, EventArgs e) { }
+        private void numericUpDown3_Leave(object sender, EventArgs e) { }
+        private void numericUpDown3_ValueChanged(object sender, EventArgs e) { }
+        private void numericUpDown4_Leave(object sender, EventArgs e) { }
+        private void numericUpDown4_ValueChanged(object sender, EventArgs e) { }
+        private void numericUpDown5_Leave(object sender, EventArgs e) { }
+        private void numericUpDown5_ValueChanged(object sender, EventArgs e) { }
+        private void numericUpDown6_Leave(object sender, EventArgs e) { }
+        private void numericUpDown6_ValueChanged(object sender, EventArgs e) { }
+        private void numericUpDown7_Leave(object sender, EventArgs e) { }
+        private void numericUpDown7_ValueChanged(object sender, EventArgs e) { }
+        private void textBox_VERIDATA_TextChanged(object sender, EventArgs e) { }
+        private void textBox_VERIMASK_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e) { }
+        private void textBox_VERIMASK_TextChanged(object sender, EventArgs e) { }
+    }
+}
+namespace AlvaTro
+{
+    enum CType { sVariableString = 1, sVariableDecimal = 2, command = 3, cVariableString = 5, cVariableDecimal = 6, uVariableString = 9, uVariableDecimal = 10 }
+    enum CMask { DataMask = 3 }
+    enum err_Code { none = 0, VAR_NOT_DEFINED = 4 }
+}

@@ -1,0 +1,80 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace AlvaTro
+{
+    public static class Utils
+    {
+        public static void ConsoleLog(string message)
+        {
+            Console.WriteLine(DateTime.Now.ToString("HH:mm:ss.fff") + " " + message);
+        }
+
+        /// <summary>
+        /// Rounds down to a multiple of unit (以下切り捨て).
+        /// </summary>
+        public static decimal RoundDown(decimal value, int unit)
+        {
+            return Math.Floor(value / unit) * unit;
+        }
+    }
+
+    public static partial class Util
+    {
+        /// <summary>
+        /// Button state change: enables or disables a button and gives it the matching colours.
+        /// </summary>
+        public static void BSC(Control button, bool enabled = true)
+        {
+            button.Enabled = enabled;
+            button.BackColor = enabled ? Color.FromArgb(91, 113, 154) : Color.FromArgb(190, 190, 190);
+            button.ForeColor = enabled ? Color.White : Color.FromArgb(120, 120, 120);
+        }
+    }
+
+    public static class PlatformInvoke
+    {
+        /// <summary>
+        /// Drops the mouse and key input queued while the UI thread was busy, so clicks made
+        /// meanwhile are not replayed: a message filter discards input until the queue is idle.
+        /// </summary>
+        public static readonly Action RemovePeekMessage = () =>
+        {
+            lock (s_inputFilter)
+            {
+                if (s_dropping) return;
+                s_dropping = true;
+            }
+            Application.AddMessageFilter(s_inputFilter);
+            Application.Idle += EndDrop;
+        };
+
+        private static readonly InputFilter s_inputFilter = new InputFilter();
+        private static bool s_dropping;
+
+        private static void EndDrop(object sender, EventArgs e)
+        {
+            Application.Idle -= EndDrop;
+            Application.RemoveMessageFilter(s_inputFilter);
+            lock (s_inputFilter) s_dropping = false;
+        }
+
+        private class InputFilter : IMessageFilter
+        {
+            public bool PreFilterMessage(ref Message m)
+            {
+                // WM_KEYFIRST..WM_KEYLAST and WM_MOUSEFIRST..WM_MOUSELAST
+                return (m.Msg >= 0x100 && m.Msg <= 0x109) || (m.Msg >= 0x200 && m.Msg <= 0x20E);
+            }
+        }
+    }
+
+    public static class CommonDefClass
+    {
+        public const int INTZERO = 0;
+        public const int INTONE = 1;
+        public const int INTTWO = 2;
+        public const int REQ_TIME1000X3 = 3000;
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using AlvaTro;
+using Xunit;
+
+namespace ReaderConfig.Tests
+{
+    /// <summary>
+    /// The settings database, made from the shipped schema, through DatabeseClass.
+    /// </summary>
+    public class DatabaseTests : IDisposable
+    {
+        private readonly TestDatabase _db = new TestDatabase();
+
+        public void Dispose() => _db.Dispose();
+
+        [Fact]
+        public void SettingStoredIsReadBackAndMarkedEdited()
+        {
+            _db.Scalar("insert into rederdata (comandname, datas) values ('BUZZER', '0'), ('NAME', '')");
+            DatabeseClass.SetCOMMAND_N("BUZZER", 2, 0);
+            DatabeseClass.SetCOMMAND_S("NAME", "line-7", 0);
+
+            Assert.Equal(2, DatabeseClass.GetCOMMAND_N("BUZZER", 0));
+            Assert.Equal("line-7", DatabeseClass.GetCOMMAND_S("NAME", 0));
+            Assert.Equal(2L, _db.Scalar("select count(*) from rederdata where check2 = true"));
+        }
+
+        [Fact]
+        public void ProcessingLogIsWrittenAndOldRowsPurged()
+        {
+            DatabeseClass.SetLogToDataTable(1, "old", DateTime.Now.AddDays(-11));
+            DatabeseClass.SetLogToDataTable(1, "new");
+
+            DatabeseClass.DelLogToDataTable();
+
+            Assert.Equal("new", _db.Scalar("select group_concat(data) from syoriLog"));
+        }
+    }
+}
