@@ -410,9 +410,8 @@ namespace AlvaTro
             }
         }
         /// <summary>
-        /// Adds 4 to the tag value when the rectangle switch is enabled. The check looks at
-        /// Enabled, not at the switch's on state. For example, tag 1 with the switch enabled stores
-        /// 5.
+        /// Adds 4 to the tag value when the rectangle switch is on. For example, tag 1 with the
+        /// switch on stores 5.
         /// </summary>
         private void Radio_DataMatrix_Disable_CheckedChanged(object sender, EventArgs e)
         {
@@ -421,7 +420,7 @@ namespace AlvaTro
 
             if (m_cngflg)
             {
-                if (SW_DataMatrix_Rectangle.Enabled == true) Index = Index + 4;
+                if (_sw_DataMatrix_Rectangle.Button_State()) Index = Index + 4;
 
 
                 DatabeseClass.SetDMMODE(Index);

@@ -150,7 +150,8 @@ namespace AlvaTro
         private void MouseWheel_Ban(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             // ホイールイベントを抑制する（物理マウスのホイールのみ対象、仮想コード押下時などは対象外）
-            (e as System.Windows.Forms.HandledMouseEventArgs).Handled = true;
+            // Mono passes a plain MouseEventArgs, which has no Handled to set.
+            if (e is System.Windows.Forms.HandledMouseEventArgs) { ((System.Windows.Forms.HandledMouseEventArgs)e).Handled = true; }
         }
     }
 }

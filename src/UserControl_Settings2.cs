@@ -19,6 +19,9 @@ namespace AlvaTro
             this.SuspendLayout();
 
             InitializeComponent();
+            // Nothing is stored while the screen is built: the load and the row resets below
+            // would otherwise write back through the handlers.
+            m_cngflg = false;
             //リソースファイルに移行
             comboBox1.Items.RemoveAt(0);
             // Each region combo box swaps its first designer item for the localized text. The
@@ -391,6 +394,7 @@ namespace AlvaTro
             // Double buffering on the region table limits flicker when its rows are scrolled or
             // shown and hidden.
             DatabeseClass.EnableDoubleBuffering(tableLayoutPanel14);
+            m_cngflg = true;
             // This resumes the layout suspended at the start, so the new sizes and visibility take
             // effect in one pass.
             this.ResumeLayout();

@@ -59,6 +59,8 @@ namespace AlvaTro
                 this.tableLayoutPanel_umu.Visible = false;
                 this.tableLayoutPanel_ocr.Visible = false;
                 this.tableLayoutPanel_nichi.Visible = false;
+                this.tableLayoutPanel_PM.Visible = false;
+                this.tableLayoutPanel_AI.Visible = false;
                 this.tableLayoutPanel3.Visible = true;
                 // Panels are stacked under panel2 from the top down. Each Top is read from the
                 // panel just placed, so these lines must stay in this order.
@@ -110,6 +112,7 @@ namespace AlvaTro
                     this.tableLayoutPanel_umu.Visible = true;
                     this.tableLayoutPanel_ocr.Visible = false;
                     this.tableLayoutPanel_nichi.Visible = true;
+                    this.tableLayoutPanel_AI.Visible = false;
                     this.tableLayoutPanel3.Visible = true;
                     this.tableLayoutPanel_umu.Top = this.panel2.Top + this.panel2.Height;
                     this.tableLayoutPanel_nichi.Top = this.tableLayoutPanel_umu.Top + this.tableLayoutPanel_umu.Height;
@@ -142,6 +145,7 @@ namespace AlvaTro
                     this.tableLayoutPanel_umu.Visible = false;
                     this.tableLayoutPanel_ocr.Visible = true;
                     this.tableLayoutPanel_nichi.Visible = true;
+                    this.tableLayoutPanel_AI.Visible = false;
                     this.tableLayoutPanel3.Visible = true;
                     this.tableLayoutPanel_ocr.Top = this.panel2.Top + this.panel2.Height;
                     this.tableLayoutPanel_nichi.Top = this.tableLayoutPanel_ocr.Top + this.tableLayoutPanel_ocr.Height;

@@ -443,7 +443,8 @@ namespace AlvaTro
         /// accident.
         /// </summary>
         private void MouseWheel_Ban(object sender, MouseEventArgs e) {
-            (e as HandledMouseEventArgs).Handled = true;
+            // Mono passes a plain MouseEventArgs, which has no Handled to set.
+            if (e is HandledMouseEventArgs) { ((HandledMouseEventArgs)e).Handled = true; }
         }
     }
 }
