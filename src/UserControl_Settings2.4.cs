@@ -100,12 +100,12 @@ namespace AlvaTro
             this.label25 = new System.Windows.Forms.Label();
             this.ComboBox_UEJ_UPCE_Output = new System.Windows.Forms.ComboBox();
             this.label26 = new System.Windows.Forms.Label();
-            this.Radio_GS1_1 = new System.Windows.Forms.RadioButton();
-            this.Radio_GS1_2 = new System.Windows.Forms.RadioButton();
-            this.Radio_GS1_3 = new System.Windows.Forms.RadioButton();
-            this.Radio_GS1_4 = new System.Windows.Forms.RadioButton();
-            this.Radio_GS1_5 = new System.Windows.Forms.RadioButton();
-            this.Radio_GS1_6 = new System.Windows.Forms.RadioButton();
+            this.Radio_GS1_1 = new System.Windows.Forms.CheckBox();
+            this.Radio_GS1_2 = new System.Windows.Forms.CheckBox();
+            this.Radio_GS1_3 = new System.Windows.Forms.CheckBox();
+            this.Radio_GS1_4 = new System.Windows.Forms.CheckBox();
+            this.Radio_GS1_5 = new System.Windows.Forms.CheckBox();
+            this.Radio_GS1_6 = new System.Windows.Forms.CheckBox();
             this.flowLayoutPanel_GS1 = new System.Windows.Forms.FlowLayoutPanel();
             this.Radio_QR_Disable = new System.Windows.Forms.RadioButton();
             this.Radio_QR_Enable_Normal = new System.Windows.Forms.RadioButton();
@@ -1059,7 +1059,6 @@ namespace AlvaTro
             // 
             // Radio_GS1_1
             // 
-            this.Radio_GS1_1.AutoCheck = false;
             this.Radio_GS1_1.AutoSize = true;
             this.Radio_GS1_1.Name = "Radio_GS1_1";
             this.Radio_GS1_1.Text = "Type 1";
@@ -1067,48 +1066,43 @@ namespace AlvaTro
             // 
             // Radio_GS1_2
             // 
-            this.Radio_GS1_2.AutoCheck = false;
             this.Radio_GS1_2.AutoSize = true;
             this.Radio_GS1_2.Name = "Radio_GS1_2";
             this.Radio_GS1_2.Text = "Type 2";
             this.Radio_GS1_2.UseVisualStyleBackColor = true;
-            this.Radio_GS1_2.Click += new System.EventHandler(this.Radio_GS1_2_Click);
+            this.Radio_GS1_2.CheckedChanged += new System.EventHandler(this.Radio_GS1_2_CheckedChanged);
             // 
             // Radio_GS1_3
             // 
-            this.Radio_GS1_3.AutoCheck = false;
             this.Radio_GS1_3.AutoSize = true;
             this.Radio_GS1_3.Name = "Radio_GS1_3";
             this.Radio_GS1_3.Text = "Type 3";
             this.Radio_GS1_3.UseVisualStyleBackColor = true;
-            this.Radio_GS1_3.Click += new System.EventHandler(this.Radio_GS1_2_Click);
+            this.Radio_GS1_3.CheckedChanged += new System.EventHandler(this.Radio_GS1_2_CheckedChanged);
             // 
             // Radio_GS1_4
             // 
-            this.Radio_GS1_4.AutoCheck = false;
             this.Radio_GS1_4.AutoSize = true;
             this.Radio_GS1_4.Name = "Radio_GS1_4";
             this.Radio_GS1_4.Text = "Type 4";
             this.Radio_GS1_4.UseVisualStyleBackColor = true;
-            this.Radio_GS1_4.Click += new System.EventHandler(this.Radio_GS1_2_Click);
+            this.Radio_GS1_4.CheckedChanged += new System.EventHandler(this.Radio_GS1_2_CheckedChanged);
             // 
             // Radio_GS1_5
             // 
-            this.Radio_GS1_5.AutoCheck = false;
             this.Radio_GS1_5.AutoSize = true;
             this.Radio_GS1_5.Name = "Radio_GS1_5";
             this.Radio_GS1_5.Text = "Type 5";
             this.Radio_GS1_5.UseVisualStyleBackColor = true;
-            this.Radio_GS1_5.Click += new System.EventHandler(this.Radio_GS1_2_Click);
+            this.Radio_GS1_5.CheckedChanged += new System.EventHandler(this.Radio_GS1_2_CheckedChanged);
             // 
             // Radio_GS1_6
             // 
-            this.Radio_GS1_6.AutoCheck = false;
             this.Radio_GS1_6.AutoSize = true;
             this.Radio_GS1_6.Name = "Radio_GS1_6";
             this.Radio_GS1_6.Text = "Type 6";
             this.Radio_GS1_6.UseVisualStyleBackColor = true;
-            this.Radio_GS1_6.Click += new System.EventHandler(this.Radio_GS1_2_Click);
+            this.Radio_GS1_6.CheckedChanged += new System.EventHandler(this.Radio_GS1_2_CheckedChanged);
             // 
             // flowLayoutPanel_GS1
             // 
@@ -5411,12 +5405,12 @@ namespace AlvaTro
         private System.Windows.Forms.Label label25;
         private System.Windows.Forms.ComboBox ComboBox_UEJ_UPCE_Output;
         private System.Windows.Forms.Label label26;
-        private System.Windows.Forms.RadioButton Radio_GS1_1;
-        private System.Windows.Forms.RadioButton Radio_GS1_2;
-        private System.Windows.Forms.RadioButton Radio_GS1_3;
-        private System.Windows.Forms.RadioButton Radio_GS1_4;
-        private System.Windows.Forms.RadioButton Radio_GS1_5;
-        private System.Windows.Forms.RadioButton Radio_GS1_6;
+        private System.Windows.Forms.CheckBox Radio_GS1_1;
+        private System.Windows.Forms.CheckBox Radio_GS1_2;
+        private System.Windows.Forms.CheckBox Radio_GS1_3;
+        private System.Windows.Forms.CheckBox Radio_GS1_4;
+        private System.Windows.Forms.CheckBox Radio_GS1_5;
+        private System.Windows.Forms.CheckBox Radio_GS1_6;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_GS1;
         private System.Windows.Forms.RadioButton Radio_QR_Disable;
         private System.Windows.Forms.RadioButton Radio_QR_Enable_Normal;

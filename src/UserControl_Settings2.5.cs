@@ -420,12 +420,11 @@ namespace AlvaTro
         }
 
         /// <summary>
-        /// The GS1 DataBar types are a bit mask, so each button toggles on its own (AutoCheck is
-        /// off) and the sum of 16/8/4/2/1 for GS1_6..GS1_2 is stored, the inverse of the load.
+        /// The GS1 DataBar types are a bit mask, so each one is a box of its own: the sum of
+        /// 16/8/4/2/1 for GS1_6..GS1_2 is stored, the inverse of the load.
         /// </summary>
-        private void Radio_GS1_2_Click(object sender, EventArgs e)
+        private void Radio_GS1_2_CheckedChanged(object sender, EventArgs e)
         {
-            ((RadioButton)sender).Checked = !((RadioButton)sender).Checked;
             int sel = 0;
             if (Radio_GS1_6.Checked) { sel = sel + 16; }
             if (Radio_GS1_5.Checked) { sel = sel + 8; }
