@@ -138,10 +138,6 @@ namespace AlvaTro
     {
         public Window_Encoder_Setting(params object[] a) { }
     }
-    public partial class Window_Image_Preprocessing : Form
-    {
-        public Window_Image_Preprocessing(params object[] a) { }
-    }
     public partial class Window_Image_Preprocessing2 : Form
     {
         public Window_Image_Preprocessing2(params object[] a) { }
@@ -190,10 +186,6 @@ namespace AlvaTro
     public partial class ButtonTextCustomizableMessageBox
     {
         public dynamic ButtonText;
-    }
-    public partial class Window_Image_Preprocessing
-    {
-        public dynamic Load_BMP(params object[] a) { throw new NotImplementedException(); }
     }
     public partial class Window_About_Config
     {
