@@ -132,10 +132,6 @@ namespace AlvaTro
     {
         public Window_Encoder_Setting(params object[] a) { }
     }
-    public partial class Window_Image_Preprocessing : Form
-    {
-        public Window_Image_Preprocessing(params object[] a) { }
-    }
     public partial class Window_Image_Preprocessing2 : Form
     {
         public Window_Image_Preprocessing2(params object[] a) { }
@@ -179,10 +175,6 @@ namespace AlvaTro
     public partial class ButtonTextCustomizableMessageBox
     {
         public dynamic ButtonText;
-    }
-    public partial class Window_Image_Preprocessing
-    {
-        public dynamic Load_BMP(params object[] a) { throw new NotImplementedException(); }
     }
     public partial class Window_About_Config
     {
