@@ -43,7 +43,9 @@ namespace AlvaTro
 
         /// <summary>
         /// Builds the controls. The tab pages carry the keys "1".."6", "1".."7" and "1".."5" that
-        /// the DrawItem handlers turn into captions.
+        /// the DrawItem handlers turn into captions: 1 reading (print quality), 2 system (the
+        /// reader settings), 3 additional information, 4 1D codes, 5 2D codes, 6 the multi-read
+        /// output-check table.
         /// </summary>
         private void InitializeComponent()
         {
@@ -556,12 +558,12 @@ namespace AlvaTro
             this.label131 = new System.Windows.Forms.Label();
             this.Numeric_Quality_Threshold = new System.Windows.Forms.NumericUpDown();
             this.tableLayoutPanel_Quality = new System.Windows.Forms.TableLayoutPanel();
-            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.tabPage6 = new System.Windows.Forms.TabPage();
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.tabPage3 = new System.Windows.Forms.TabPage();
             this.tabPage4 = new System.Windows.Forms.TabPage();
             this.tabPage5 = new System.Windows.Forms.TabPage();
-            this.tabPage6 = new System.Windows.Forms.TabPage();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
             this.Panel_for_Settings = new System.Windows.Forms.TabControl();
             this.flowLayoutPanel_Codabar.SuspendLayout();
             this.flowLayoutPanel_GS1.SuspendLayout();
@@ -710,12 +712,12 @@ namespace AlvaTro
             this.flowLayoutPanel_Quality_Items.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.Numeric_Quality_Threshold)).BeginInit();
             this.tableLayoutPanel_Quality.SuspendLayout();
-            this.tabPage1.SuspendLayout();
+            this.tabPage6.SuspendLayout();
             this.tabPage2.SuspendLayout();
             this.tabPage3.SuspendLayout();
             this.tabPage4.SuspendLayout();
             this.tabPage5.SuspendLayout();
-            this.tabPage6.SuspendLayout();
+            this.tabPage1.SuspendLayout();
             this.Panel_for_Settings.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -5083,12 +5085,13 @@ namespace AlvaTro
             this.tableLayoutPanel_Quality.Name = "tableLayoutPanel_Quality";
             this.tableLayoutPanel_Quality.RowCount = 4;
             // 
-            // tabPage1
+            // tabPage6
             // 
-            this.tabPage1.Controls.Add(this.Panel_for_table);
-            this.tabPage1.Name = "tabPage1";
-            this.tabPage1.Text = "1";
-            this.tabPage1.UseVisualStyleBackColor = true;
+            this.tabPage6.AutoScroll = true;
+            this.tabPage6.Controls.Add(this.tableLayoutPanel_Quality);
+            this.tabPage6.Name = "tabPage6";
+            this.tabPage6.Text = "1";
+            this.tabPage6.UseVisualStyleBackColor = true;
             // 
             // tabPage2
             // 
@@ -5118,23 +5121,22 @@ namespace AlvaTro
             this.tabPage5.Text = "5";
             this.tabPage5.UseVisualStyleBackColor = true;
             // 
-            // tabPage6
+            // tabPage1
             // 
-            this.tabPage6.AutoScroll = true;
-            this.tabPage6.Controls.Add(this.tableLayoutPanel_Quality);
-            this.tabPage6.Name = "tabPage6";
-            this.tabPage6.Text = "6";
-            this.tabPage6.UseVisualStyleBackColor = true;
+            this.tabPage1.Controls.Add(this.Panel_for_table);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Text = "6";
+            this.tabPage1.UseVisualStyleBackColor = true;
             // 
             // Panel_for_Settings
             // 
             this.Panel_for_Settings.Alignment = System.Windows.Forms.TabAlignment.Left;
-            this.Panel_for_Settings.Controls.Add(this.tabPage1);
+            this.Panel_for_Settings.Controls.Add(this.tabPage6);
             this.Panel_for_Settings.Controls.Add(this.tabPage2);
             this.Panel_for_Settings.Controls.Add(this.tabPage3);
             this.Panel_for_Settings.Controls.Add(this.tabPage4);
             this.Panel_for_Settings.Controls.Add(this.tabPage5);
-            this.Panel_for_Settings.Controls.Add(this.tabPage6);
+            this.Panel_for_Settings.Controls.Add(this.tabPage1);
             this.Panel_for_Settings.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Panel_for_Settings.Multiline = true;
             this.Panel_for_Settings.Name = "Panel_for_Settings";
@@ -5148,8 +5150,8 @@ namespace AlvaTro
             this.Load += new System.EventHandler(this.UserControl_ReaderSettings2_Load);
             this.SizeChanged += new System.EventHandler(this.UserControl_Settings2_SizeChanged);
             this.Panel_for_Settings.ResumeLayout(false);
-            this.tabPage6.PerformLayout();
-            this.tabPage6.ResumeLayout(false);
+            this.tabPage1.PerformLayout();
+            this.tabPage1.ResumeLayout(false);
             this.tabPage5.PerformLayout();
             this.tabPage5.ResumeLayout(false);
             this.tabPage4.PerformLayout();
@@ -5158,8 +5160,8 @@ namespace AlvaTro
             this.tabPage3.ResumeLayout(false);
             this.tabPage2.PerformLayout();
             this.tabPage2.ResumeLayout(false);
-            this.tabPage1.PerformLayout();
-            this.tabPage1.ResumeLayout(false);
+            this.tabPage6.PerformLayout();
+            this.tabPage6.ResumeLayout(false);
             this.tableLayoutPanel_Quality.PerformLayout();
             this.tableLayoutPanel_Quality.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.Numeric_Quality_Threshold)).EndInit();
@@ -5861,12 +5863,12 @@ namespace AlvaTro
         private System.Windows.Forms.Label label131;
         private System.Windows.Forms.NumericUpDown Numeric_Quality_Threshold;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel_Quality;
-        private System.Windows.Forms.TabPage tabPage1;
+        private System.Windows.Forms.TabPage tabPage6;
         private System.Windows.Forms.TabPage tabPage2;
         private System.Windows.Forms.TabPage tabPage3;
         private System.Windows.Forms.TabPage tabPage4;
         private System.Windows.Forms.TabPage tabPage5;
-        private System.Windows.Forms.TabPage tabPage6;
+        private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.TabControl Panel_for_Settings;
         private Switch _sw_Codabar_Enable;
         private Switch _sw_Codabar_Check;
