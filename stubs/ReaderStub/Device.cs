@@ -1,0 +1,352 @@
+// Stand-in reader: the device. Answers each command line from the settings store and its own state.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
+
+namespace ReaderStub
+{
+    /// <summary>
+    /// One reader: its model, settings, camera and decoder, and the state of its runs (auto
+    /// adjustment, focus, pattern registration). Answer() gives the bytes the reader sends back
+    /// for one command line; every reply is one write, its end token last, as ReaderClass reads.
+    /// </summary>
+    public class Device
+    {
+        private static readonly string[] SetupSteps = { "STEP1", "STEP2P1", "STEP2P2", "STEP2P3", "STEP3", "SAVEWAIT" };
+        private static readonly string[] NetworkSettings = { "IP1ADR", "TCP1PORT", "GW1ADR", "TCP1SVADR", "TCP1CRTIM", "TCP1STOUT", "LINKUPTOUT", "WLANEN", "WLANCH" };
+        private const int FocusStep = 20;
+
+        private readonly SettingStore _store;
+        private readonly ImageMaker _camera;
+        private readonly ResultMaker _decoder;
+        private readonly string _model;
+        private readonly string _version;
+        private readonly int _sceneDistance;
+
+        private int _table = 1;
+        private int _readCount;
+        private string _setupState = "STANDBY";
+        private int _setupShutter;
+        private int _focusTarget = -1;
+
+        /// <param name="vision">true: the machine-vision model, false: the code-reader model (ReaderClass.MainOll's two branches).</param>
+        /// <param name="sceneDistance">distance of the scene from the lens in mm, which autofocus finds</param>
+        public Device(bool vision, SettingStore store, ImageMaker camera, ResultMaker decoder, int sceneDistance)
+        {
+            // Model names as MainOll matches them (ReaderClass.cs:226-276); the version decides
+            // the settings transfer (ALL= up to 1.0, ALL2= after, DatabeseClass.3.cs:257-328).
+            _model = vision ? "ALDADOR-F1000" : "MCR-F1000";
+            _version = vision ? "V2.1.0" : "V1.0.3";
+            _store = store;
+            _camera = camera;
+            _decoder = decoder;
+            _sceneDistance = sceneDistance;
+        }
+
+        /// <summary>The reply to one command line (CR and LF removed); null sends nothing, and a reply ending the session sets closeAfter.</summary>
+        public byte[] Answer(string line, out bool closeAfter)
+        {
+            closeAfter = false;
+            lock (_store.Lock)
+            {
+                if (line == "")
+                {
+                    return null;
+                }
+                if (ImageMaker.Size(line, out int divisor, out int total))
+                {
+                    return ImageMaker.Packets(Scene(_table), divisor, total);
+                }
+                if (line == "?ALLEX")
+                {
+                    return FrameCodec.Encode(_model, _version, _store.Items);
+                }
+                if (line == "RESET")
+                {
+                    // A restart: what was not written with WSETS is lost, and the link drops.
+                    _store.Reload();
+                    closeAfter = true;
+                    return Text("ACK,RESET\r\n");
+                }
+                return Text(Reply(line));
+            }
+        }
+
+        /// <summary>ALL=/ALL2=: the frame replaces every setting, or is refused when its check fails.</summary>
+        public byte[] AnswerAll(List<KeyValuePair<string, string>> items)
+        {
+            lock (_store.Lock)
+            {
+                if (items == null)
+                {
+                    return Text("NAK,ALL=CHECK\r\n");
+                }
+                _store.ReplaceAll(items);
+                return Text("ACK,ALL=OK\r\n");
+            }
+        }
+
+        /// <summary>The machine-vision model's shading images (a dark and a light exposure of the scene), which the program fetches and sends back over FTP.</summary>
+        public void SaveShadingImages(string folder)
+        {
+            string dir = Path.Combine(folder, "shading");
+            Directory.CreateDirectory(dir);
+            lock (_store.Lock)
+            {
+                byte[] scene = Scene(_table);
+                if (!File.Exists(Path.Combine(dir, "img_low.jpg")))
+                {
+                    ImageMaker.SaveJpeg(scene.Select(b => (byte)(b / 2)).ToArray(), 4, Path.Combine(dir, "img_low.jpg"));
+                }
+                if (!File.Exists(Path.Combine(dir, "img_high.jpg")))
+                {
+                    ImageMaker.SaveJpeg(scene, 4, Path.Combine(dir, "img_high.jpg"));
+                }
+            }
+        }
+
+        private string Reply(string line)
+        {
+            Match m;
+            switch (line)
+            {
+                case "?VER":
+                    return _model + "\r000100-" + _version + "\r";
+                case "*CANCEL":
+                    if (_setupState != "STANDBY")
+                    {
+                        _setupState = "CANCELED";
+                    }
+                    return "ACK,*CANCEL\r\n";
+                case "*SETUPMODE":
+                    _setupState = SetupSteps[0];
+                    _setupShutter = AdjustedShutter();
+                    return "ACK,*SETUPMODE\r\n";
+                case "*?STATE":
+                    {
+                        // Each poll reports the step and moves on, up to SAVEWAIT; an ended run
+                        // reports CANCELED once, then STANDBY.
+                        string state = _setupState;
+                        int step = Array.IndexOf(SetupSteps, state);
+                        if (step >= 0 && step < SetupSteps.Length - 1)
+                        {
+                            _setupState = SetupSteps[step + 1];
+                        }
+                        else if (state == "CANCELED")
+                        {
+                            _setupState = "STANDBY";
+                        }
+                        return state + "\r";
+                    }
+                case "*?SETTING":
+                    return _setupState != "SAVEWAIT" ? "NAK,*?SETTING\r\n"
+                        : "SHUTT=" + _setupShutter + "\r\nGAIN=" + _store.GetInt("TBL" + _table + "GAIN") + "\r\nTOUT=" + AdjustedTimeout() + "\r\n";
+                case "*SETUPGO":
+                    return Read(_table);
+                case "WSETS":
+                case "WSETT":
+                    _store.Save();
+                    return "WRITE OK\r\n";
+                case "SETDFT":
+                    _store.ResetToDefaults(n => true);
+                    return "ACK,SETDFT\r\n";
+                case "SETLAN":
+                    _store.ResetToDefaults(n => NetworkSettings.Contains(n));
+                    return "ACK,SETLAN\r\n";
+                case "SETFCS":
+                    _store.ResetToDefaults(n => n.StartsWith("FCS"));
+                    return "ACK,SETFCS\r\n";
+                case "SETTRP":
+                    _store.ResetToDefaults(n => n.StartsWith("TRP"));
+                    return "ACK,SETTRP\r\n";
+                case "SETSHD":
+                    _store.ResetToDefaults(n => n.StartsWith("SHD"));
+                    return "ACK,SETSHD\r\n";
+                case "SHDCLEAR":
+                    _store.Set("SHDCORRECTION", "0");
+                    return "ACK,SHDCLEAR\r\n";
+                case "FCSGO":
+                    return FocusStepReply();
+                case "g":
+                    return Read(_table);
+            }
+
+            if ((m = Regex.Match(line, @"^G([123])(?:=(\d+))?$")).Success)
+            {
+                int table = m.Groups[2].Success ? int.Parse(m.Groups[2].Value) : _table;
+                string result = Read(table);
+                // G3 is the light check: complete once the table's exposure gives a mid-gray scene.
+                return m.Groups[1].Value == "3" ? result.Insert(result.Length - 2, LightComplete(table) ? "(LED:COMP)" : "(LED:INCOMP)") : result;
+            }
+            if ((m = Regex.Match(line, @"^G5=(\d+)$")).Success)
+            {
+                // A pattern can be registered once its area (PMRROISIZE x,y,w,h) has a size.
+                bool area = _store.GetInt("PMRROISIZE", 2) > 0 && _store.GetInt("PMRROISIZE", 3) > 0;
+                return area ? "REGISTERED\r\n" : "FAILED\r\n";
+            }
+            if ((m = Regex.Match(line, @"^\*SAVE=(\d+),(\d+),(\d+)$")).Success)
+            {
+                return SaveAdjustment(int.Parse(m.Groups[1].Value), int.Parse(m.Groups[2].Value), int.Parse(m.Groups[3].Value));
+            }
+            if ((m = Regex.Match(line, @"^\?(TBL|ROI)=(\d+)$")).Success)
+            {
+                return Block(m.Groups[1].Value, int.Parse(m.Groups[2].Value));
+            }
+            if (Regex.IsMatch(line, @"^CONFIGMODE=\d+$"))
+            {
+                // The reader sends nothing unasked in either mode, so the mode needs no state here.
+                return "ACK," + line + "\r\n";
+            }
+            if ((m = Regex.Match(line, @"^FCSDIST=(-?\d+)$")).Success)
+            {
+                // -1 asks for autofocus: the target is the scene's distance.
+                int d = int.Parse(m.Groups[1].Value);
+                _focusTarget = d < 0 ? _sceneDistance : d;
+                return "ACK,FCSDIST=" + _focusTarget + "\r\n";
+            }
+            if ((m = Regex.Match(line, @"^[?!]([A-Z0-9]+)$")).Success && _store.Has(m.Groups[1].Value))
+            {
+                return m.Groups[1].Value + "=" + _store.Get(m.Groups[1].Value) + "\r\n";
+            }
+            if ((m = Regex.Match(line, @"^([A-Z0-9]+)=(.*)$")).Success && _store.Has(m.Groups[1].Value))
+            {
+                _store.Set(m.Groups[1].Value, m.Groups[2].Value);
+                return "ACK," + line + "\r\n";
+            }
+            return "NAK," + line + "\r\n";
+        }
+
+        private string Read(int table)
+        {
+            DateTime started = DateTime.Now;
+            _table = table;
+            _readCount++;
+            var areas = Areas(table);
+            byte[] scene = Scene(table);
+            return _decoder.Result(table, areas, scene, _readCount, Math.Max(1, _store.GetInt("TBL" + table + "TOUT")), started);
+        }
+
+        /// <summary>The inspection areas the table enables (TBLnROINO), with their rectangles (ROInSIZE).</summary>
+        private List<KeyValuePair<int, Rectangle>> Areas(int table)
+        {
+            var areas = new List<KeyValuePair<int, Rectangle>>();
+            foreach (string no in (_store.Get("TBL" + table + "ROINO") ?? "").Split(','))
+            {
+                if (int.TryParse(no, out int roi) && _store.Has("ROI" + roi + "SIZE"))
+                {
+                    string size = "ROI" + roi + "SIZE";
+                    areas.Add(new KeyValuePair<int, Rectangle>(roi, new Rectangle(
+                        _store.GetInt(size, 0), _store.GetInt(size, 1), _store.GetInt(size, 2), _store.GetInt(size, 3))));
+                }
+            }
+            return areas;
+        }
+
+        private byte[] Scene(int table) => Scene(table, _store.GetInt("TBL" + table + "SHUTT"));
+
+        private byte[] Scene(int table, int shutter)
+        {
+            var areas = Areas(table).Select((a, i) => new KeyValuePair<Rectangle, string>(a.Value, _decoder.PeekCode(i))).ToList();
+            return _camera.Scene(areas, shutter, _store.GetInt("TBL" + table + "GAIN"), _store.GetInt("TBL" + table + "BLKLV"));
+        }
+
+        private int MeanBrightness(int table, int shutter)
+        {
+            byte[] scene = Scene(table, shutter);
+            long sum = 0;
+            for (int i = 0; i < scene.Length; i++)
+            {
+                sum += scene[i];
+            }
+            return (int)(sum / scene.Length);
+        }
+
+        private bool LightComplete(int table)
+        {
+            int mean = MeanBrightness(table, _store.GetInt("TBL" + table + "SHUTT"));
+            return mean >= 96 && mean <= 160;
+        }
+
+        /// <summary>The shutter that brings the table's scene to mid-gray (128), within the set limit.</summary>
+        private int AdjustedShutter()
+        {
+            int shutter = Math.Max(1, _store.GetInt("TBL" + _table + "SHUTT"));
+            int mean = Math.Max(1, MeanBrightness(_table, shutter));
+            int limit = _store.GetInt("STPSHUTTLIM");
+            int adjusted = shutter * 128 / mean;
+            return Math.Max(1, limit > 0 ? Math.Min(limit, adjusted) : adjusted);
+        }
+
+        /// <summary>Decode time limit found by the adjustment: twice a measured read, within STPDECLIM.</summary>
+        private int AdjustedTimeout()
+        {
+            DateTime started = DateTime.Now;
+            Scene(_table);
+            int measured = (int)(DateTime.Now - started).TotalMilliseconds * 2 + 10;
+            int limit = _store.GetInt("STPDECLIM");
+            return limit > 0 ? Math.Min(limit, measured) : measured;
+        }
+
+        /// <summary>*SAVE=count,table,area: the adjusted exposure goes into the tables, which are enabled and written.</summary>
+        private string SaveAdjustment(int count, int table, int area)
+        {
+            if (_setupState != "SAVEWAIT")
+            {
+                return "NAK,*SAVE\r\n";
+            }
+            int timeout = AdjustedTimeout();
+            for (int t = table; t < table + count; t++)
+            {
+                _store.Set("TBL" + t + "SHUTT", _setupShutter.ToString());
+                _store.Set("TBL" + t + "TOUT", timeout.ToString());
+                var areas = (_store.Get("TBL" + t + "ROINO") ?? "").Split(',').Where(s => s != "").ToList();
+                if (!areas.Contains(area.ToString()))
+                {
+                    areas.Add(area.ToString());
+                }
+                _store.Set("TBL" + t + "ROINO", string.Join(",", areas));
+            }
+            _store.Set("ENABLETBL", Math.Max(_store.GetInt("ENABLETBL"), table + count - 1).ToString());
+            _store.Save();
+            _setupState = "STANDBY";
+            return "ACK,*SAVE\r\nWRITE OK\r\n";
+        }
+
+        /// <summary>One focus step: the lens (FCSDIST) moves toward the target; STEP1 while far, STEP2 when near, OK on it.</summary>
+        private string FocusStepReply()
+        {
+            int position = _store.GetInt("FCSDIST");
+            int target = _focusTarget < 0 ? position : _focusTarget;
+            int gap = target - position;
+            if (gap == 0)
+            {
+                _focusTarget = -1;
+                return "FCSGO=OK\r\n";
+            }
+            position += Math.Sign(gap) * Math.Min(FocusStep, Math.Abs(gap));
+            _store.Set("FCSDIST", position.ToString());
+            return Math.Abs(gap) > FocusStep ? "FCSGO=STEP1\r\n" : "FCSGO=STEP2\r\n";
+        }
+
+        /// <summary>?TBL=n / ?ROI=n: the table's or area's settings between two rule lines.</summary>
+        private string Block(string kind, int no)
+        {
+            const string rule = "====================\r\n";
+            var names = kind == "TBL"
+                ? new[] { "ENABLETBL" }.Concat(_store.Items.Select(i => i.Key).Where(n => Regex.IsMatch(n, "^TBL" + no + "[A-Z]")))
+                : _store.Items.Select(i => i.Key).Where(n => Regex.IsMatch(n, "^(ROI|RSY)" + no + "[A-Z]"));
+            var text = new StringBuilder(rule);
+            foreach (string name in names)
+            {
+                text.Append(name).Append('=').Append(_store.Get(name)).Append("\r\n");
+            }
+            return text.Append(rule).ToString();
+        }
+
+        private static byte[] Text(string reply) => FrameCodec.Enc.GetBytes(reply);
+    }
+}
