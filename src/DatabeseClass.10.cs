@@ -24,7 +24,7 @@ namespace AlvaTro
         public static bool kisyuNg = false;
         public static bool sendcancel = false;
         private static Bitmap VewImage = null;//表示イメージビットマップ
-        private static string FTPIP = "ftp://192.168.209.10";
+        private static string FTPIP => "ftp://" + SingletonModel.Instance.ConectIP;
         public static float m_zoom = 1.0f;
         public static int m_max = 10;
         public static float m_max_c = 10;

@@ -183,9 +183,6 @@ namespace AlvaTro
         {
             Boolean RTMODE = false;
             if (SingletonModel.Instance.offline) return false;
-            // FTPIP is set only here. FTP_Get and FTP_Get_Faile use whatever value it last held,
-            // so they depend on FTP_Set having run first or on FTPIP being set elsewhere.
-            FTPIP = "ftp://" + SingletonModel.Instance.ConectIP;
             using (WebClient client = new System.Net.WebClient())
             {
                 try

@@ -52,3 +52,55 @@ CREATE TABLE syoriLog (
   syoribi TEXT,
   data TEXT
 );
+-- One row per setting the reader reports in its ?ALLEX reply (the stand-in reader's defaults hold
+-- the same names): the first read then marks each one as present (check1), so that a send carries
+-- them all. A name without a row is added by the read without that mark (DatabeseClass.2.cs:568).
+INSERT INTO rederdata (comandname) VALUES
+  ('AZDIGIT'), ('AZEDIT'), ('AZFOOT'), ('AZHEAD'), ('AZMODE'), ('BR'), ('BUZ'), ('C128DIGIT'),
+  ('C128EDIT'), ('C128FOOT'), ('C128HEAD'), ('C128MODE'), ('C39DIGIT'), ('C39EDIT'), ('C39FOOT'),
+  ('C39HEAD'), ('C39MODE'), ('C39SS'), ('C93DIGIT'), ('C93EDIT'), ('C93FOOT'), ('C93HEAD'),
+  ('C93MODE'), ('CAMFLIP'), ('CAMTX'), ('CAPINTVL'), ('CAPLIM'), ('CBCHK'), ('CBCS'), ('CBDIGIT'),
+  ('CBEDIT'), ('CBFOOT'), ('CBHEAD'), ('CBMODE'), ('CBSS'), ('CCDIGIT'), ('CCEDIT'), ('CCFOOT'),
+  ('CCHEAD'), ('CCLMODE'), ('CCMODE'), ('CDTX'), ('CHATT'), ('CHKBCR'), ('CMDRES'), ('CONTINTVL'),
+  ('CONTMODE'), ('CONTROI'), ('CONTTX'), ('CONTVRFY'), ('CONTVTIM'), ('CTRLCHAR'), ('DBDIGIT'),
+  ('DBEDIT'), ('DBFOOT'), ('DBHEAD'), ('DBMODE'), ('DELAY'), ('DMDIGIT'), ('DMEDIT'), ('DMFOOT'),
+  ('DMHEAD'), ('DMMODE'), ('DOUT1'), ('DOUT2'), ('DRTX'), ('DTTX'), ('ENABLETBL'), ('FCSAREA'),
+  ('FCSDIST'), ('FCSRANGE1'), ('FCSRANGE2'), ('FTPCHOST'), ('FTPCHOSTDIR'), ('FTPCMODE'),
+  ('FTPCNAMEFORM'), ('FTPCPASS'), ('FTPCTXTMODE'), ('FTPCTXTNAME'), ('FTPCTXTSEPA'), ('FTPCTYPE'),
+  ('FTPCUSER'), ('GONGTX'), ('GOOUTTIM'), ('GS1AI'), ('GS1GS'), ('GW1ADR'), ('HEAD'), ('IEMODE'),
+  ('IMGBUF'), ('IMGSEL'), ('IP1ADR'), ('ITFDIGIT'), ('ITFEDIT'), ('ITFFOOT'), ('ITFHEAD'),
+  ('ITFMODE'), ('JE13SUM'), ('JE8SUM'), ('LABELS'), ('LIGHT'), ('LINKUPTOUT'), ('MAXIMG'), ('MDLTX'),
+  ('MLTCTRL'), ('MLTDTX'), ('MLTGROUP'), ('MLTHTX'), ('MLTID'), ('MLTMEMBER'), ('MLTMODE'), ('MRTX'),
+  ('MULTIRSY'), ('MYNAME'), ('NAMETX'), ('NGOUTTIM'), ('OCSCRTX'), ('OCXYTX'), ('OUTFORM'),
+  ('OUTTIMING'), ('PAFAIL'), ('PANUMTX'), ('PAPASS'), ('PAXYTX'), ('PDFDIGIT'), ('PDFEDIT'),
+  ('PDFFOOT'), ('PDFHEAD'), ('PDFMODE'), ('PGTX'), ('PLCADR'), ('PLCDTA'), ('PLCINTVL'),
+  ('PLCMCEND'), ('PLCMODE'), ('PLCPAD'), ('PLCRESLIM'), ('PLCTIM'), ('PLCTRIG'), ('PMAGLTX'),
+  ('PMFAIL'), ('PMNUMTX'), ('PMPASS'), ('PMRANGLE'), ('PMRANGLESTEP'), ('PMRBINMINMAX'),
+  ('PMRFEATURES'), ('PMRMODE'), ('PMRMODELNO'), ('PMRPRESET'), ('PMRPYRAMID'), ('PMRROISIZE'),
+  ('PMRSCALE'), ('PMRSCALESTEP'), ('PMRTHRESHS'), ('PMRTHRESHW'), ('PMSCLTX'), ('PMSCRTX'),
+  ('PMXYTX'), ('PNTX'), ('POSTX'), ('PQITEM2D'), ('PQOKTH'), ('PQTX'), ('PQTYPE2D'), ('PREFIX'),
+  ('QRDIGIT'), ('QREDIT'), ('QRFOOT'), ('QRHEAD'), ('QRMODE'), ('QTTX'), ('ROIOUTFORM'), ('RTTX'),
+  ('SEPA'), ('SHDCORRECTION'), ('SOFFCMD'), ('SONCMD'), ('STPDECLIM'), ('STPROISIZE'),
+  ('STPSHUTTLIM'), ('SUFFIX'), ('SYMIDTX'), ('SYNCMODE'), ('TBLTX'), ('TCP1CRTIM'), ('TCP1PORT'),
+  ('TCP1STOUT'), ('TCP1SVADR'), ('TERM'), ('TESTMODE'), ('TMN'), ('TOTALLIM'), ('TRPCORRECTION'),
+  ('TRPROI'), ('TTTX'), ('UADIR'), ('UAFILETYPE'), ('UAMODE'), ('UATXTMODE'), ('UATXTNAME'),
+  ('UATXTSEPA'), ('UJEDIGIT'), ('UJEEDIT'), ('UJEFOOT'), ('UJEHEAD'), ('UJEMODE'), ('UMUAREA'),
+  ('UPCAFORM'), ('UPCANS'), ('UPCASUM'), ('UPCEFORM'), ('UPCENS'), ('UPCESUM'), ('WLANCH'),
+  ('WLANEN'), ('XYTX'), ('FCSMAG'), ('RSY0MULTI');
+WITH RECURSIVE n(i) AS (SELECT 0 UNION ALL SELECT i + 1 FROM n WHERE i < 30)
+INSERT INTO rederdata (comandname)
+  SELECT 'TBL' || i || column1 FROM n, (VALUES ('NAME'), ('SHUTT'), ('GAIN'), ('BLKLV'), ('TOUT'), ('FLASH'), ('IMGPROC'), ('ROINO'));
+WITH RECURSIVE n(i) AS (SELECT 1 UNION ALL SELECT i + 1 FROM n WHERE i < 20)
+INSERT INTO rederdata (comandname)
+  SELECT column1 || i || column2 FROM n, (VALUES
+    ('ROI', 'SET'), ('ROI', 'SIZE'), ('ROI', 'TOUT'), ('ROI', 'BINTYPE'), ('ROI', 'BINMINMAX'), ('ROI', 'BINBLOCK'),
+    ('ROI', 'BLUR'), ('ROI', 'BINBLUR'), ('ROI', 'VERIMODE'), ('ROI', 'VERIDATA'), ('ROI', 'VERIMASK'),
+    ('ROI', 'VERIROINO'), ('ROI', 'VERISTART'), ('ROI', 'VERIDSTSTART'), ('ROI', 'REPLACE1'), ('ROI', 'REPLACE2'),
+    ('ROI', 'REPLACE3'), ('ROI', 'REPLACE4'), ('ROI', 'REPLACE5'),
+    ('RSY', 'TYPE'), ('RSY', 'MIRROR'), ('RSY', 'DPM'), ('RSY', 'MULTI'), ('RSY', 'VERIMODE'), ('RSY', 'VERIDATA'),
+    ('RSY', 'VERIMASK'), ('RSY', 'VERIROINO'), ('RSY', 'VERISTART'),
+    ('ROC', 'MODE'), ('ROC', 'FONT'), ('ROC', 'REXP'), ('ROC', 'SCORE'), ('ROC', 'ANGLE'), ('ROC', 'EDIT'),
+    ('RPA', 'MODE'), ('RPA', 'BLOB'), ('RPA', 'AREA'), ('RPA', 'WIDTH'), ('RPA', 'HEIGHT'), ('RPA', 'FAILRETRY'),
+    ('RPM', 'MODE'), ('RPM', 'MODELNO'), ('RPM', 'PATTERN'), ('RPM', 'SCORE'), ('RPM', 'SCALE'), ('RPM', 'ANGLE'),
+    ('RPM', 'OVERLAP'), ('RPM', 'FAILRETRY'),
+    ('OUT', 'VRFYC'), ('OUT', 'VRFYD'), ('OUT', 'VRFYS'), ('PMRMODELNAME', ''));
