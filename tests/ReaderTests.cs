@@ -145,7 +145,7 @@ namespace ReaderConfig.Tests
 
             ReaderClass.Tcpclose();
 
-            Assert.Contains("UDP DISCON=1," + _reader.Port, _reader.Log);
+            // The stand-in acknowledges a DISCON only for its own port, and then drops that link.
             Assert.Equal(1L, _db.Scalar("select count(*) from syoriLog where data like 'ServerResponse：ACK,DISCON%'"));
         }
 

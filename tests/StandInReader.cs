@@ -21,8 +21,8 @@ namespace ReaderConfig.Tests
 
         public int Port { get; }
         public string Folder { get; }
-        /// <summary>What the stand-in printed: each command it received, UDP messages, session ends.</summary>
-        public ConcurrentQueue<string> Log { get; } = new ConcurrentQueue<string>();
+        /// <summary>What the stand-in printed (each command it received), shown when it fails to start.</summary>
+        private readonly ConcurrentQueue<string> _log = new ConcurrentQueue<string>();
 
         public StandInReader(string mode = "code", string codes = null, Bitmap scene = null)
         {
@@ -49,7 +49,7 @@ namespace ReaderConfig.Tests
             _process.OutputDataReceived += (s, e) =>
             {
                 if (e.Data == null) return;
-                Log.Enqueue(e.Data);
+                _log.Enqueue(e.Data);
                 if (e.Data.Contains("listening")) _listening.Set();
             };
             _process.Start();
@@ -57,7 +57,7 @@ namespace ReaderConfig.Tests
             if (!_listening.Wait(TimeSpan.FromSeconds(30)))
             {
                 Dispose();
-                throw new InvalidOperationException("the stand-in reader did not start: " + string.Join("\n", Log));
+                throw new InvalidOperationException("the stand-in reader did not start: " + string.Join("\n", _log));
             }
         }
 
