@@ -62,7 +62,7 @@ namespace ReaderConfig.Tests
         [Fact]
         public void OutOfRangeValuesAreHeldToTheBoxAndToTheirPair()
         {
-            _db.Scalar("insert into rederdata (comandname, dats1, dats2, dats3, dats4) values ('ROI2SIZE', '5000', '10', '100', '100')");
+            _db.Scalar("update rederdata set dats1 = '5000', dats2 = '10', dats3 = '100', dats4 = '100' where comandname = 'ROI2SIZE'");
 
             OnArea2(0, (frame, area) =>
             {
@@ -89,7 +89,7 @@ namespace ReaderConfig.Tests
         [Fact]
         public void VerifyMaskTakesOnlyMaskCharactersAndIsStoredUnderTheModesPrefix()
         {
-            _db.Scalar("insert into rederdata (comandname, datas) values ('RSY2VERIMODE', '1'), ('ROI2VERIMODE', '1')");
+            _db.Scalar("update rederdata set datas = '1' where comandname in ('RSY2VERIMODE', 'ROI2VERIMODE')");
 
             foreach (var mode in new[] { 0, 1 })
             {
