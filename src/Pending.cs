@@ -35,13 +35,6 @@ namespace AlvaTro
         public dynamic settime(params object[] a) { throw new NotImplementedException(); }
     }
     public partial class SplashForm : Form { }
-    public partial class Switch : Panel
-    {
-        public Switch(bool b) { }
-        public dynamic Button_Change(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Button_State(params object[] a) { throw new NotImplementedException(); }
-        public dynamic button1;
-    }
     public partial class UserControl_Cyclebuffer : UserControl
     {
         public UserControl_Cyclebuffer(MainWindow m) { }
@@ -259,10 +252,6 @@ namespace AlvaTro
         public DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) { throw new NotImplementedException(); }
     }
     public partial class UserControl_Home : UserControl { }
-    public static partial class Util
-    {
-        public static void SW_Ini(ref Switch sw, ref Panel panel, bool state) { throw new NotImplementedException(); }
-    }
     public partial class UserControl_Flow
     {
         public dynamic AutoTestOff(params object[] a) { throw new NotImplementedException(); }

@@ -23,6 +23,21 @@ namespace AlvaTro
     public static partial class Util
     {
         /// <summary>
+        /// Places a switch in its host panel, starting in the given state. A later call keeps the
+        /// switch already there, so its state and handlers stay.
+        /// </summary>
+        public static void SW_Ini(ref Switch sw, ref Panel panel, bool state)
+        {
+            if (sw == null)
+            {
+                sw = new Switch(state);
+                sw.Dock = DockStyle.Fill;
+                panel.Controls.Add(sw);
+                sw.BringToFront();
+            }
+        }
+
+        /// <summary>
         /// Button state change: enables or disables a button and gives it the matching colours.
         /// </summary>
         public static void BSC(Control button, bool enabled = true)
