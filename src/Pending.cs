@@ -662,58 +662,6 @@ namespace AlvaTro
         public dynamic toolTip1;
         public dynamic windcnt;
     }
-    public partial class UserControl_Reader_Settings
-    {
-        private void CAPINTVLnumericUpDown_Leave(object sender, EventArgs e) { }
-        private void CHTTUpDown_Leave(object sender, EventArgs e) { }
-        public dynamic ChangeTabPageVisible(params object[] a) { throw new NotImplementedException(); }
-        private void ComboBox_BR_2_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void DELAYnumericUpDown_Leave(object sender, EventArgs e) { }
-        private void GOOUTTIMnumericUpDown1_Leave(object sender, EventArgs e) { }
-        private void LINKUPTOUTnumericUpDown_Leave(object sender, EventArgs e) { }
-        private void MAXIMGnumericUpDown_Leave(object sender, EventArgs e) { }
-        private void NGOUTTIMNumericUpDown1_Leave(object sender, EventArgs e) { }
-        private void Numeric_cellSize2_Leave(object sender, EventArgs e) { }
-        private void Numeric_ketsuzo2_Leave(object sender, EventArgs e) { }
-        private void PLCDTAnumericUpDown_Leave(object sender, EventArgs e) { }
-        private void PLCINTVLnumericUpDown_Leave(object sender, EventArgs e) { }
-        private void PLCTIMnumericUpDown_Leave(object sender, EventArgs e) { }
-        private void SONCMDcomboBox1_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void SONCMDcomboBox2_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void SONCMDcomboBox3_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void SONCMDcomboBox4_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void SONCMDcomboBox5_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void TCP1CRTIMnumericUpDown_Leave(object sender, EventArgs e) { }
-        private void TCP1PORTnumericUpDown_Leave(object sender, EventArgs e) { }
-        private void TCP1STOUTnumericUpDown_Leave(object sender, EventArgs e) { }
-        private void TOTALLIMnumericUpDown_Leave(object sender, EventArgs e) { }
-        public dynamic TabPageManager(params object[] a) { throw new NotImplementedException(); }
-        private void Tab_Reader_Settings_DrawItem(object sender, System.Windows.Forms.DrawItemEventArgs e) { }
-        private void comboBox_BR_3_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_BR_4_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_BR_5_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_HEAD_1_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_HEAD_2_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_PREFIX_1_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_PREFIX_2_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_PREFIX_3_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_PREFIX_4_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_PREFIX_5_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_SEPA_1_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_SEPA_2_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_SUFFIX_1_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_SUFFIX_2_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_SUFFIX_3_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_SUFFIX_4_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_SUFFIX_5_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_TERM_1_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_TERM_2_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void numericUpDown10_Leave(object sender, EventArgs e) { }
-        private void numericUpDown11_Leave(object sender, EventArgs e) { }
-        private void numericUpDown1_Leave(object sender, EventArgs e) { }
-        private void numericUpDown2_Leave(object sender, EventArgs e) { }
-        private void numericUpDown3_Leave(object sender, EventArgs e) { }
-    }
     public partial class UserControl_Settings2
     {
         public dynamic ComboBox_Aztec_FooterID;
