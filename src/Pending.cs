@@ -127,10 +127,6 @@ namespace AlvaTro
     {
         public Window_AutoAdjust_msg(params object[] a) { }
     }
-    public partial class Window_Encoder_Setting : Form
-    {
-        public Window_Encoder_Setting(params object[] a) { }
-    }
     public partial class Window_Image_Preprocessing : Form
     {
         public Window_Image_Preprocessing(params object[] a) { }
@@ -138,10 +134,6 @@ namespace AlvaTro
     public partial class Window_Image_Preprocessing2 : Form
     {
         public Window_Image_Preprocessing2(params object[] a) { }
-    }
-    public partial class Window_Image_Preprocessing3 : Form
-    {
-        public Window_Image_Preprocessing3(params object[] a) { }
     }
     public partial class Window_Image_Preprocessing4 : Form
     {
@@ -162,10 +154,6 @@ namespace AlvaTro
     public partial class Window_Simulation : Form
     {
         public Window_Simulation(params object[] a) { }
-    }
-    public partial class Window_Trapezoid_Correction : Form
-    {
-        public Window_Trapezoid_Correction(params object[] a) { }
     }
     public partial class Window_msg : Form
     {
@@ -227,17 +215,6 @@ namespace AlvaTro
         public dynamic SET_MODE(params object[] a) { throw new NotImplementedException(); }
     }
     public partial class Window_Image_Preprocessing4
-    {
-        public dynamic Get_OK_Clicked(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Load_BMP(params object[] a) { throw new NotImplementedException(); }
-    }
-    public partial class Window_Trapezoid_Correction
-    {
-        public dynamic Get_OK_Flag(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Get_Pos(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Load_BMP(params object[] a) { throw new NotImplementedException(); }
-    }
-    public partial class Window_Image_Preprocessing3
     {
         public dynamic Get_OK_Clicked(params object[] a) { throw new NotImplementedException(); }
         public dynamic Load_BMP(params object[] a) { throw new NotImplementedException(); }
