@@ -188,11 +188,12 @@ namespace AlvaTro
         /// <summary>
         /// WinForms passes HandledMouseEventArgs to MouseWheel, and setting Handled stops the combo
         /// box or up-down control from stepping its value, so scrolling the page over an input
-        /// never changes a setting.
+        /// never changes a setting. Mono passes a plain MouseEventArgs, which has no Handled.
         /// </summary>
         private void MouseWheel_Ban(object sender, MouseEventArgs e)
         {
-            (e as HandledMouseEventArgs).Handled = true;
+            HandledMouseEventArgs handled = e as HandledMouseEventArgs;
+            if (handled != null) { handled.Handled = true; }
         }
 
         public void UserControl_Reader_Enable(bool d_mode)

@@ -17,6 +17,8 @@ namespace ReaderConfig.Tests
         {
             using (var s = new SettingsScreens())
             {
+                // The wheel over a box raises no error (Mono passes a plain MouseEventArgs).
+                Wheel(s.Get<ComboBox>("comboBox_HEAD_1"));
                 s.Get<ComboBox>("comboBox_HEAD_1").SelectedIndex = 0x02 + 1;
                 s.Get<ComboBox>("comboBox_PREFIX_1").SelectedIndex = 'A' + 1;
                 s.Get<ComboBox>("comboBox_PREFIX_2").SelectedIndex = 'B' + 1;

@@ -98,6 +98,12 @@ namespace ReaderConfig.Tests
             return shown;
         }
 
+        /// <summary>The mouse wheel turned over a control.</summary>
+        public static void Wheel(Control c)
+        {
+            typeof(Control).GetMethod("OnMouseWheel", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new MouseEventArgs(MouseButtons.None, 0, 5, 5, -120) });
+        }
+
         public static void Click(Switch sw)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(sw.button1, new object[] { EventArgs.Empty });
