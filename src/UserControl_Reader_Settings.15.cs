@@ -15,7 +15,9 @@ namespace AlvaTro
                 return;
 
             this.SuspendLayout();
-            // The switches are made on the first run; later runs keep them.
+            // The switches are made and wired on the first run; later runs keep them, so a click
+            // is stored (or sent) once.
+            bool first = _sw_Warning == null;
             Util.SW_Ini(ref _sw_Warning, ref SW_Warning, true);
             Util.SW_Ini(ref _sw_testmode, ref SW_testmode, true);
             Util.SW_Ini(ref _sw_contmode, ref SW_contmode, true);
@@ -28,16 +30,19 @@ namespace AlvaTro
             Util.SW_Ini(ref _sw_shading, ref SW_shading, true);
             Util.SW_Ini(ref _sw_etherNetIPMode, ref SW_EtherNetIPMode, true);
 
-            _sw_testmode.button1.Click += new EventHandler(SW_testmode_EVENT);
-            _sw_contmode.button1.Click += new EventHandler(SW_contmode_EVENT);
-            _sw_contvrfy.button1.Click += new EventHandler(SW_contvrfy_EVENT);
-            _sw_buz.button1.Click += new EventHandler(SW_buz_EVENT);
-            _sw_cmdres.button1.Click += new EventHandler(SW_cmdres_EVENT);
-            _sw_cclmode.button1.Click += new EventHandler(SW_cclmode_EVENT);
-            _sw_trpcorrection.button1.Click += new EventHandler(SW_trpcorrection_EVENT);
-            _sw_wifi.button1.Click += new EventHandler(SW_wifi_EVENT);
-            _sw_shading.button1.Click += new EventHandler(SW_shading_EVENT);
-            _sw_etherNetIPMode.button1.Click += new EventHandler(SW_etherNetIPMode_EVENT);
+            if (first)
+            {
+                _sw_testmode.button1.Click += new EventHandler(SW_testmode_EVENT);
+                _sw_contmode.button1.Click += new EventHandler(SW_contmode_EVENT);
+                _sw_contvrfy.button1.Click += new EventHandler(SW_contvrfy_EVENT);
+                _sw_buz.button1.Click += new EventHandler(SW_buz_EVENT);
+                _sw_cmdres.button1.Click += new EventHandler(SW_cmdres_EVENT);
+                _sw_cclmode.button1.Click += new EventHandler(SW_cclmode_EVENT);
+                _sw_trpcorrection.button1.Click += new EventHandler(SW_trpcorrection_EVENT);
+                _sw_wifi.button1.Click += new EventHandler(SW_wifi_EVENT);
+                _sw_shading.button1.Click += new EventHandler(SW_shading_EVENT);
+                _sw_etherNetIPMode.button1.Click += new EventHandler(SW_etherNetIPMode_EVENT);
+            }
 
             //------------------出力形式------------------
             DatabeseClass.Chk_object_N(comboBox_HEAD_1, DatabeseClass.GetHEAD(1));
