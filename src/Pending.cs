@@ -91,13 +91,6 @@ namespace AlvaTro
     {
         public UserControl_TestMode(MainWindow m) { }
     }
-    public partial class Window_Firmware_Update : Form
-    {
-        public dynamic Get_TextBox_Folder_Path(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Set_TextBox_Folder_Path(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Set_TextBox_Log_Apend(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Set_button_enabled(params object[] a) { throw new NotImplementedException(); }
-    }
     public partial class ButtonTextCustomizableMessageBox : Form
     {
         public ButtonTextCustomizableMessageBox(params object[] a) { }
@@ -1062,10 +1055,4 @@ namespace AlvaTro
         private void textBox_VERIMASK_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e) { }
         private void textBox_VERIMASK_TextChanged(object sender, EventArgs e) { }
     }
-}
-namespace AlvaTro
-{
-    enum CType { sVariableString = 1, sVariableDecimal = 2, command = 3, cVariableString = 5, cVariableDecimal = 6, uVariableString = 9, uVariableDecimal = 10 }
-    enum CMask { DataMask = 3 }
-    enum err_Code { none = 0, VAR_NOT_DEFINED = 4 }
 }

@@ -18,6 +18,15 @@ namespace AlvaTro
     /// </summary>
     internal class macroClass
     {
+        /// <summary>
+        /// Kind of a name in mc_Dic. The low two bits (DataMask) give the data kind: 1 string,
+        /// 2 decimal, 3 command. The bits above them tell system (0), constant (4) and user (8).
+        /// </summary>
+        enum CType { sVariableString = 1, sVariableDecimal = 2, command = 3, cVariableString = 5, cVariableDecimal = 6, uVariableString = 9, uVariableDecimal = 10 }
+        enum CMask { DataMask = 0x03 }
+        /// <summary>Results of fncGetVarType that are no kind; masked by DataMask both give 0.</summary>
+        enum err_Code { none = 0, VAR_NOT_DEFINED = 4 }
+
         private Window_Firmware_Update _Firmware_Update;
         private int _ReplayMacro = 0;
         private int _Flow = 0;
