@@ -26,16 +26,19 @@ namespace ReaderStub
         private readonly string _model;
         private readonly string _version;
         private readonly int _sceneDistance;
+        private readonly string _folder;
 
         private int _table = 1;
         private int _readCount;
         private string _setupState = "STANDBY";
         private int _setupShutter;
         private int _focusTarget = -1;
+        private int _uploadSum = -1;
 
         /// <param name="vision">true: the machine-vision model, false: the code-reader model (ReaderClass.MainOll's two branches).</param>
         /// <param name="sceneDistance">distance of the scene from the lens in mm, which autofocus finds</param>
-        public Device(bool vision, SettingStore store, ImageMaker camera, ResultMaker decoder, int sceneDistance)
+        /// <param name="folder">where the reader keeps an uploaded firmware image (firmware.bin)</param>
+        public Device(bool vision, SettingStore store, ImageMaker camera, ResultMaker decoder, int sceneDistance, string folder)
         {
             // Model names as MainOll matches them (ReaderClass.cs:226-276); the version decides
             // the settings transfer (ALL= up to 1.0, ALL2= after, DatabeseClass.3.cs:257-328).
@@ -45,6 +48,24 @@ namespace ReaderStub
             _camera = camera;
             _decoder = decoder;
             _sceneDistance = sceneDistance;
+            _folder = folder;
+        }
+
+        /// <summary>Bytes of a firmware image announced by FWUPDATE=n and not yet taken; the session reads them raw.</summary>
+        public int UploadLength { get; private set; }
+
+        /// <summary>
+        /// The firmware image that followed FWUPDATE=n, kept as firmware.bin; nothing is answered
+        /// (the program writes the blocks without reading). ?FWSUM then reports its sum.
+        /// </summary>
+        public void TakeUpload(byte[] image)
+        {
+            lock (_store.Lock)
+            {
+                File.WriteAllBytes(Path.Combine(_folder, "firmware.bin"), image);
+                _uploadSum = image.Sum(b => b) & 0xFFFF;
+                UploadLength = 0;
+            }
         }
 
         /// <summary>The reply to one command line (CR and LF removed); null sends nothing, and a reply ending the session sets closeAfter.</summary>
@@ -173,6 +194,8 @@ namespace ReaderStub
                     return FocusStepReply();
                 case "g":
                     return Read(_table);
+                case "?FWSUM":
+                    return _uploadSum < 0 ? "NAK,?FWSUM\r\n" : "FWSUM=" + _uploadSum.ToString("X4") + "\r\n";
             }
 
             if ((m = Regex.Match(line, @"^G([123])(?:=(\d+))?$")).Success)
@@ -181,6 +204,13 @@ namespace ReaderStub
                 string result = Read(table);
                 // G3 is the light check: complete once the table's exposure gives a mid-gray scene.
                 return m.Groups[1].Value == "3" ? result.Insert(result.Length - 2, LightComplete(table) ? "(LED:COMP)" : "(LED:INCOMP)") : result;
+            }
+            if ((m = Regex.Match(line, @"^FWUPDATE=(\d+)$")).Success && int.Parse(m.Groups[1].Value) > 0)
+            {
+                // A firmware update: the image's bytes come next, as they are.
+                UploadLength = int.Parse(m.Groups[1].Value);
+                _uploadSum = -1;
+                return "ACK," + line + "\r\n";
             }
             if ((m = Regex.Match(line, @"^G5=(\d+)$")).Success)
             {

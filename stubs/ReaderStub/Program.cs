@@ -43,7 +43,8 @@ namespace ReaderStub
 
             var store = new SettingStore(settings, Path.Combine(home, "defaults.txt"));
             var device = new Device(vision, store, new ImageMaker(Option(options, "image", null)),
-                new ResultMaker(Option(options, "codes", null)), int.Parse(Option(options, "distance", "150")));
+                new ResultMaker(Option(options, "codes", null)), int.Parse(Option(options, "distance", "150")),
+                Path.GetDirectoryName(Path.GetFullPath(settings)));
 
             var listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();

@@ -9,7 +9,7 @@ namespace ReaderStub
     /// <summary>
     /// Commands end with CR; LF is dropped and empty lines get no reply (the program sends
     /// "?VER\n\r"). After "ALL=" or "ALL2=" the frame is read by its length field, since its check
-    /// byte may be any value.
+    /// byte may be any value; after "FWUPDATE=n" the next n bytes are the firmware image.
     /// </summary>
     public class Session
     {
@@ -62,6 +62,11 @@ namespace ReaderStub
                     {
                         Write(stream, reply);
                     }
+                    if (_device.UploadLength > 0)
+                    {
+                        Log("<" + _device.UploadLength + " bytes>");
+                        _device.TakeUpload(ReadRaw(input, _device.UploadLength));
+                    }
                     if (closeAfter)
                     {
                         break;
@@ -76,6 +81,19 @@ namespace ReaderStub
             }
             Close();
             Log("session closed");
+        }
+
+        private static byte[] ReadRaw(Stream input, int length)
+        {
+            var data = new byte[length];
+            for (int got = 0, n; got < length; got += n)
+            {
+                if ((n = input.Read(data, got, length - got)) == 0)
+                {
+                    throw new EndOfStreamException("upload cut short");
+                }
+            }
+            return data;
         }
 
         private static void Write(NetworkStream stream, byte[] reply)
