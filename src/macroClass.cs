@@ -1663,7 +1663,7 @@ namespace AlvaTro
                         switch (param[0])
                         {
                             case "END":
-                                return Index;
+                                return -1;
 
                             case "IF":
                                 {
@@ -2874,6 +2874,7 @@ namespace AlvaTro
 
         private bool fncTxByte2(byte[] txData, int Length)
         {
+            Array.Resize(ref txData, Length);
             return ReaderClass.Commandsendbyte(txData);
         }
 
