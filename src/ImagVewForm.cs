@@ -54,8 +54,8 @@ namespace AlvaTro
         public ImagVewForm(Image input_pic)
         {
             InitializeComponent();
-            // Both wheel handlers cast e to HandledMouseEventArgs, which WinForms supplies for
-            // wheel events.
+            // Both wheel handlers mark e handled when it is a HandledMouseEventArgs, which WinForms
+            // supplies for wheel events (Mono passes a plain MouseEventArgs).
             this.TrackBar_Scale.MouseWheel += new MouseEventHandler(this.TrackBar_MouseWheel);
             this.Panel_Image.MouseWheel += new MouseEventHandler(this.Panel_MouseWheel);
 
@@ -456,7 +456,7 @@ namespace AlvaTro
         //　トラックバーでのマウスホイールのイベント
         private void TrackBar_MouseWheel(object sender, MouseEventArgs e)
         {
-            ((HandledMouseEventArgs)e).Handled = true;
+            if (e is HandledMouseEventArgs h) h.Handled = true;
             img_orig.Focus();
 
             // Handled above stops the trackbar's own wheel stepping, so one notch moves exactly
@@ -491,7 +491,7 @@ namespace AlvaTro
         //　パネルでのマウスホイールのイベント
         private void Panel_MouseWheel(object sender, MouseEventArgs e)
         {
-            ((HandledMouseEventArgs)e).Handled = true;
+            if (e is HandledMouseEventArgs h) h.Handled = true;
             // Only Ctrl alone counts. Ctrl+Shift or a plain wheel does not change the zoom step.
             if (Control.ModifierKeys == Keys.Control)
             {

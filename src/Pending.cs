@@ -102,10 +102,6 @@ namespace AlvaTro
     {
         public ButtonTextCustomizableMessageBox(params object[] a) { }
     }
-    public partial class Error_Correction : Form
-    {
-        public Error_Correction(params object[] a) { }
-    }
     public partial class ImagVewForm2 : Form
     {
         public ImagVewForm2(params object[] a) { }
@@ -125,14 +121,6 @@ namespace AlvaTro
     public partial class Window_About_Opencv : Form
     {
         public Window_About_Opencv(params object[] a) { }
-    }
-    public partial class Window_AutoAdjust_Succeeded : Form
-    {
-        public Window_AutoAdjust_Succeeded(params object[] a) { }
-    }
-    public partial class Window_AutoAdjust_msg : Form
-    {
-        public Window_AutoAdjust_msg(params object[] a) { }
     }
     public partial class Window_Encoder_Setting : Form
     {
@@ -506,172 +494,6 @@ namespace AlvaTro
         public dynamic window_roi_m;
         public dynamic window_selection;
         public dynamic window_simulation;
-    }
-    public partial class UserControl_ImageDisplay
-    {
-        public static bool AddCommandQueue(string command) { throw new NotImplementedException(); }
-        public dynamic Button_Close;
-        public dynamic Button_Continue;
-        public dynamic Button_Live;
-        public dynamic Button_Send;
-        public dynamic Button_Single;
-        public dynamic Button_TableLoop;
-        public dynamic Button_TableLoop_save;
-        public dynamic ChangeTabPageVisible(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Flag_Auto_Adjustment;
-        public dynamic Flag_Continue_Reading;
-        public dynamic Flag_FOUCS;
-        public dynamic Flag_LED;
-        public dynamic Flag_Live;
-        public dynamic Flag_Reading;
-        public dynamic Flag_TEST;
-        public dynamic Flag_UMOCR;
-        public dynamic Flag_WAKU;
-        public dynamic Help_Taget;
-        public dynamic Imag_foucs(params object[] a) { throw new NotImplementedException(); }
-        private void InitializeComponent() { }
-        public dynamic MAX_QUE;
-        public dynamic ROI_B1;
-        public dynamic ROI_B10;
-        public dynamic ROI_B11;
-        public dynamic ROI_B12;
-        public dynamic ROI_B13;
-        public dynamic ROI_B14;
-        public dynamic ROI_B15;
-        public dynamic ROI_B16;
-        public dynamic ROI_B17;
-        public dynamic ROI_B18;
-        public dynamic ROI_B19;
-        public dynamic ROI_B2;
-        public dynamic ROI_B20;
-        public dynamic ROI_B3;
-        public dynamic ROI_B4;
-        public dynamic ROI_B5;
-        public dynamic ROI_B6;
-        public dynamic ROI_B7;
-        public dynamic ROI_B8;
-        public dynamic ROI_B9;
-        public dynamic ROI_S1;
-        public dynamic ROI_S10;
-        public dynamic ROI_S11;
-        public dynamic ROI_S12;
-        public dynamic ROI_S13;
-        public dynamic ROI_S14;
-        public dynamic ROI_S15;
-        public dynamic ROI_S16;
-        public dynamic ROI_S17;
-        public dynamic ROI_S18;
-        public dynamic ROI_S19;
-        public dynamic ROI_S2;
-        public dynamic ROI_S20;
-        public dynamic ROI_S3;
-        public dynamic ROI_S4;
-        public dynamic ROI_S5;
-        public dynamic ROI_S6;
-        public dynamic ROI_S7;
-        public dynamic ROI_S8;
-        public dynamic ROI_S9;
-        public dynamic Realease(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Stop_read(params object[] a) { throw new NotImplementedException(); }
-        public dynamic TBLOOP_END;
-        public dynamic TabPageManager(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Visibility;
-        public dynamic ZoomEnd2(params object[] a) { throw new NotImplementedException(); }
-        public dynamic _form;
-        public dynamic _formWindowState;
-        public dynamic _main_window;
-        public dynamic _tabControl;
-        public dynamic _tabPageInfos;
-        public dynamic _window_autoAdjust_succeeded;
-        public dynamic _window_autoadjust_msg;
-        public dynamic _window_error_correction;
-        public dynamic add_comboBox;
-        public dynamic aoutendflg;
-        public dynamic button2;
-        public dynamic canvas;
-        public dynamic cartesianChart1;
-        public dynamic checkBox1;
-        public dynamic checkBox2;
-        public dynamic checkBoxImgdsp;
-        public dynamic checktbl0;
-        public dynamic clearbutton;
-        public dynamic clearbutton_ocr;
-        public dynamic clearbutton_pm;
-        public dynamic clearbutton_umu;
-        public ComboBox comboBox1;
-        public ComboBox comboBox2;
-        public dynamic comboBox_Detail;
-        public dynamic comboBox_emphasis;
-        public dynamic components;
-        public dynamic dataGridView1;
-        public dynamic dataGridView2;
-        public dynamic dataGridView3;
-        public dynamic dataGridView4;
-        public dynamic dataGridView5;
-        public dynamic double_click_x;
-        public dynamic double_click_y;
-        public dynamic errcorrectbutton;
-        public dynamic flowLayoutPanel1;
-        public dynamic flowLayoutPanel6;
-        public dynamic foucschek;
-        public dynamic g;
-        public dynamic label1;
-        public dynamic label10;
-        public dynamic label11;
-        public dynamic label12;
-        public dynamic label13;
-        public dynamic label14;
-        public dynamic label15;
-        public dynamic label16;
-        public dynamic label17;
-        public dynamic label2;
-        public dynamic label5;
-        public dynamic label6;
-        public dynamic label7;
-        public dynamic label8;
-        public dynamic label_data;
-        public dynamic label_data2;
-        public dynamic m_QpDspFlg;
-        public dynamic m_gmode;
-        public dynamic m_maxcunt;
-        public dynamic m_maxcunt_ocr;
-        public dynamic m_maxcunt_pm;
-        public dynamic m_maxcunt_umu;
-        public LiveCharts.SeriesCollection m_series;
-        public dynamic m_x;
-        public dynamic panel2;
-        public dynamic panel3;
-        public dynamic panel_when_inspection_area_setting;
-        public dynamic pictureBox1;
-        public dynamic pictureBox3;
-        public dynamic running;
-        public dynamic running_foucs;
-        public dynamic savebutton;
-        public dynamic savebutton_ocr;
-        public dynamic savebutton_pm;
-        public dynamic savebutton_umu;
-        public TabControl tabControl1;
-        private void tabControl1_DrawItem(object sender, System.Windows.Forms.DrawItemEventArgs e) { }
-        public dynamic tabPage1;
-        public dynamic tabPage2;
-        public dynamic tabPage4;
-        public dynamic tabPage5;
-        public dynamic tabPage6;
-        public dynamic tabPage7;
-        public dynamic tabPage8;
-        public dynamic tableLayoutPanel1;
-        public dynamic tableLayoutPanel10;
-        public dynamic tableLayoutPanel7;
-        public dynamic textBox10;
-        public dynamic textBox11;
-        public dynamic textBox12;
-        public dynamic textBox7;
-        public dynamic textBox8;
-        public dynamic textBox9;
-        public dynamic thread;
-        public dynamic thread_foucs;
-        public dynamic toolTip1;
-        public dynamic windcnt;
     }
     public partial class UserControl_Reader_Settings
     {

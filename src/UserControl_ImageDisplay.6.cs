@@ -1300,6 +1300,11 @@ namespace AlvaTro
                                 Console.WriteLine("2023.05.01:Aout_TEST:(END)");
                             }
                         }
+                        // A single read ends after its one pass.
+                        if (Flag_Single)
+                        {
+                            running = false;
+                        }
                     }
                     Console.WriteLine("2023.03.16:スレッド終了(END)");
                 }

@@ -362,8 +362,8 @@ namespace AlvaTro
                 SingletonModel.Instance.SeveText = Path.GetDirectoryName(openFileDialog1.FileName);
 
                 bool res = false;
-                // The Tag of the button chooses which grid to export. Tags other than "1", "2" or
-                // "3" leave res false, which shows the failure message.
+                // The Tag of the button chooses which grid to export. Tags other than "1" to "4"
+                // leave res false, which shows the failure message.
                 if (((Button)sender).Tag.ToString() == "1")
                 {
                     res = savelist(dataGridView1, f_name);    //2017.8.6ｙ 画像情報グリッド
@@ -375,6 +375,10 @@ namespace AlvaTro
                 if (((Button)sender).Tag.ToString() == "3")
                 {
                     res = savelist(dataGridView4, f_name);    //2017.8.6ｙ 画像情報グリッド
+                }
+                if (((Button)sender).Tag.ToString() == "4")
+                {
+                    res = savelist(dataGridView5, f_name);
                 }
 
                 if (res == false)

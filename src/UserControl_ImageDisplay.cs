@@ -632,11 +632,11 @@ namespace AlvaTro
 
 		/// <summary>
 		/// Marks wheel events on the combo boxes as handled, so scrolling over them does not change
-		/// the selection. The cast relies on WinForms passing HandledMouseEventArgs for MouseWheel.
+		/// the selection. Mono passes a plain MouseEventArgs, which has nothing to mark.
 		/// </summary>
 		private void MouseWheel_Ban(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			(e as System.Windows.Forms.HandledMouseEventArgs).Handled = true;
+			if (e is System.Windows.Forms.HandledMouseEventArgs h) h.Handled = true;
 		}
 	}
 }
