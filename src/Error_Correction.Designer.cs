@@ -106,14 +106,14 @@ namespace AlvaTro
             // 
             // Column2
             // 
-            this.Column2.HeaderText = "データ";
+            this.Column2.HeaderText = "Data";
             this.Column2.Name = "Column2";
             this.Column2.ReadOnly = true;
             this.Column2.Width = 150;
             // 
             // Column3
             // 
-            this.Column3.HeaderText = "シンボル";
+            this.Column3.HeaderText = "Symbol";
             this.Column3.Name = "Column3";
             this.Column3.ReadOnly = true;
             this.Column3.Width = 90;
@@ -190,7 +190,7 @@ namespace AlvaTro
             // 
             // Column14
             // 
-            this.Column14.HeaderText = "時間[ms]";
+            this.Column14.HeaderText = "Time [ms]";
             this.Column14.Name = "Column14";
             this.Column14.ReadOnly = true;
             this.Column14.Width = 60;
@@ -219,7 +219,7 @@ namespace AlvaTro
             // 
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(110, 30);
-            this.button1.Text = "PDF出力";
+            this.button1.Text = "PDF report";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
@@ -227,7 +227,7 @@ namespace AlvaTro
             // 
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(110, 30);
-            this.button2.Text = "閉じる";
+            this.button2.Text = "Close";
             this.button2.UseVisualStyleBackColor = true;
             this.button2.Click += new System.EventHandler(this.button2_Click);
             // 
@@ -242,7 +242,7 @@ namespace AlvaTro
             this.Controls.Add(this.textBox1);
             this.Controls.Add(this.flowLayoutPanel1);
             this.Name = "Error_Correction";
-            this.Text = "検証";
+            this.Text = "Verify";
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
             this.flowLayoutPanel1.ResumeLayout(false);

@@ -114,6 +114,8 @@ namespace AlvaTro
             {
                 GlobalFontSettings.FontResolver = new JapaneseFontResolver();
             }
+            // MigraDoc also resolves the font it marks rendering errors with.
+            MigraDoc.PredefinedFontsAndChars.ErrorFontName = PDF_FONT;
             Document doc = new Document();
             doc.Info.Title = "Verification Report";
             doc.Styles[StyleNames.Normal].Font.Name = PDF_FONT;
@@ -124,7 +126,7 @@ namespace AlvaTro
             sec.PageSetup.LeftMargin = Unit.FromCentimeter(2);
             sec.PageSetup.RightMargin = Unit.FromCentimeter(2);
 
-            Paragraph title = sec.AddParagraph("検証レポート / Verification Report");
+            Paragraph title = sec.AddParagraph("Verification Report");
             title.Format.Font.Size = 16;
             title.Format.SpaceAfter = Unit.FromPoint(6);
             sec.AddParagraph(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));

@@ -312,7 +312,7 @@ namespace AlvaTro
             this.Button_Single.Margin = new System.Windows.Forms.Padding(3, 3, 3, 3);
             this.Button_Single.Name = "Button_Single";
             this.Button_Single.Size = new System.Drawing.Size(110, 44);
-            this.Button_Single.Text = "単発読取";
+            this.Button_Single.Text = "Single reading";
             this.Button_Single.UseVisualStyleBackColor = false;
             this.Button_Single.Click += new System.EventHandler(this.Button_Single_Click);
             // 
@@ -348,7 +348,7 @@ namespace AlvaTro
             this.Button_TableLoop_save.Margin = new System.Windows.Forms.Padding(3, 3, 3, 3);
             this.Button_TableLoop_save.Name = "Button_TableLoop_save";
             this.Button_TableLoop_save.Size = new System.Drawing.Size(110, 44);
-            this.Button_TableLoop_save.Text = "結果保存";
+            this.Button_TableLoop_save.Text = "Save results";
             this.Button_TableLoop_save.UseVisualStyleBackColor = false;
             this.Button_TableLoop_save.Tag = "1";
             this.Button_TableLoop_save.Click += new System.EventHandler(this.savebutton_Click);
@@ -361,7 +361,7 @@ namespace AlvaTro
             this.Button_Close.Margin = new System.Windows.Forms.Padding(3, 3, 3, 3);
             this.Button_Close.Name = "Button_Close";
             this.Button_Close.Size = new System.Drawing.Size(110, 44);
-            this.Button_Close.Text = "画像保存";
+            this.Button_Close.Text = "Save image";
             this.Button_Close.UseVisualStyleBackColor = false;
             this.Button_Close.Click += new System.EventHandler(this.Button_Close_Click);
             // 
@@ -373,7 +373,7 @@ namespace AlvaTro
             this.errcorrectbutton.Margin = new System.Windows.Forms.Padding(3, 3, 3, 3);
             this.errcorrectbutton.Name = "errcorrectbutton";
             this.errcorrectbutton.Size = new System.Drawing.Size(90, 44);
-            this.errcorrectbutton.Text = "検証";
+            this.errcorrectbutton.Text = "Verify";
             this.errcorrectbutton.UseVisualStyleBackColor = false;
             this.errcorrectbutton.Click += new System.EventHandler(this.errcorrectbutton_Click);
             // 
@@ -397,7 +397,7 @@ namespace AlvaTro
             this.Button_Send.Margin = new System.Windows.Forms.Padding(3, 3, 3, 3);
             this.Button_Send.Name = "Button_Send";
             this.Button_Send.Size = new System.Drawing.Size(90, 44);
-            this.Button_Send.Text = "枠送信";
+            this.Button_Send.Text = "Send area";
             this.Button_Send.UseVisualStyleBackColor = false;
             this.Button_Send.Click += new System.EventHandler(this.Button_Send_Click);
             // 
@@ -406,7 +406,7 @@ namespace AlvaTro
             this.label1.AutoSize = true;
             this.label1.Margin = new System.Windows.Forms.Padding(8, 16, 0, 0);
             this.label1.Name = "label1";
-            this.label1.Text = "テーブル";
+            this.label1.Text = "Table";
             // 
             // comboBox1
             // 
@@ -421,14 +421,14 @@ namespace AlvaTro
             this.label17.AutoSize = true;
             this.label17.Margin = new System.Windows.Forms.Padding(3, 16, 3, 0);
             this.label17.Name = "label17";
-            this.label17.Text = "テーブル0";
+            this.label17.Text = "Table 0";
             // 
             // label2
             // 
             this.label2.AutoSize = true;
             this.label2.Margin = new System.Windows.Forms.Padding(8, 16, 0, 0);
             this.label2.Name = "label2";
-            this.label2.Text = "画像サイズ";
+            this.label2.Text = "Image size";
             // 
             // comboBox2
             // 
@@ -448,7 +448,7 @@ namespace AlvaTro
             this.checkBoxImgdsp.AutoSize = true;
             this.checkBoxImgdsp.Margin = new System.Windows.Forms.Padding(8, 14, 3, 3);
             this.checkBoxImgdsp.Name = "checkBoxImgdsp";
-            this.checkBoxImgdsp.Text = "画像表示";
+            this.checkBoxImgdsp.Text = "Show image";
             this.checkBoxImgdsp.UseVisualStyleBackColor = true;
             // 
             // checkBox2
@@ -456,7 +456,7 @@ namespace AlvaTro
             this.checkBox2.AutoSize = true;
             this.checkBox2.Margin = new System.Windows.Forms.Padding(8, 14, 0, 3);
             this.checkBox2.Name = "checkBox2";
-            this.checkBox2.Text = "テーブル0で読取";
+            this.checkBox2.Text = "Read with table 0";
             this.checkBox2.UseVisualStyleBackColor = true;
             // 
             // Help_Taget
@@ -485,10 +485,10 @@ namespace AlvaTro
             // 
             this.comboBox_emphasis.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_emphasis.Items.AddRange(new object[] {
-            "強調表示なし",
-            "強調表示 x1",
-            "強調表示 x2",
-            "強調表示 x3"});
+            "No emphasis",
+            "Emphasis x1",
+            "Emphasis x2",
+            "Emphasis x3"});
             this.comboBox_emphasis.Name = "comboBox_emphasis";
             this.comboBox_emphasis.Size = new System.Drawing.Size(120, 23);
             this.comboBox_emphasis.SelectedIndexChanged += new System.EventHandler(this.comboBox_emphasis_SelectedIndexChanged);
@@ -497,9 +497,9 @@ namespace AlvaTro
             // 
             this.comboBox_Detail.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_Detail.Items.AddRange(new object[] {
-            "詳細表示なし",
-            "番号のみ",
-            "すべて"});
+            "No details",
+            "Number",
+            "All"});
             this.comboBox_Detail.Name = "comboBox_Detail";
             this.comboBox_Detail.Size = new System.Drawing.Size(110, 23);
             this.comboBox_Detail.SelectedIndexChanged += new System.EventHandler(this.comboBox_Detail_SelectedIndexChanged);
@@ -509,7 +509,7 @@ namespace AlvaTro
             this.checkBox1.AutoSize = true;
             this.checkBox1.Margin = new System.Windows.Forms.Padding(8, 5, 3, 3);
             this.checkBox1.Name = "checkBox1";
-            this.checkBox1.Text = "マッチング詳細";
+            this.checkBox1.Text = "Match details";
             this.checkBox1.UseVisualStyleBackColor = true;
             this.checkBox1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
             // 
@@ -518,10 +518,10 @@ namespace AlvaTro
             this.add_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.add_comboBox.Items.AddRange(new object[] {
             "1D/2D",
-            "個数検査",
+            "Count",
             "OCR",
-            "パターンマッチング",
-            "エッジAI"});
+            "Pattern matching",
+            "Edge AI"});
             this.add_comboBox.Name = "add_comboBox";
             this.add_comboBox.Size = new System.Drawing.Size(140, 23);
             // 
@@ -558,7 +558,7 @@ namespace AlvaTro
             this.label14.Size = new System.Drawing.Size(414, 20);
             this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.label14.Name = "label14";
-            this.label14.Text = "読取品質";
+            this.label14.Text = "Reading quality";
             // 
             // panel1
             // 
@@ -624,28 +624,28 @@ namespace AlvaTro
             // 
             // Column3
             // 
-            this.Column3.HeaderText = "データ";
+            this.Column3.HeaderText = "Data";
             this.Column3.Name = "Column3";
             this.Column3.ReadOnly = true;
             this.Column3.Width = 140;
             // 
             // Column4
             // 
-            this.Column4.HeaderText = "コントラスト";
+            this.Column4.HeaderText = "Contrast";
             this.Column4.Name = "Column4";
             this.Column4.ReadOnly = true;
             this.Column4.Width = 70;
             // 
             // Column5
             // 
-            this.Column5.HeaderText = "クオリティ";
+            this.Column5.HeaderText = "Quality";
             this.Column5.Name = "Column5";
             this.Column5.ReadOnly = true;
             this.Column5.Width = 70;
             // 
             // Column6
             // 
-            this.Column6.HeaderText = "デコード時間";
+            this.Column6.HeaderText = "Decode time";
             this.Column6.Name = "Column6";
             this.Column6.ReadOnly = true;
             this.Column6.Width = 80;
@@ -733,7 +733,7 @@ namespace AlvaTro
             // 
             this.clearbutton.Name = "clearbutton";
             this.clearbutton.Size = new System.Drawing.Size(90, 26);
-            this.clearbutton.Text = "クリア";
+            this.clearbutton.Text = "Clear";
             this.clearbutton.UseVisualStyleBackColor = true;
             this.clearbutton.Click += new System.EventHandler(this.clearbutton_Click);
             // 
@@ -742,7 +742,7 @@ namespace AlvaTro
             this.savebutton.Name = "savebutton";
             this.savebutton.Size = new System.Drawing.Size(90, 26);
             this.savebutton.Tag = "1";
-            this.savebutton.Text = "CSV保存";
+            this.savebutton.Text = "Save CSV";
             this.savebutton.UseVisualStyleBackColor = true;
             this.savebutton.Click += new System.EventHandler(this.savebutton_Click);
             // 
@@ -778,7 +778,7 @@ namespace AlvaTro
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Padding = new System.Windows.Forms.Padding(0);
             this.tabPage1.Size = new System.Drawing.Size(572, 520);
-            this.tabPage1.Text = "画像";
+            this.tabPage1.Text = "Image";
             this.tabPage1.UseVisualStyleBackColor = true;
             // 
             // tabPage2
@@ -787,7 +787,7 @@ namespace AlvaTro
             this.tabPage2.Name = "tabPage2";
             this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage2.Size = new System.Drawing.Size(572, 520);
-            this.tabPage2.Text = "検査結果";
+            this.tabPage2.Text = "Results";
             this.tabPage2.UseVisualStyleBackColor = true;
             // 
             // tabPage3
@@ -795,7 +795,7 @@ namespace AlvaTro
             this.tabPage3.Name = "tabPage3";
             this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage3.Size = new System.Drawing.Size(572, 520);
-            this.tabPage3.Text = "位置";
+            this.tabPage3.Text = "Position";
             this.tabPage3.UseVisualStyleBackColor = true;
             // 
             // tabPage4
@@ -803,7 +803,7 @@ namespace AlvaTro
             this.tabPage4.Name = "tabPage4";
             this.tabPage4.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage4.Size = new System.Drawing.Size(572, 520);
-            this.tabPage4.Text = "診断";
+            this.tabPage4.Text = "Diagnosis";
             this.tabPage4.UseVisualStyleBackColor = true;
             // 
             // tabPage5
@@ -811,7 +811,7 @@ namespace AlvaTro
             this.tabPage5.Name = "tabPage5";
             this.tabPage5.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage5.Size = new System.Drawing.Size(572, 520);
-            this.tabPage5.Text = "エリア設定";
+            this.tabPage5.Text = "Area settings";
             this.tabPage5.UseVisualStyleBackColor = true;
             // 
             // tabPage6
@@ -819,7 +819,7 @@ namespace AlvaTro
             this.tabPage6.Name = "tabPage6";
             this.tabPage6.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage6.Size = new System.Drawing.Size(572, 520);
-            this.tabPage6.Text = "IDコード";
+            this.tabPage6.Text = "ID code";
             this.tabPage6.UseVisualStyleBackColor = true;
             // 
             // tabPage7
@@ -835,7 +835,7 @@ namespace AlvaTro
             this.tabPage8.Name = "tabPage8";
             this.tabPage8.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage8.Size = new System.Drawing.Size(572, 520);
-            this.tabPage8.Text = "リカバリ";
+            this.tabPage8.Text = "Recovery";
             this.tabPage8.UseVisualStyleBackColor = true;
             // 
             // tabPage9
@@ -843,7 +843,7 @@ namespace AlvaTro
             this.tabPage9.Name = "tabPage9";
             this.tabPage9.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage9.Size = new System.Drawing.Size(572, 520);
-            this.tabPage9.Text = "ラジコン";
+            this.tabPage9.Text = "Remote";
             this.tabPage9.UseVisualStyleBackColor = true;
             // 
             // tabPage10
@@ -851,7 +851,7 @@ namespace AlvaTro
             this.tabPage10.Name = "tabPage10";
             this.tabPage10.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage10.Size = new System.Drawing.Size(572, 520);
-            this.tabPage10.Text = "OCR設定";
+            this.tabPage10.Text = "OCR settings";
             this.tabPage10.UseVisualStyleBackColor = true;
             // 
             // tabPage11
@@ -860,7 +860,7 @@ namespace AlvaTro
             this.tabPage11.Name = "tabPage11";
             this.tabPage11.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage11.Size = new System.Drawing.Size(572, 520);
-            this.tabPage11.Text = "テーブル/エリア";
+            this.tabPage11.Text = "Tables/Areas";
             this.tabPage11.UseVisualStyleBackColor = true;
             // 
             // tabPage12
@@ -868,7 +868,7 @@ namespace AlvaTro
             this.tabPage12.Name = "tabPage12";
             this.tabPage12.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage12.Size = new System.Drawing.Size(572, 520);
-            this.tabPage12.Text = "検査設計";
+            this.tabPage12.Text = "Inspection design";
             this.tabPage12.UseVisualStyleBackColor = true;
             // 
             // tabPage13
@@ -876,7 +876,7 @@ namespace AlvaTro
             this.tabPage13.Name = "tabPage13";
             this.tabPage13.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage13.Size = new System.Drawing.Size(572, 520);
-            this.tabPage13.Text = "ミニ照明";
+            this.tabPage13.Text = "Mini light";
             this.tabPage13.UseVisualStyleBackColor = true;
             // 
             // tabPage14
@@ -884,7 +884,7 @@ namespace AlvaTro
             this.tabPage14.Name = "tabPage14";
             this.tabPage14.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage14.Size = new System.Drawing.Size(572, 520);
-            this.tabPage14.Text = "照明設定";
+            this.tabPage14.Text = "Light settings";
             this.tabPage14.UseVisualStyleBackColor = true;
             // 
             // tabPage15
@@ -892,7 +892,7 @@ namespace AlvaTro
             this.tabPage15.Name = "tabPage15";
             this.tabPage15.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage15.Size = new System.Drawing.Size(572, 520);
-            this.tabPage15.Text = "照度";
+            this.tabPage15.Text = "Intensity";
             this.tabPage15.UseVisualStyleBackColor = true;
             // 
             // panel2
@@ -1003,7 +1003,7 @@ namespace AlvaTro
             this.label3.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.label3.AutoSize = true;
             this.label3.Name = "label3";
-            this.label3.Text = "テーブル";
+            this.label3.Text = "Table";
             // 
             // textBox7
             // 
@@ -1017,7 +1017,7 @@ namespace AlvaTro
             this.label4.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.label4.AutoSize = true;
             this.label4.Name = "label4";
-            this.label4.Text = "シンボル";
+            this.label4.Text = "Symbol";
             // 
             // textBox8
             // 
@@ -1031,7 +1031,7 @@ namespace AlvaTro
             this.label9.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.label9.AutoSize = true;
             this.label9.Name = "label9";
-            this.label9.Text = "セル数";
+            this.label9.Text = "Cells";
             // 
             // textBox9
             // 
@@ -1045,7 +1045,7 @@ namespace AlvaTro
             this.label18.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.label18.AutoSize = true;
             this.label18.Name = "label18";
-            this.label18.Text = "シンボルサイズ";
+            this.label18.Text = "Symbol size";
             // 
             // textBox10
             // 
@@ -1059,7 +1059,7 @@ namespace AlvaTro
             this.label19.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.label19.AutoSize = true;
             this.label19.Name = "label19";
-            this.label19.Text = "モジュールサイズ";
+            this.label19.Text = "Module size";
             // 
             // textBox11
             // 
@@ -1073,7 +1073,7 @@ namespace AlvaTro
             this.label20.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.label20.AutoSize = true;
             this.label20.Name = "label20";
-            this.label20.Text = "ランク";
+            this.label20.Text = "Rank";
             // 
             // textBox12
             // 
@@ -1087,7 +1087,7 @@ namespace AlvaTro
             this.label21.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.label21.AutoSize = true;
             this.label21.Name = "label21";
-            this.label21.Text = "分解能";
+            this.label21.Text = "Resolution";
             // 
             // label11
             // 
@@ -1101,7 +1101,7 @@ namespace AlvaTro
             this.label22.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.label22.AutoSize = true;
             this.label22.Name = "label22";
-            this.label22.Text = "モジュール";
+            this.label22.Text = "Module";
             // 
             // label10
             // 
@@ -1115,7 +1115,7 @@ namespace AlvaTro
             this.label23.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.label23.AutoSize = true;
             this.label23.Name = "label23";
-            this.label23.Text = "視野幅";
+            this.label23.Text = "View width";
             // 
             // label12
             // 
@@ -1129,7 +1129,7 @@ namespace AlvaTro
             this.label24.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.label24.AutoSize = true;
             this.label24.Name = "label24";
-            this.label24.Text = "視野高";
+            this.label24.Text = "View height";
             // 
             // label13
             // 
@@ -1197,21 +1197,21 @@ namespace AlvaTro
             // 
             // Column19
             // 
-            this.Column19.HeaderText = "設定数";
+            this.Column19.HeaderText = "Set";
             this.Column19.Name = "Column19";
             this.Column19.ReadOnly = true;
             this.Column19.Width = 80;
             // 
             // Column20
             // 
-            this.Column20.HeaderText = "検出数";
+            this.Column20.HeaderText = "Found";
             this.Column20.Name = "Column20";
             this.Column20.ReadOnly = true;
             this.Column20.Width = 55;
             // 
             // Column21
             // 
-            this.Column21.HeaderText = "判定";
+            this.Column21.HeaderText = "Result";
             this.Column21.Name = "Column21";
             this.Column21.ReadOnly = true;
             this.Column21.Width = 40;
@@ -1222,7 +1222,7 @@ namespace AlvaTro
             this.label5.Size = new System.Drawing.Size(277, 20);
             this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.label5.Name = "label5";
-            this.label5.Text = "個数検査";
+            this.label5.Text = "Count";
             // 
             // flowLayoutPanel3
             // 
@@ -1237,7 +1237,7 @@ namespace AlvaTro
             // 
             this.clearbutton_umu.Name = "clearbutton_umu";
             this.clearbutton_umu.Size = new System.Drawing.Size(90, 26);
-            this.clearbutton_umu.Text = "クリア";
+            this.clearbutton_umu.Text = "Clear";
             this.clearbutton_umu.UseVisualStyleBackColor = true;
             this.clearbutton_umu.Click += new System.EventHandler(this.clearbutton_Click);
             // 
@@ -1246,7 +1246,7 @@ namespace AlvaTro
             this.savebutton_umu.Name = "savebutton_umu";
             this.savebutton_umu.Size = new System.Drawing.Size(90, 26);
             this.savebutton_umu.Tag = "2";
-            this.savebutton_umu.Text = "CSV保存";
+            this.savebutton_umu.Text = "Save CSV";
             this.savebutton_umu.UseVisualStyleBackColor = true;
             this.savebutton_umu.Click += new System.EventHandler(this.savebutton_Click);
             // 
@@ -1293,21 +1293,21 @@ namespace AlvaTro
             // 
             // Column24
             // 
-            this.Column24.HeaderText = "文字列";
+            this.Column24.HeaderText = "Text";
             this.Column24.Name = "Column24";
             this.Column24.ReadOnly = true;
             this.Column24.Width = 80;
             // 
             // Column25
             // 
-            this.Column25.HeaderText = "文字数";
+            this.Column25.HeaderText = "Chars";
             this.Column25.Name = "Column25";
             this.Column25.ReadOnly = true;
             this.Column25.Width = 55;
             // 
             // Column26
             // 
-            this.Column26.HeaderText = "判定";
+            this.Column26.HeaderText = "Result";
             this.Column26.Name = "Column26";
             this.Column26.ReadOnly = true;
             this.Column26.Width = 40;
@@ -1333,7 +1333,7 @@ namespace AlvaTro
             // 
             this.clearbutton_ocr.Name = "clearbutton_ocr";
             this.clearbutton_ocr.Size = new System.Drawing.Size(90, 26);
-            this.clearbutton_ocr.Text = "クリア";
+            this.clearbutton_ocr.Text = "Clear";
             this.clearbutton_ocr.UseVisualStyleBackColor = true;
             this.clearbutton_ocr.Click += new System.EventHandler(this.clearbutton_Click);
             // 
@@ -1342,7 +1342,7 @@ namespace AlvaTro
             this.savebutton_ocr.Name = "savebutton_ocr";
             this.savebutton_ocr.Size = new System.Drawing.Size(90, 26);
             this.savebutton_ocr.Tag = "3";
-            this.savebutton_ocr.Text = "CSV保存";
+            this.savebutton_ocr.Text = "Save CSV";
             this.savebutton_ocr.UseVisualStyleBackColor = true;
             this.savebutton_ocr.Click += new System.EventHandler(this.savebutton_Click);
             // 
@@ -1389,21 +1389,21 @@ namespace AlvaTro
             // 
             // Column29
             // 
-            this.Column29.HeaderText = "設定数";
+            this.Column29.HeaderText = "Set";
             this.Column29.Name = "Column29";
             this.Column29.ReadOnly = true;
             this.Column29.Width = 80;
             // 
             // Column30
             // 
-            this.Column30.HeaderText = "一致数";
+            this.Column30.HeaderText = "Matched";
             this.Column30.Name = "Column30";
             this.Column30.ReadOnly = true;
             this.Column30.Width = 55;
             // 
             // Column31
             // 
-            this.Column31.HeaderText = "判定";
+            this.Column31.HeaderText = "Result";
             this.Column31.Name = "Column31";
             this.Column31.ReadOnly = true;
             this.Column31.Width = 40;
@@ -1414,7 +1414,7 @@ namespace AlvaTro
             this.label7.Size = new System.Drawing.Size(277, 20);
             this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.label7.Name = "label7";
-            this.label7.Text = "パターンマッチング";
+            this.label7.Text = "Pattern matching";
             // 
             // flowLayoutPanel5
             // 
@@ -1429,7 +1429,7 @@ namespace AlvaTro
             // 
             this.clearbutton_pm.Name = "clearbutton_pm";
             this.clearbutton_pm.Size = new System.Drawing.Size(90, 26);
-            this.clearbutton_pm.Text = "クリア";
+            this.clearbutton_pm.Text = "Clear";
             this.clearbutton_pm.UseVisualStyleBackColor = true;
             this.clearbutton_pm.Click += new System.EventHandler(this.clearbutton_Click);
             // 
@@ -1438,7 +1438,7 @@ namespace AlvaTro
             this.savebutton_pm.Name = "savebutton_pm";
             this.savebutton_pm.Size = new System.Drawing.Size(90, 26);
             this.savebutton_pm.Tag = "4";
-            this.savebutton_pm.Text = "CSV保存";
+            this.savebutton_pm.Text = "Save CSV";
             this.savebutton_pm.UseVisualStyleBackColor = true;
             this.savebutton_pm.Click += new System.EventHandler(this.savebutton_Click);
             // 
@@ -1543,7 +1543,7 @@ namespace AlvaTro
             this.label8.Size = new System.Drawing.Size(277, 20);
             this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.label8.Name = "label8";
-            this.label8.Text = "検査エリア";
+            this.label8.Text = "Inspection areas";
             // 
             // label25
             // 

@@ -48,7 +48,7 @@ namespace AlvaTro
             this.label1.AutoSize = true;
             this.label1.Location = new System.Drawing.Point(12, 12);
             this.label1.Name = "label1";
-            this.label1.Text = "自動調整が完了しました。調整結果:";
+            this.label1.Text = "Automatic adjustment finished. Adjusted settings:";
             // 
             // textBox1
             // 
@@ -65,7 +65,7 @@ namespace AlvaTro
             this.label2.AutoSize = true;
             this.label2.Location = new System.Drawing.Point(12, 250);
             this.label2.Name = "label2";
-            this.label2.Text = "保存するテーブル数";
+            this.label2.Text = "Tables to save";
             // 
             // numericUpDown1
             // 
@@ -93,7 +93,7 @@ namespace AlvaTro
             this.label3.AutoSize = true;
             this.label3.Location = new System.Drawing.Point(12, 282);
             this.label3.Name = "label3";
-            this.label3.Text = "保存先テーブル番号";
+            this.label3.Text = "First table";
             // 
             // numericUpDown2
             // 
@@ -122,7 +122,7 @@ namespace AlvaTro
             this.label4.AutoSize = true;
             this.label4.Location = new System.Drawing.Point(12, 314);
             this.label4.Name = "label4";
-            this.label4.Text = "保存先エリア番号";
+            this.label4.Text = "Area";
             // 
             // numericUpDown3
             // 
@@ -151,7 +151,7 @@ namespace AlvaTro
             this.button1.Location = new System.Drawing.Point(222, 352);
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(100, 30);
-            this.button1.Text = "保存";
+            this.button1.Text = "Save";
             this.button1.UseVisualStyleBackColor = true;
             // 
             // button2
@@ -160,7 +160,7 @@ namespace AlvaTro
             this.button2.Location = new System.Drawing.Point(328, 352);
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(100, 30);
-            this.button2.Text = "キャンセル";
+            this.button2.Text = "Cancel";
             this.button2.UseVisualStyleBackColor = true;
             // 
             // Window_AutoAdjust_Succeeded
@@ -184,7 +184,7 @@ namespace AlvaTro
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "Window_AutoAdjust_Succeeded";
-            this.Text = "自動調整";
+            this.Text = "Automatic adjustment";
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown3)).EndInit();

@@ -51,7 +51,7 @@ namespace AlvaTro
             this.button1.Location = new System.Drawing.Point(288, 92);
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(100, 30);
-            this.button1.Text = "キャンセル";
+            this.button1.Text = "Cancel";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
@@ -66,7 +66,7 @@ namespace AlvaTro
             this.Controls.Add(this.label1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "Window_AutoAdjust_msg";
-            this.Text = "自動調整";
+            this.Text = "Automatic adjustment";
             this.ResumeLayout(false);
 
         }
