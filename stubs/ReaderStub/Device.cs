@@ -29,6 +29,7 @@ namespace ReaderStub
 
         private int _table = 1;
         private int _readCount;
+        private string _lastResult = "";
         private string _setupState = "STANDBY";
         private int _setupShutter;
         private int _focusTarget = -1;
@@ -147,6 +148,8 @@ namespace ReaderStub
                         : "SHUTT=" + _setupShutter + "\r\nGAIN=" + _store.GetInt("TBL" + _table + "GAIN") + "\r\nTOUT=" + AdjustedTimeout() + "\r\n";
                 case "*SETUPGO":
                     return Read(_table);
+                case "?VGD":
+                    return Grading();
                 case "WSETS":
                 case "WSETT":
                     _store.Save();
@@ -227,7 +230,17 @@ namespace ReaderStub
             _readCount++;
             var areas = Areas(table);
             byte[] scene = Scene(table);
-            return _decoder.Result(table, areas, scene, _readCount, Math.Max(1, _store.GetInt("TBL" + table + "TOUT")), started);
+            _lastResult = _decoder.Result(table, areas, scene, _readCount, Math.Max(1, _store.GetInt("TBL" + table + "TOUT")), started);
+            return _lastResult;
+        }
+
+        /// <summary>?VGD: the grading of the last read: how many codes were decoded, the first one's type and grades.</summary>
+        private string Grading()
+        {
+            MatchCollection sid = Regex.Matches(_lastResult, @"\(SID:([^)]*)\)");
+            Match pqr = Regex.Match(_lastResult, @"\(PQR:([^)]*)\)");
+            return "NUM:" + sid.Count + ",SYM:" + (sid.Count > 0 ? sid[0].Groups[1].Value : "-")
+                + (pqr.Success ? ",PQR:" + pqr.Groups[1].Value : "") + "\r\n";
         }
 
         /// <summary>The inspection areas the table enables (TBLnROINO), with their rectangles (ROInSIZE).</summary>
