@@ -61,6 +61,11 @@ namespace ReaderConfig.Tests
             }
         }
 
+        /// <summary>The reader hangs (Freeze) and comes back (Thaw): its process is stopped and continued.</summary>
+        public void Freeze() => Process.Start("kill", "-STOP " + _process.Id).WaitForExit();
+
+        public void Thaw() => Process.Start("kill", "-CONT " + _process.Id).WaitForExit();
+
         /// <summary>The reader goes away (power off): its process ends and the link drops.</summary>
         public void Stop()
         {
