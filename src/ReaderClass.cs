@@ -1034,7 +1034,7 @@ namespace AlvaTro
                 }
                 return resArray;
             }
-            catch (Exception e)
+            catch (Exception e) when (!(e is CommandSendException))
             {
                 return null;
             }
