@@ -24,11 +24,12 @@ namespace ReaderConfig.Tests
         /// <summary>What the stand-in printed (each command it received), shown when it fails to start.</summary>
         private readonly ConcurrentQueue<string> _log = new ConcurrentQueue<string>();
 
-        public StandInReader(string mode = "code", string codes = null, Bitmap scene = null)
+        /// <param name="charset">the character set of the codes, in which the reader sends their text</param>
+        public StandInReader(string mode = "code", string codes = null, Bitmap scene = null, string charset = "shift_jis")
         {
             Folder = Path.Combine(Path.GetTempPath(), "reader-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Folder);
-            string args = $"--port {Port = FreePort()} --mode {mode} --settings \"{Path.Combine(Folder, "settings.txt")}\" --ftp-root \"{Path.Combine(Folder, "ftp")}\"";
+            string args = $"--port {Port = FreePort()} --mode {mode} --charset {charset} --settings \"{Path.Combine(Folder, "settings.txt")}\" --ftp-root \"{Path.Combine(Folder, "ftp")}\"";
             if (codes != null)
             {
                 File.WriteAllText(Path.Combine(Folder, "codes.txt"), codes);
@@ -44,7 +45,7 @@ namespace ReaderConfig.Tests
             string exe = Path.Combine(bin.Parent.Parent.Parent.Parent.FullName, "stubs", "ReaderStub", "bin", bin.Parent.Name, bin.Name, "ReaderStub.exe");
             _process = new Process
             {
-                StartInfo = new ProcessStartInfo("mono", $"\"{exe}\" {args}") { UseShellExecute = false, RedirectStandardOutput = true },
+                StartInfo = new ProcessStartInfo("mono", $"\"{exe}\" {args}") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true },
             };
             _process.OutputDataReceived += (s, e) =>
             {
@@ -59,6 +60,13 @@ namespace ReaderConfig.Tests
                 Dispose();
                 throw new InvalidOperationException("the stand-in reader did not start: " + string.Join("\n", _log));
             }
+        }
+
+        /// <summary>A pulse on the reader's trigger input: in operation mode it reads and sends the result unasked.</summary>
+        public void Trigger()
+        {
+            _process.StandardInput.WriteLine("trigger");
+            _process.StandardInput.Flush();
         }
 
         /// <summary>The reader goes away (power off): its process ends and the link drops.</summary>

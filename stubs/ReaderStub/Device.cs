@@ -32,6 +32,7 @@ namespace ReaderStub
         private string _setupState = "STANDBY";
         private int _setupShutter;
         private int _focusTarget = -1;
+        private int _configMode;
 
         /// <param name="vision">true: the machine-vision model, false: the code-reader model (ReaderClass.MainOll's two branches).</param>
         /// <param name="sceneDistance">distance of the scene from the lens in mm, which autofocus finds</param>
@@ -73,6 +74,15 @@ namespace ReaderStub
                     return Text("ACK,RESET\r\n");
                 }
                 return Text(Reply(line));
+            }
+        }
+
+        /// <summary>A pulse on the trigger input: in operation mode (CONFIGMODE=0) the reader reads and sends the result unasked; in setting mode it does nothing (null).</summary>
+        public byte[] Trigger()
+        {
+            lock (_store.Lock)
+            {
+                return _configMode == 0 ? Text(Read(_table)) : null;
             }
         }
 
@@ -196,9 +206,10 @@ namespace ReaderStub
             {
                 return Block(m.Groups[1].Value, int.Parse(m.Groups[2].Value));
             }
-            if (Regex.IsMatch(line, @"^CONFIGMODE=\d+$"))
+            if ((m = Regex.Match(line, @"^CONFIGMODE=(\d+)$")).Success)
             {
-                // The reader sends nothing unasked in either mode, so the mode needs no state here.
+                // Only in operation mode (0) does a trigger send a result unasked.
+                _configMode = int.Parse(m.Groups[1].Value);
                 return "ACK," + line + "\r\n";
             }
             if ((m = Regex.Match(line, @"^FCSDIST=(-?\d+)$")).Success)
@@ -347,6 +358,6 @@ namespace ReaderStub
             return text.Append(rule).ToString();
         }
 
-        private static byte[] Text(string reply) => FrameCodec.Enc.GetBytes(reply);
+        private byte[] Text(string reply) => _decoder.Charset.GetBytes(reply);
     }
 }

@@ -3,10 +3,11 @@
 // program's own code runs. It keeps its settings in a text file, answers the commands ReaderClass
 // sends, makes its images from an image file or its settings, and its read results from a text
 // file of codes. UDP 49460 takes the forced disconnect; in machine-vision mode a folder is served
-// over FTP (Debian's python3-pyftpdlib) for the shading images.
+// over FTP (Debian's python3-pyftpdlib) for the shading images. A line "trigger" on its standard
+// input is a pulse on the reader's trigger input.
 //
 //   mono ReaderStub.exe [--port 27110] [--mode code|vision] [--settings FILE] [--image FILE]
-//                       [--codes FILE] [--ftp-root DIR] [--distance MM]
+//                       [--codes FILE] [--charset shift_jis|utf-8] [--ftp-root DIR] [--distance MM]
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -43,11 +44,12 @@ namespace ReaderStub
 
             var store = new SettingStore(settings, Path.Combine(home, "defaults.txt"));
             var device = new Device(vision, store, new ImageMaker(Option(options, "image", null)),
-                new ResultMaker(Option(options, "codes", null)), int.Parse(Option(options, "distance", "150")));
+                new ResultMaker(Option(options, "codes", null), Encoding.GetEncoding(Option(options, "charset", "shift_jis"))), int.Parse(Option(options, "distance", "150")));
 
             var listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
             new Thread(() => ListenForDisconnect(port)) { IsBackground = true }.Start();
+            new Thread(() => ListenForTrigger(device)) { IsBackground = true }.Start();
             if (vision)
             {
                 string ftpRoot = Option(options, "ftp-root", Path.Combine(Path.GetDirectoryName(Path.GetFullPath(settings)), "ftp"));
@@ -100,6 +102,23 @@ namespace ReaderStub
                 }
                 byte[] reply = Encoding.ASCII.GetBytes((ours ? "ACK," : "NAK,") + message + "\r");
                 udp.Send(reply, reply.Length, from);
+            }
+        }
+
+        /// <summary>Each "trigger" line on standard input: a triggered read, sent on the reader's link when there is one.</summary>
+        private static void ListenForTrigger(Device device)
+        {
+            string line;
+            while ((line = Console.ReadLine()) != null)
+            {
+                byte[] result = line.Trim() == "trigger" ? device.Trigger() : null;
+                lock (SessionLock)
+                {
+                    if (result != null)
+                    {
+                        _session?.Send(result);
+                    }
+                }
             }
         }
 

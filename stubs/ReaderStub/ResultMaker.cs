@@ -11,17 +11,22 @@ namespace ReaderStub
     /// <summary>
     /// Each inspection area of the table yields one block. The decoded text is the next line of
     /// the codes file given at start (no file, or an empty line: nothing decoded); the quality
-    /// figures come from the contrast of the area in the scene, and the times are measured.
+    /// figures come from the contrast of the area in the scene, and the times are measured. The
+    /// codes carry their text in the character set given at start, and the reader sends it so.
     /// </summary>
     public class ResultMaker
     {
         private readonly string[] _codes;
         private int _next;
 
-        public ResultMaker(string codesFile)
+        public ResultMaker(string codesFile, Encoding charset)
         {
             _codes = codesFile != null && File.Exists(codesFile) ? File.ReadAllLines(codesFile, Encoding.UTF8) : new string[0];
+            Charset = charset;
         }
+
+        /// <summary>The character set of the codes' text, in which the reader's text output goes out.</summary>
+        public Encoding Charset { get; }
 
         /// <summary>The text the next read will find, without using it up.</summary>
         public string PeekCode(int offset) => _codes.Length == 0 ? "" : _codes[(_next + offset) % _codes.Length];
@@ -49,7 +54,7 @@ namespace ReaderStub
                     Rectangle c = ImageMaker.CodeBounds(r, code);
                     double cell = c.Width / (double)modules * 0.01;
                     line.AppendFormat("(SLN:{0:D5}){1}(SID:QR)(SSZ:{2},{2})(MNM:{2},{2})(MSZ:{3:0.00},{3:0.00})",
-                        FrameCodec.Enc.GetByteCount(code), code, modules, cell);
+                        Charset.GetByteCount(code), code, modules, cell);
                     line.AppendFormat("(PQR:{0})(SPG:0,0)(SMQ:{1},{2},{3},{2},{3},{4},{1},{4})(MRR:0)(UEC:{5:D3})(DEM:{6:D3})",
                         string.Join(",", Enumerable.Repeat(grade, 8)), c.Left, c.Top, c.Right, c.Bottom, contrast * 100 / 255, 0);
                 }

@@ -15,11 +15,25 @@ namespace ReaderStub
     {
         private readonly TcpClient _client;
         private readonly Device _device;
+        private readonly object _writeLock = new object();
 
         public Session(TcpClient client, Device device)
         {
             _client = client;
             _device = device;
+        }
+
+        /// <summary>Output the reader sends unasked (a triggered read), written whole between replies.</summary>
+        public void Send(byte[] data)
+        {
+            try
+            {
+                Write(_client.GetStream(), data);
+            }
+            catch (Exception e)
+            {
+                Log("not sent: " + e.Message);
+            }
         }
 
         public void Close()
@@ -78,9 +92,12 @@ namespace ReaderStub
             Log("session closed");
         }
 
-        private static void Write(NetworkStream stream, byte[] reply)
+        private void Write(NetworkStream stream, byte[] reply)
         {
-            stream.Write(reply, 0, reply.Length);
+            lock (_writeLock)
+            {
+                stream.Write(reply, 0, reply.Length);
+            }
         }
 
         private static void Log(string text)
