@@ -10,85 +10,74 @@ namespace ReaderConfig.Tests
 {
     /// <summary>
     /// The terminal screen built and opened as MainWindow does it (MainWindow.cs:256 and the
-    /// terminal case of Change_Screen), in a window of its own on a UI thread. The test drives it
-    /// through its controls on that thread; Dispose closes the window, which ends the worker.
+    /// terminal case of Change_Screen), in a window of its own on the test's thread, which pumps
+    /// the window's messages while it waits. Dispose closes the window, which ends the worker.
+    /// (Under Mono a second UI thread that has ended leaves later WinForms use on the test
+    /// thread hanging, so everything runs on the test's thread.)
     /// </summary>
     public sealed class TerminalScreen : IDisposable
     {
         private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(30);
-        private readonly Thread _ui;
-        private Form _window;
+        private readonly Form _window;
 
-        public UserControl_Terminal Terminal { get; private set; }
+        public UserControl_Terminal Terminal { get; }
 
         public TerminalScreen()
         {
-            var opened = new ManualResetEventSlim();
-            Exception failure = null;
-            _ui = new Thread(() =>
+            _window = new Form { ClientSize = new Size(900, 600) };
+            var panel1 = new Panel { Dock = DockStyle.Fill };
+            _window.Controls.Add(panel1);
+            Terminal = new UserControl_Terminal(null);
+            bool opened = false;
+            _window.Shown += (s, e) =>
             {
-                _window = new Form { ClientSize = new Size(900, 600) };
-                var panel1 = new Panel { Dock = DockStyle.Fill };
-                _window.Controls.Add(panel1);
-                Terminal = new UserControl_Terminal(null);
-                _window.Shown += (s, e) =>
-                {
-                    try
-                    {
-                        // Change_Screen(ScreenName.terminal): live receive on, then the screen.
-                        Terminal.RealReadOn(0);
-                        panel1.Controls.Add(Terminal);
-                        Terminal.Width = panel1.Width;
-                        Terminal.Height = panel1.Height;
-                        Terminal.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-                        Terminal.Focus();
-                        Terminal.FocusChanged();
-                    }
-                    catch (Exception x) { failure = x; }
-                    opened.Set();
-                };
-                Application.Run(_window);
-            });
-            _ui.SetApartmentState(ApartmentState.STA);
-            _ui.IsBackground = true;
-            _ui.Start();
-            if (!opened.Wait(Timeout)) throw new TimeoutException("the terminal did not open");
-            if (failure != null) throw failure;
+                // Change_Screen(ScreenName.terminal): live receive on, then the screen.
+                Terminal.RealReadOn(0);
+                panel1.Controls.Add(Terminal);
+                Terminal.Width = panel1.Width;
+                Terminal.Height = panel1.Height;
+                Terminal.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+                Terminal.Focus();
+                Terminal.FocusChanged();
+                opened = true;
+            };
+            _window.Show();
+            WaitUntil(() => opened, "the terminal to open");
         }
 
         /// <summary>What the log shows.</summary>
-        public string Log => On(() => Get<RichTextBox>("richTextBox1").Text);
+        public string Log => Get<RichTextBox>("richTextBox1").Text;
 
-        public T On<T>(Func<T> f) => (T)_window.Invoke(f);
-
-        public void Do(Action a) => _window.Invoke(a);
-
-        public T Get<T>(string name) where T : Control => On(() => (T)Terminal.Controls.Find(name, true)[0]);
+        public T Get<T>(string name) where T : Control => (T)Terminal.Controls.Find(name, true)[0];
 
         /// <summary>Types into the command box and presses Send.</summary>
         public void Send(string command)
         {
-            Do(() => Get<ComboBox>("ComboBox_Command").Text = command);
+            Get<ComboBox>("ComboBox_Command").Text = command;
             Click("Button_Send_Command");
         }
 
-        /// <summary>Presses a button on the UI thread without waiting for it.</summary>
-        public void Click(string name) => _window.BeginInvoke(new Action(() => Get<Button>(name).PerformClick()));
+        public void Click(string name) => Get<Button>(name).PerformClick();
 
         /// <summary>Waits until the log shows the text.</summary>
         public void WaitFor(string text) => WaitUntil(() => Log.Contains(text), "the log to show " + text);
 
-        /// <summary>Waits for the file dialog, types the file name and presses Save (Mono's dialog).</summary>
-        public void ChooseFile(string file)
+        /// <summary>Presses Save and, in the file dialog it opens, types the file name and presses Save (Mono's dialog).</summary>
+        public void SaveLogAs(string file)
         {
-            Form form = null;
-            WaitUntil(() => (form = On(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && Field(f, "owner") is FileDialog))) != null, "the file dialog");
-            object dialog = Field(form, "owner");
-            form.BeginInvoke(new Action(() =>
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
             {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && Field(f, "owner") is FileDialog);
+                if (form == null) return;
+                answer.Stop();
+                object dialog = Field(form, "owner");
                 ((ComboBox)Field(dialog, "fileNameComboBox")).Text = file;
                 ((Button)Field(dialog, "openSaveButton")).PerformClick();
-            }));
+            };
+            answer.Start();
+            Click("Button_Save");
+            answer.Dispose();
         }
 
         public static void WaitUntil(Func<bool> condition, string what)
@@ -97,14 +86,15 @@ namespace ReaderConfig.Tests
             while (!condition())
             {
                 if (DateTime.Now > end) throw new TimeoutException("waited for " + what);
-                Thread.Sleep(100);
+                Application.DoEvents();
+                Thread.Sleep(20);
             }
         }
 
         public void Dispose()
         {
-            _window.BeginInvoke(new Action(_window.Close));
-            if (!_ui.Join(Timeout)) throw new TimeoutException("the terminal window did not close");
+            _window.Close();
+            Application.DoEvents();
         }
 
         private static object Field(object o, string name)

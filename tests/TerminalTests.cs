@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using AlvaTro;
@@ -36,6 +37,9 @@ namespace ReaderConfig.Tests
             }
             _reader?.Dispose();
             _db.Dispose();
+            // The next test starts from the state a new process has: the open terminal leaves
+            // TaminalFlg set (settings transfers refuse to run) and the encoding chosen.
+            typeof(SingletonModel).GetField("m_instance", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, new Lazy<SingletonModel>());
         }
 
         [Fact]
@@ -46,7 +50,7 @@ namespace ReaderConfig.Tests
             screen.Send("!TBL1TOUT");
 
             screen.WaitFor("!TBL1TOUT\r\nTBL1TOUT=1000");
-            Assert.Equal("!TBL1TOUT", screen.On(() => screen.Get<ComboBox>("ComboBox_Command").Items[0]));
+            Assert.Equal("!TBL1TOUT", screen.Get<ComboBox>("ComboBox_Command").Items[0]);
         }
 
         [Fact]
@@ -54,12 +58,11 @@ namespace ReaderConfig.Tests
         {
             var screen = Open();
 
-            // Each step runs on the UI thread after the one before it.
             screen.Send("!TBL1TOUT");
             screen.Send("!TBL1GAIN");
             screen.Send("!TBL1TOUT");
 
-            Assert.Equal(new object[] { "!TBL1TOUT", "!TBL1GAIN" }, screen.On(() => screen.Get<ComboBox>("ComboBox_Command").Items.Cast<object>().ToArray()));
+            Assert.Equal(new object[] { "!TBL1TOUT", "!TBL1GAIN" }, screen.Get<ComboBox>("ComboBox_Command").Items.Cast<object>().ToArray());
         }
 
         [Fact]
@@ -90,12 +93,11 @@ namespace ReaderConfig.Tests
             screen.Send("!TBL1TOUT");
             screen.WaitFor("TBL1TOUT=1000");
 
-            screen.Click("Button_Save");
-            screen.ChooseFile(file);
-            TerminalScreen.WaitUntil(() => File.Exists(file) && File.ReadAllText(file).Contains("TBL1TOUT=1000"), "the saved log");
+            screen.SaveLogAs(file);
             screen.Click("Button_Clear");
 
-            TerminalScreen.WaitUntil(() => screen.Log == "", "the log to clear");
+            Assert.Contains("TBL1TOUT=1000", File.ReadAllText(file));
+            Assert.Equal("", screen.Log);
         }
 
         [Fact]
@@ -124,12 +126,9 @@ namespace ReaderConfig.Tests
         public void EachEncodingShowsANonAsciiReplyRight(int mode, string charset, string caption)
         {
             var screen = Open(codes: "検査済み\n", charset: charset);
-            screen.Do(() =>
-            {
-                DatabeseClass.SetEncoding(mode);
-                SingletonModel.Instance.encodingmode = mode;
-                screen.Terminal.Setencoding();
-            });
+            DatabeseClass.SetEncoding(mode);
+            SingletonModel.Instance.encodingmode = mode;
+            screen.Terminal.Setencoding();
 
             screen.Click("Button_Read");
 
