@@ -106,14 +106,6 @@ namespace AlvaTro
     {
         public Error_Correction(params object[] a) { }
     }
-    public partial class ImagVewForm2 : Form
-    {
-        public ImagVewForm2(params object[] a) { }
-    }
-    public partial class PMList : Form
-    {
-        public PMList(params object[] a) { }
-    }
     public partial class UserControl_Syori_Mask_Setting : UserControl
     {
         public UserControl_Syori_Mask_Setting(params object[] a) { }
@@ -138,33 +130,9 @@ namespace AlvaTro
     {
         public Window_Encoder_Setting(params object[] a) { }
     }
-    public partial class Window_Image_Preprocessing2 : Form
-    {
-        public Window_Image_Preprocessing2(params object[] a) { }
-    }
     public partial class Window_Image_Preprocessing3 : Form
     {
         public Window_Image_Preprocessing3(params object[] a) { }
-    }
-    public partial class Window_Image_Preprocessing4 : Form
-    {
-        public Window_Image_Preprocessing4(params object[] a) { }
-    }
-    public partial class Window_ROI_M : Form
-    {
-        public Window_ROI_M(params object[] a) { }
-    }
-    public partial class Window_ROI_set : Form
-    {
-        public Window_ROI_set(params object[] a) { }
-    }
-    public partial class Window_Selection : Form
-    {
-        public Window_Selection(params object[] a) { }
-    }
-    public partial class Window_Simulation : Form
-    {
-        public Window_Simulation(params object[] a) { }
     }
     public partial class Window_Trapezoid_Correction : Form
     {
@@ -173,10 +141,6 @@ namespace AlvaTro
     public partial class Window_msg : Form
     {
         public Window_msg(params object[] a) { }
-    }
-    public partial class Windows_OCR_set : Form
-    {
-        public Windows_OCR_set(params object[] a) { }
     }
     public partial class UserControl_Settings2
     {
@@ -199,36 +163,6 @@ namespace AlvaTro
         public dynamic set_ichi(params object[] a) { throw new NotImplementedException(); }
         public dynamic set_msg(params object[] a) { throw new NotImplementedException(); }
         public dynamic set_size(params object[] a) { throw new NotImplementedException(); }
-    }
-    public partial class Window_ROI_set
-    {
-        public dynamic get_roi(params object[] a) { throw new NotImplementedException(); }
-        public dynamic get_tbl(params object[] a) { throw new NotImplementedException(); }
-        public dynamic ret_roi(params object[] a) { throw new NotImplementedException(); }
-    }
-    public partial class Windows_OCR_set
-    {
-        public dynamic GetText(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Getclose(params object[] a) { throw new NotImplementedException(); }
-        public dynamic SetText(params object[] a) { throw new NotImplementedException(); }
-    }
-    public partial class ImagVewForm2
-    {
-        public dynamic Get_OK_Clicked(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Getmaxval(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Setmaxval(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Setrealval(params object[] a) { throw new NotImplementedException(); }
-    }
-    public partial class Window_Image_Preprocessing2
-    {
-        public dynamic Get_OK_Clicked(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Load_BMP(params object[] a) { throw new NotImplementedException(); }
-        public dynamic SET_MODE(params object[] a) { throw new NotImplementedException(); }
-    }
-    public partial class Window_Image_Preprocessing4
-    {
-        public dynamic Get_OK_Clicked(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Load_BMP(params object[] a) { throw new NotImplementedException(); }
     }
     public partial class Window_Trapezoid_Correction
     {
@@ -254,250 +188,6 @@ namespace AlvaTro
     public static partial class Util
     {
         public static void SW_Ini(ref Switch sw, ref Panel panel, bool state) { throw new NotImplementedException(); }
-    }
-    public partial class UserControl_Flow
-    {
-        public dynamic AutoTestOff(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Button_Adjust_Brightness2;
-        public dynamic Button_Adjust_Brightness_2m;
-        public dynamic Button_Adjust_Brightness_3m;
-        public dynamic Button_Adjust_Brightness_5m;
-        public dynamic Button_Roi_Setting_m;
-        public dynamic Button_Shutter_Calc;
-        public dynamic Button_autoset_focas2;
-        public dynamic Button_autoset_focas_2m;
-        public dynamic Button_autoset_focas_3m;
-        public dynamic Button_autoset_focas_5m;
-        public dynamic Check_area;
-        public dynamic Check_height;
-        public dynamic Check_range;
-        public dynamic ComboBox_Shutter;
-        public dynamic ComboBox_Shutter_2m;
-        public dynamic ComboBox_Shutter_3m;
-        public dynamic ComboBox_Shutter_5m;
-        public dynamic Flag_Aout;
-        public dynamic Flag_umu;
-        public dynamic GUIbutton1;
-        public dynamic GUIbutton2;
-        public dynamic GUIbutton4;
-        public dynamic Help_Alim_m1;
-        public dynamic Help_Alim_m2;
-        public dynamic Help_Aout;
-        public dynamic Help_Aout_3m;
-        public dynamic Help_Aout_m;
-        public dynamic Help_Custom;
-        public dynamic Help_Foucs;
-        public dynamic Help_Foucs_3m;
-        public dynamic Help_Foucs_4m;
-        public dynamic Help_Live;
-        public dynamic Help_Live_3m;
-        public dynamic Help_Live_4m;
-        public dynamic Help_Taget;
-        public dynamic Help_Test;
-        public dynamic Help_Test_4m;
-        public dynamic Help_Test_m;
-        public dynamic Help_ocr;
-        public PictureBox Help_roi_m;
-        public dynamic Help_save;
-        public dynamic Help_save_3m;
-        public dynamic Help_sime1;
-        private void InitializeComponent() { }
-        public dynamic Label_Ai_Dist_Max;
-        public dynamic Label_Ai_Dist_Min;
-        public dynamic Label_Blob_Dist_Max;
-        public dynamic Label_Blob_Dist_Min;
-        public dynamic Label_Ocr_Dist_Max;
-        public dynamic Label_Ocr_Dist_Min;
-        public dynamic Label_Symbol_Dist_Max;
-        public dynamic Label_Symbol_Dist_Min;
-        public dynamic MAX_DEFECTS;
-        public dynamic MAX_ROI;
-        public dynamic Numeric_Ai_Read_Dist;
-        public dynamic Numeric_Blob_Read_Dist;
-        public dynamic Numeric_Blob_ShootRange_Height;
-        public dynamic Numeric_Blob_ShootRange_Width;
-        public dynamic Numeric_Ocr_Read_Dist;
-        public dynamic Numeric_Ocr_ShootRange_Width;
-        public dynamic Numeric_Ocr_ShootRange_height;
-        public dynamic Numeric_Symbol_Read_Dist;
-        public dynamic Numeric_symbol_cellSize;
-        public dynamic SIMbutton1;
-        public dynamic SIMbutton2;
-        public dynamic SIMbutton3;
-        public dynamic SIMbutton4;
-        public dynamic Studybutton1;
-        public dynamic Studybutton1_CL;
-        public dynamic Studybutton1_OK;
-        public dynamic Studybutton2;
-        public dynamic _main;
-        public dynamic _tabControl;
-        public dynamic _tabPageInfos;
-        public dynamic _uc_additional_info;
-        public dynamic _uc_reader_settings;
-        public dynamic alignment_button1;
-        public dynamic alignment_button2;
-        public dynamic alignment_checkBox1;
-        public dynamic alignment_checkBox2;
-        public dynamic aouttest_main(params object[] a) { throw new NotImplementedException(); }
-        public dynamic bukapwakudsp(params object[] a) { throw new NotImplementedException(); }
-        public dynamic button11;
-        public dynamic button4;
-        public dynamic button6;
-        public dynamic button_FLASH;
-        public dynamic button_FLASH_2m;
-        public dynamic button_aoutsetting;
-        public dynamic button_aoutsetting_3m;
-        public dynamic button_aoutsetting_m;
-        public dynamic button_aouttest;
-        public dynamic button_aouttest_3m;
-        public dynamic button_aouttest_4m;
-        public dynamic button_aouttest_5m;
-        public dynamic button_aouttest_6m;
-        public dynamic button_aouttest_m;
-        public dynamic button_save_3m;
-        public dynamic button_save_4m;
-        public dynamic button_save_5m;
-        public dynamic button_save_6m;
-        public dynamic checkBox1;
-        public dynamic checkBox12;
-        public dynamic checkBox16;
-        public dynamic checkBox_Ai_Current_Focus_Using;
-        public dynamic checkBox_Blob_Current_Focus_Using;
-        public dynamic checkBox_FC;
-        public dynamic checkBox_Ocr_Current_Focus_Using;
-        public dynamic checkBox_Symbol_Current_Focus_Using;
-        public dynamic checkBox_TOF;
-        public dynamic checkBox_TOF_2m;
-        public dynamic checkBox_TOF_3m;
-        public dynamic check_ROI1;
-        public dynamic check_ROI2;
-        public dynamic cheng_bulobuemode;
-        public dynamic cheng_sinbolemode;
-        public dynamic comboBox1;
-        public dynamic comboBox2;
-        public dynamic comboBox3;
-        public dynamic comboBox4;
-        public dynamic comboBox5;
-        public dynamic comboBox6;
-        public dynamic comboBoxPYRAMID1;
-        public dynamic comboBoxPYRAMID2;
-        public dynamic comboBoxPYRAMID3;
-        public dynamic components;
-        public dynamic groupBox4;
-        public dynamic groupBox6;
-        public dynamic is_window_roi_m_displayed;
-        public dynamic is_window_selection_displayed;
-        public dynamic is_window_simulation_displayed;
-        public dynamic label107;
-        public dynamic label108;
-        public dynamic label84;
-        public dynamic label85;
-        public dynamic led_msg;
-        public dynamic listBox1;
-        public dynamic m_SelectedIndex;
-        public dynamic memroi;
-        public dynamic memtbl;
-        public dynamic numericUpDown10;
-        public dynamic numericUpDown11;
-        public dynamic numericUpDown12;
-        public dynamic numericUpDown13;
-        public dynamic numericUpDown14;
-        public dynamic numericUpDown15;
-        public dynamic numericUpDown16;
-        public dynamic numericUpDown18;
-        public dynamic numericUpDown19;
-        public dynamic numericUpDown22;
-        public dynamic numericUpDown23;
-        public dynamic numericUpDown24;
-        public dynamic numericUpDown25;
-        public dynamic numericUpDown26;
-        public dynamic numericUpDown27;
-        public dynamic numericUpDown28;
-        public dynamic numericUpDown3;
-        public dynamic numericUpDown36;
-        public dynamic numericUpDown37;
-        public dynamic numericUpDown38;
-        public dynamic numericUpDown39;
-        public dynamic numericUpDown4;
-        public dynamic numericUpDown40;
-        public dynamic numericUpDown41;
-        public dynamic numericUpDown42;
-        public dynamic numericUpDown43;
-        public dynamic numericUpDown44;
-        public dynamic numericUpDown45;
-        public dynamic numericUpDown49;
-        public dynamic numericUpDown5;
-        public dynamic numericUpDown50;
-        public dynamic numericUpDown51;
-        public dynamic numericUpDown52;
-        public dynamic numericUpDown54;
-        public dynamic numericUpDown55;
-        public dynamic numericUpDown56;
-        public dynamic numericUpDown57;
-        public dynamic numericUpDown58;
-        public dynamic numericUpDown59;
-        public dynamic numericUpDown6;
-        public dynamic numericUpDown7;
-        public dynamic numericUpDown8;
-        public dynamic numericUpDown9;
-        public dynamic panel1;
-        public dynamic panel10;
-        public dynamic panel11;
-        public dynamic panel12;
-        public dynamic panel14;
-        public dynamic panel15;
-        public dynamic panel16;
-        public dynamic panel17;
-        public dynamic panel18;
-        public dynamic panel2;
-        public dynamic panel20;
-        public dynamic panel21;
-        public dynamic panel22;
-        public dynamic panel24;
-        public dynamic panel25;
-        public dynamic panel26;
-        public dynamic panel42;
-        public dynamic panel46;
-        public dynamic panel47;
-        public dynamic panel48;
-        public dynamic panel49;
-        public dynamic panel5;
-        public dynamic panel50;
-        public dynamic panel53;
-        public dynamic panel55;
-        public dynamic panel59;
-        public dynamic panel60;
-        public dynamic panel7;
-        public dynamic panel8;
-        public dynamic panel9;
-        public dynamic pictureBox2;
-        public dynamic pictureBox3;
-        public dynamic pictureBox4;
-        public dynamic pictureBox4_m;
-        public dynamic radioButton1;
-        public dynamic radioButton10;
-        public dynamic radioButton11;
-        public dynamic radioButton12;
-        public dynamic radioButton14;
-        public dynamic radioButton2;
-        public dynamic radioButton20;
-        public dynamic radioButton3;
-        public dynamic radioButton7;
-        public byte[] srcData;
-        public dynamic svpm1;
-        public dynamic svpm2;
-        public dynamic svpm3;
-        public dynamic svpm4;
-        public dynamic tabControl1;
-        public dynamic textBox23;
-        public dynamic textBox25;
-        public dynamic toolTip1;
-        public dynamic toolTip2;
-        public dynamic umu_panel;
-        public dynamic umuback;
-        public dynamic window_roi_m;
-        public dynamic window_selection;
-        public dynamic window_simulation;
     }
     public partial class UserControl_ImageDisplay
     {

@@ -560,7 +560,7 @@ namespace AlvaTro
 
         private void MouseWheel_Ban(object sender, MouseEventArgs e)
         {
-            ((HandledMouseEventArgs)e).Handled = true;
+            if (e is HandledMouseEventArgs) ((HandledMouseEventArgs)e).Handled = true;
         }
 
         //カテゴリータブ上の目的のタブのバックカラーと文字をわかりやすくする

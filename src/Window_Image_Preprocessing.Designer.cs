@@ -249,13 +249,13 @@ namespace AlvaTro
         private System.Windows.Forms.Label label_Block;
         private System.Windows.Forms.Label label_Blur;
         private System.Windows.Forms.ComboBox comboBox_Filter;
-        private System.Windows.Forms.ComboBox comboBox_Bintype;
-        private System.Windows.Forms.NumericUpDown numericUpDown_Min;
-        private System.Windows.Forms.NumericUpDown numericUpDown_Max;
-        private System.Windows.Forms.NumericUpDown numericUpDown_Block;
-        private System.Windows.Forms.NumericUpDown numericUpDown_Blur;
+        protected System.Windows.Forms.ComboBox comboBox_Bintype;
+        protected System.Windows.Forms.NumericUpDown numericUpDown_Min;
+        protected System.Windows.Forms.NumericUpDown numericUpDown_Max;
+        protected System.Windows.Forms.NumericUpDown numericUpDown_Block;
+        protected System.Windows.Forms.NumericUpDown numericUpDown_Blur;
         private System.Windows.Forms.Button Button_Apply;
         private System.Windows.Forms.Button Button_Reset;
-        private System.Windows.Forms.Button Button_Close;
+        protected System.Windows.Forms.Button Button_Close;
     }
 }
