@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -240,6 +241,30 @@ namespace ReaderStub
                 int d = int.Parse(m.Groups[1].Value);
                 _focusTarget = d < 0 ? _sceneDistance : d;
                 return "ACK,FCSDIST=" + _focusTarget + "\r\n";
+            }
+            if ((m = Regex.Match(line, @"^FCSRANGE([124])=([0-9.]+)(?:,\s*([0-9.]+))?$")).Success)
+            {
+                // The set-up flow's range questions, answered by the lens (Optics).
+                double a = double.Parse(m.Groups[2].Value, CultureInfo.InvariantCulture);
+                if (m.Groups[1].Value == "1")
+                {
+                    _store.Set("FCSRANGE1", m.Groups[2].Value + "," + m.Groups[3].Value);
+                    return Optics.RangeForCell(a, double.Parse(m.Groups[3].Value, CultureInfo.InvariantCulture));
+                }
+                if (m.Groups[1].Value == "2")
+                {
+                    _store.Set("FCSRANGE2", m.Groups[2].Value);
+                }
+                return m.Groups[2].Value.Contains(".") && m.Groups[1].Value == "4" ? Optics.RatiosForCell(a) : Optics.RangeForWidth(a, _model != "MCR-F1000");
+            }
+            if ((m = Regex.Match(line, @"^FCSMAG2=([0-9.]+)$")).Success)
+            {
+                _store.Set("FCSMAG", m.Groups[1].Value);
+                return Optics.Zoom(double.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture));
+            }
+            if ((m = Regex.Match(line, @"^FCSCALCMAG=(\d+)$")).Success)
+            {
+                return Optics.Magnifications(int.Parse(m.Groups[1].Value));
             }
             if ((m = Regex.Match(line, @"^[?!]([A-Z0-9]+)$")).Success && _store.Has(m.Groups[1].Value))
             {
