@@ -232,8 +232,12 @@ namespace AlvaTro
             return RTMODE;
         }
 
+        /// <summary>The .bmp files the last FTP_Get_Faile found on the reader.</summary>
+        public static System.Collections.Generic.List<string> FTP_Faile_List = new System.Collections.Generic.List<string>();
+
         public static bool FTP_Get_Faile()
         {
+            FTP_Faile_List.Clear();
             if (SingletonModel.Instance.offline) return false;
             Boolean RTMODE = false;
             // FTPのURIスキーム(ftp://)で始めること！                                        
@@ -262,6 +266,7 @@ namespace AlvaTro
                         // "xbmp" also match.
                         if (Regex.IsMatch(data, ".bmp") || Regex.IsMatch(data, ".BMP"))
                         {
+                            FTP_Faile_List.Add(data);
                         }
 
                     }

@@ -35,20 +35,6 @@ namespace AlvaTro
         public dynamic settime(params object[] a) { throw new NotImplementedException(); }
     }
     public partial class SplashForm : Form { }
-    public partial class UserControl_Cyclebuffer : UserControl
-    {
-        public UserControl_Cyclebuffer(MainWindow m) { }
-    }
-    public partial class UserControl_List_InspectionArea : UserControl
-    {
-        public dynamic Initialize_Array(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Initialize_Array_DatabeseUPDT(params object[] a) { throw new NotImplementedException(); }
-    }
-    public partial class UserControl_List_Table : UserControl
-    {
-        public UserControl_List_Table(MainWindow m) { }
-        public dynamic Initialize_Array_DatabeseUPDT(params object[] a) { throw new NotImplementedException(); }
-    }
     public partial class UserControl_Panel : UserControl
     {
         public UserControl_Panel(MainWindow m) { }
@@ -75,14 +61,6 @@ namespace AlvaTro
         public dynamic data_Change(params object[] a) { throw new NotImplementedException(); }
         public dynamic data_UPDT(params object[] a) { throw new NotImplementedException(); }
         public dynamic mult_Change(params object[] a) { throw new NotImplementedException(); }
-    }
-    public partial class UserControl_Setup : UserControl
-    {
-        public UserControl_Setup(MainWindow m) { }
-    }
-    public partial class UserControl_TestMode : UserControl
-    {
-        public UserControl_TestMode(MainWindow m) { }
     }
     public partial class ButtonTextCustomizableMessageBox : Form
     {

@@ -87,12 +87,15 @@ INSERT INTO rederdata (comandname) VALUES
   ('UATXTSEPA'), ('UJEDIGIT'), ('UJEEDIT'), ('UJEFOOT'), ('UJEHEAD'), ('UJEMODE'), ('UMUAREA'),
   ('UPCAFORM'), ('UPCANS'), ('UPCASUM'), ('UPCEFORM'), ('UPCENS'), ('UPCESUM'), ('WLANCH'),
   ('WLANEN'), ('XYTX'), ('FCSMAG'), ('RSY0MULTI');
+-- The table settings are type 16 and the areas' code-reading settings (RSY) type 17: the table
+-- list and the processing-area list read them by type (DatabeseClass.getTablelist,
+-- getInspectionArealist), the latter with the ROI, ROC, RPA and RPM settings by name.
 WITH RECURSIVE n(i) AS (SELECT 0 UNION ALL SELECT i + 1 FROM n WHERE i < 30)
-INSERT INTO rederdata (comandname)
-  SELECT 'TBL' || i || column1 FROM n, (VALUES ('NAME'), ('SHUTT'), ('GAIN'), ('BLKLV'), ('TOUT'), ('FLASH'), ('IMGPROC'), ('ROINO'));
+INSERT INTO rederdata (comandname, type)
+  SELECT 'TBL' || i || column1, 16 FROM n, (VALUES ('NAME'), ('SHUTT'), ('GAIN'), ('BLKLV'), ('TOUT'), ('FLASH'), ('IMGPROC'), ('ROINO'));
 WITH RECURSIVE n(i) AS (SELECT 1 UNION ALL SELECT i + 1 FROM n WHERE i < 20)
-INSERT INTO rederdata (comandname)
-  SELECT column1 || i || column2 FROM n, (VALUES
+INSERT INTO rederdata (comandname, type)
+  SELECT column1 || i || column2, CASE column1 WHEN 'RSY' THEN 17 ELSE 0 END FROM n, (VALUES
     ('ROI', 'SET'), ('ROI', 'SIZE'), ('ROI', 'TOUT'), ('ROI', 'BINTYPE'), ('ROI', 'BINMINMAX'), ('ROI', 'BINBLOCK'),
     ('ROI', 'BLUR'), ('ROI', 'BINBLUR'), ('ROI', 'VERIMODE'), ('ROI', 'VERIDATA'), ('ROI', 'VERIMASK'),
     ('ROI', 'VERIROINO'), ('ROI', 'VERISTART'), ('ROI', 'VERIDSTSTART'), ('ROI', 'REPLACE1'), ('ROI', 'REPLACE2'),

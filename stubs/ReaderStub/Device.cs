@@ -54,6 +54,13 @@ namespace ReaderStub
             _folder = folder;
         }
 
+        /// <summary>
+        /// Where the machine-vision model keeps its image buffer (the folder it serves over FTP),
+        /// null for the code reader: each read's image is kept there as IMG&lt;date and time&gt;.bmp,
+        /// the newest IMGBUF of them.
+        /// </summary>
+        public string BufferFolder { get; set; }
+
         /// <summary>Bytes of a firmware image announced by FWUPDATE=n and not yet taken; the session reads them raw.</summary>
         public int UploadLength { get; private set; }
 
@@ -297,7 +304,23 @@ namespace ReaderStub
             var areas = Areas(table);
             byte[] scene = Scene(table);
             _lastResult = _decoder.Result(table, areas, scene, _readCount, Math.Max(1, _store.GetInt("TBL" + table + "TOUT")), started);
+            Buffer(scene);
             return _lastResult;
+        }
+
+        /// <summary>Keeps a read's image in the image buffer, dropping the oldest beyond IMGBUF.</summary>
+        private void Buffer(byte[] scene)
+        {
+            int size = _store.GetInt("IMGBUF");
+            if (BufferFolder == null || size <= 0)
+            {
+                return;
+            }
+            ImageMaker.SaveBmp(scene, Path.Combine(BufferFolder, "IMG" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".bmp"));
+            foreach (string old in Directory.GetFiles(BufferFolder, "IMG*.bmp").OrderByDescending(f => f, StringComparer.Ordinal).Skip(size))
+            {
+                File.Delete(old);
+            }
         }
 
         /// <summary>?VGD: the grading of the last read: how many codes were decoded, the first one's type and grades.</summary>

@@ -101,6 +101,12 @@ namespace ReaderStub
             }
         }
 
+        /// <summary>The full-size scene as an 8-bit BMP file, for the image buffer served over FTP.</summary>
+        public static void SaveBmp(byte[] scene, string file)
+        {
+            File.WriteAllBytes(file, Bmp8(scene, SensorWidth, SensorHeight));
+        }
+
         private byte[] FileScene()
         {
             if (_fileScene == null)

@@ -3,8 +3,8 @@
 // program's own code runs. It keeps its settings in a text file, answers the commands ReaderClass
 // sends, makes its images from an image file or its settings, and its read results from a text
 // file of codes. UDP 49460 takes the forced disconnect; in machine-vision mode a folder is served
-// over FTP (Debian's python3-pyftpdlib) for the shading images. A line "trigger" on its standard
-// input is a pulse on the reader's trigger input.
+// over FTP (Debian's python3-pyftpdlib) for the shading images and the image buffer. A line
+// "trigger" on its standard input is a pulse on the reader's trigger input.
 //
 //   mono ReaderStub.exe [--port 27110] [--mode code|vision] [--settings FILE] [--image FILE]
 //                       [--codes FILE] [--charset shift_jis|utf-8] [--ftp-root DIR] [--distance MM]
@@ -55,6 +55,7 @@ namespace ReaderStub
             {
                 string ftpRoot = Option(options, "ftp-root", Path.Combine(Path.GetDirectoryName(Path.GetFullPath(settings)), "ftp"));
                 device.SaveShadingImages(ftpRoot);
+                device.BufferFolder = ftpRoot;
                 StartFtp(home, ftpRoot);
             }
             Console.WriteLine("reader stand-in ({0}) listening on 127.0.0.1:{1}", vision ? "vision" : "code", port);

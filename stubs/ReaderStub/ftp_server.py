@@ -1,4 +1,5 @@
-# Stand-in reader's FTP service: serves the reader's folder (its shading images) with pyftpdlib.
+# Stand-in reader's FTP service: serves the reader's folder (its shading images and image
+# buffer) with pyftpdlib.
 # Started by the stand-in (Program.StartFtp); ends when its standard input closes, i.e. with the
 # stand-in.  Usage: python3 ftp_server.py ROOT PORT USER PASSWORD
 import os
