@@ -6,35 +6,10 @@ using System.Drawing;
 using System.Windows.Forms;
 
 namespace AlvaTro.Views { internal class PendingViews { } }
-namespace AlvaTro.Database1DataSet1TableAdapters
-{
-    public partial class Table_testTableAdapter : System.ComponentModel.Component { public bool ClearBeforeFill { get; set; } }
-    public partial class Table_test2TableAdapter : System.ComponentModel.Component { public bool ClearBeforeFill { get; set; } }
-}
 
 namespace AlvaTro
 {
-    public partial class Database1DataSet1 : System.Data.DataSet { }
     public partial class UserControl_Settings { }
-    public partial class Window_Connection_Register : Form
-    {
-        public dynamic GetDatPort(params object[] a) { throw new NotImplementedException(); }
-        public dynamic GetImgPort(params object[] a) { throw new NotImplementedException(); }
-        public dynamic GetIpAdd(params object[] a) { throw new NotImplementedException(); }
-        public dynamic GetName(params object[] a) { throw new NotImplementedException(); }
-        public dynamic GetRusult(params object[] a) { throw new NotImplementedException(); }
-        public dynamic SetDatPort(params object[] a) { throw new NotImplementedException(); }
-        public dynamic SetImgPort(params object[] a) { throw new NotImplementedException(); }
-        public dynamic SetIpAdd(params object[] a) { throw new NotImplementedException(); }
-        public dynamic SetName(params object[] a) { throw new NotImplementedException(); }
-    }
-    public partial class Poptext : Form
-    {
-        public Poptext(MainWindow m, string text, bool mode) { }
-        public dynamic Popclose(params object[] a) { throw new NotImplementedException(); }
-        public dynamic settime(params object[] a) { throw new NotImplementedException(); }
-    }
-    public partial class SplashForm : Form { }
     public partial class Switch : Panel
     {
         public Switch(bool b) { }
@@ -48,39 +23,39 @@ namespace AlvaTro
     }
     public partial class UserControl_List_InspectionArea : UserControl
     {
-        public dynamic Initialize_Array(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Initialize_Array_DatabeseUPDT(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Initialize_Array(params object[] a) { return null; }
+        public dynamic Initialize_Array_DatabeseUPDT(params object[] a) { return null; }
     }
     public partial class UserControl_List_Table : UserControl
     {
         public UserControl_List_Table(MainWindow m) { }
-        public dynamic Initialize_Array_DatabeseUPDT(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Initialize_Array_DatabeseUPDT(params object[] a) { return null; }
     }
     public partial class UserControl_Panel : UserControl
     {
         public UserControl_Panel(MainWindow m) { }
-        public dynamic Change_Panel(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Enable_Change(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Form_Size_Change(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Form_Size_ChangeEnd(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Change_Panel(params object[] a) { return null; }
+        public dynamic Enable_Change(params object[] a) { return null; }
+        public dynamic Form_Size_Change(params object[] a) { return null; }
+        public dynamic Form_Size_ChangeEnd(params object[] a) { return null; }
         public dynamic Get_Flow_Obj(params object[] a) { throw new NotImplementedException(); }
         public dynamic ImageDisplay;
         public dynamic Loop_Change(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Loop_Cls(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Loop_Cls(params object[] a) { return null; }
         public dynamic Loop_Get(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Settings;
-        public dynamic UserControl_Panel_close(params object[] a) { throw new NotImplementedException(); }
-        public dynamic data_Change(params object[] a) { throw new NotImplementedException(); }
-        public dynamic data_tblChange(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Settings = new { SyoriFrame = (object)null, TableFrame = (object)null };
+        public dynamic UserControl_Panel_close(params object[] a) { return null; }
+        public dynamic data_Change(params object[] a) { return null; }
+        public dynamic data_tblChange(params object[] a) { return null; }
         public dynamic table_tabcheng(params object[] a) { throw new NotImplementedException(); }
     }
     public partial class UserControl_Reader_Frame : UserControl
     {
         public UserControl_Reader_Frame(MainWindow m) { }
-        public dynamic Form_Size_Change(params object[] a) { throw new NotImplementedException(); }
-        public dynamic UserControl_Reader_Frame_close(params object[] a) { throw new NotImplementedException(); }
-        public dynamic data_Change(params object[] a) { throw new NotImplementedException(); }
-        public dynamic data_UPDT(params object[] a) { throw new NotImplementedException(); }
+        public dynamic Form_Size_Change(params object[] a) { return null; }
+        public dynamic UserControl_Reader_Frame_close(params object[] a) { return null; }
+        public dynamic data_Change(params object[] a) { return null; }
+        public dynamic data_UPDT(params object[] a) { return null; }
         public dynamic mult_Change(params object[] a) { throw new NotImplementedException(); }
     }
     public partial class UserControl_Setup : UserControl
@@ -98,10 +73,6 @@ namespace AlvaTro
         public dynamic Set_TextBox_Log_Apend(params object[] a) { throw new NotImplementedException(); }
         public dynamic Set_button_enabled(params object[] a) { throw new NotImplementedException(); }
     }
-    public partial class ButtonTextCustomizableMessageBox : Form
-    {
-        public ButtonTextCustomizableMessageBox(params object[] a) { }
-    }
     public partial class Error_Correction : Form
     {
         public Error_Correction(params object[] a) { }
@@ -117,14 +88,6 @@ namespace AlvaTro
     public partial class UserControl_Syori_Mask_Setting : UserControl
     {
         public UserControl_Syori_Mask_Setting(params object[] a) { }
-    }
-    public partial class Window_About_Config : Form
-    {
-        public Window_About_Config(params object[] a) { }
-    }
-    public partial class Window_About_Opencv : Form
-    {
-        public Window_About_Opencv(params object[] a) { }
     }
     public partial class Window_AutoAdjust_Succeeded : Form
     {
@@ -174,10 +137,6 @@ namespace AlvaTro
     {
         public Window_Trapezoid_Correction(params object[] a) { }
     }
-    public partial class Window_msg : Form
-    {
-        public Window_msg(params object[] a) { }
-    }
     public partial class Windows_OCR_set : Form
     {
         public Windows_OCR_set(params object[] a) { }
@@ -187,26 +146,9 @@ namespace AlvaTro
         class TabPageInfo { public TabPageInfo(TabPage page, bool v) { } }
         class TabPageInfo2 { public TabPageInfo2(TabPage page, bool v) { } }
     }
-    public partial class ButtonTextCustomizableMessageBox
-    {
-        public dynamic ButtonText;
-    }
     public partial class Window_Image_Preprocessing
     {
         public dynamic Load_BMP(params object[] a) { throw new NotImplementedException(); }
-    }
-    public partial class Window_About_Config
-    {
-        public dynamic Hidden_Mode_State(params object[] a) { throw new NotImplementedException(); }
-    }
-    public partial class Window_msg
-    {
-        public dynamic Get_chk(params object[] a) { throw new NotImplementedException(); }
-        public dynamic set_btnmsg(params object[] a) { throw new NotImplementedException(); }
-        public dynamic set_chk(params object[] a) { throw new NotImplementedException(); }
-        public dynamic set_ichi(params object[] a) { throw new NotImplementedException(); }
-        public dynamic set_msg(params object[] a) { throw new NotImplementedException(); }
-        public dynamic set_size(params object[] a) { throw new NotImplementedException(); }
     }
     public partial class Window_ROI_set
     {
@@ -254,11 +196,6 @@ namespace AlvaTro
         public dynamic MaskNums;
         public dynamic ShowDialog(params object[] a) { throw new NotImplementedException(); }
     }
-    public partial class ButtonTextCustomizableMessageBox
-    {
-        public DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) { throw new NotImplementedException(); }
-    }
-    public partial class UserControl_Home : UserControl { }
     public static partial class Util
     {
         public static void SW_Ini(ref Switch sw, ref Panel panel, bool state) { throw new NotImplementedException(); }
