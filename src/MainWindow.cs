@@ -2401,9 +2401,10 @@ namespace AlvaTro
 
         private void MainWindow_LocationChanged(object sender, EventArgs e)
         {
-            // _uc_panel is assumed to exist whenever panel1 is visible.
+            // Mono already reports panel1 visible while the form's handle is made, before
+            // MainWindow_Load has created _uc_panel.
             if (panel1 != null) { 
-                if(panel1.Visible == true)
+                if(panel1.Visible == true && _uc_panel != null)
                 {
                     //2021.10.09:画像エレメントサイズ調整
                     _uc_panel.Form_Size_Change(panel1.Width, panel1.Height);

@@ -131,7 +131,6 @@ namespace AlvaTro
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            testGridView1.DataSource = dataTable;
             AppContext.SetSwitch("Switch.UseLegacyAccessibilityFeatures", true);
             AppContext.SetSwitch("Switch.UseLegacyAccessibilityFeatures.2", true);
             AppContext.SetSwitch("Switch.UseLegacyAccessibilityFeatures.3", true);
@@ -150,6 +149,9 @@ namespace AlvaTro
              * メモ  .NETFramework 側の TargetFramework を .NET Framework 4.7.2 にする必要があり
              */
             SQL_Edit("READ_DATA", "ReaderList", "");
+            // Bound after the fill: Mono's grid makes its columns only from the columns the table
+            // has when it is bound.
+            testGridView1.DataSource = dataTable;
             if (testGridView1.Rows.Count > 0)
             {
                 testGridView1.Rows[0].Selected = true;
@@ -181,6 +183,7 @@ namespace AlvaTro
             testGridView1.Columns[0].MinimumWidth = 40;
             testGridView1.Columns[1].MinimumWidth = 140;
             testGridView1.Columns[2].MinimumWidth = 100;
+            testGridView1.AutoResizeColumns();
 
             // Sorting is disabled so grid row order stays the table's scan order, which delete,
             // connect and edit use as a positional index.
@@ -239,6 +242,8 @@ namespace AlvaTro
                     // indexes them 0 to 2.
                     adapter = new SQLiteDataAdapter("SELECT no, name, ipadres FROM " + table, con);
                     adapter.Fill(dataTable);
+                    // Mono's grid does not re-size its AllCells columns when the rows change.
+                    testGridView1.AutoResizeColumns();
                     break;
                 //追加
                 case "INSERT":
