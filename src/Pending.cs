@@ -101,10 +101,6 @@ namespace AlvaTro
     {
         public Window_Encoder_Setting(params object[] a) { }
     }
-    public partial class Window_Image_Preprocessing : Form
-    {
-        public Window_Image_Preprocessing(params object[] a) { }
-    }
     public partial class Window_Image_Preprocessing2 : Form
     {
         public Window_Image_Preprocessing2(params object[] a) { }
@@ -145,10 +141,6 @@ namespace AlvaTro
     {
         class TabPageInfo { public TabPageInfo(TabPage page, bool v) { } }
         class TabPageInfo2 { public TabPageInfo2(TabPage page, bool v) { } }
-    }
-    public partial class Window_Image_Preprocessing
-    {
-        public dynamic Load_BMP(params object[] a) { throw new NotImplementedException(); }
     }
     public partial class Window_ROI_set
     {
