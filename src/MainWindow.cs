@@ -171,6 +171,8 @@ namespace AlvaTro
         /// </summary>
         private void MainWindow_Load(object sender, EventArgs e)
         {
+            // Mono raises Load again when MainWindow_Shown's ShowInTaskbar re-creates the handle.
+            if (_uc_home != null) { return; }
             //2022.10.19:スプラッシュウィンドウの状態で放置時間を確認しています。
             SingletonModel.Instance.endDt = DateTime.Now;
             TimeSpan time = SingletonModel.Instance.endDt - SingletonModel.Instance.startDt;

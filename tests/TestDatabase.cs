@@ -17,9 +17,9 @@ namespace ReaderConfig.Tests
     {
         public string Path { get; }
 
-        public TestDatabase()
+        public TestDatabase(string path = null)
         {
-            Path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "cfg-" + Guid.NewGuid().ToString("N") + ".sqlite");
+            Path = path ?? System.IO.Path.Combine(System.IO.Path.GetTempPath(), "cfg-" + Guid.NewGuid().ToString("N") + ".sqlite");
             string schema = File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "database", "schema.sql"));
             using (var con = new SQLiteConnection("Data Source=" + Path))
             {
