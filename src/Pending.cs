@@ -10,13 +10,6 @@ namespace AlvaTro.Views { internal class PendingViews { } }
 namespace AlvaTro
 {
     public partial class UserControl_Settings { }
-    public partial class Switch : Panel
-    {
-        public Switch(bool b) { }
-        public dynamic Button_Change(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Button_State(params object[] a) { throw new NotImplementedException(); }
-        public dynamic button1;
-    }
     public partial class UserControl_Cyclebuffer : UserControl
     {
         public UserControl_Cyclebuffer(MainWindow m) { }
@@ -66,17 +59,6 @@ namespace AlvaTro
     {
         public UserControl_TestMode(MainWindow m) { }
     }
-    public partial class Window_Firmware_Update : Form
-    {
-        public dynamic Get_TextBox_Folder_Path(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Set_TextBox_Folder_Path(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Set_TextBox_Log_Apend(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Set_button_enabled(params object[] a) { throw new NotImplementedException(); }
-    }
-    public partial class Error_Correction : Form
-    {
-        public Error_Correction(params object[] a) { }
-    }
     public partial class ImagVewForm2 : Form
     {
         public ImagVewForm2(params object[] a) { }
@@ -89,25 +71,9 @@ namespace AlvaTro
     {
         public UserControl_Syori_Mask_Setting(params object[] a) { }
     }
-    public partial class Window_AutoAdjust_Succeeded : Form
-    {
-        public Window_AutoAdjust_Succeeded(params object[] a) { }
-    }
-    public partial class Window_AutoAdjust_msg : Form
-    {
-        public Window_AutoAdjust_msg(params object[] a) { }
-    }
-    public partial class Window_Encoder_Setting : Form
-    {
-        public Window_Encoder_Setting(params object[] a) { }
-    }
     public partial class Window_Image_Preprocessing2 : Form
     {
         public Window_Image_Preprocessing2(params object[] a) { }
-    }
-    public partial class Window_Image_Preprocessing3 : Form
-    {
-        public Window_Image_Preprocessing3(params object[] a) { }
     }
     public partial class Window_Image_Preprocessing4 : Form
     {
@@ -128,10 +94,6 @@ namespace AlvaTro
     public partial class Window_Simulation : Form
     {
         public Window_Simulation(params object[] a) { }
-    }
-    public partial class Window_Trapezoid_Correction : Form
-    {
-        public Window_Trapezoid_Correction(params object[] a) { }
     }
     public partial class Windows_OCR_set : Form
     {
@@ -172,25 +134,10 @@ namespace AlvaTro
         public dynamic Get_OK_Clicked(params object[] a) { throw new NotImplementedException(); }
         public dynamic Load_BMP(params object[] a) { throw new NotImplementedException(); }
     }
-    public partial class Window_Trapezoid_Correction
-    {
-        public dynamic Get_OK_Flag(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Get_Pos(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Load_BMP(params object[] a) { throw new NotImplementedException(); }
-    }
-    public partial class Window_Image_Preprocessing3
-    {
-        public dynamic Get_OK_Clicked(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Load_BMP(params object[] a) { throw new NotImplementedException(); }
-    }
     public partial class UserControl_Syori_Mask_Setting
     {
         public dynamic MaskNums;
         public dynamic ShowDialog(params object[] a) { throw new NotImplementedException(); }
-    }
-    public static partial class Util
-    {
-        public static void SW_Ini(ref Switch sw, ref Panel panel, bool state) { throw new NotImplementedException(); }
     }
     public partial class UserControl_Flow
     {
@@ -435,224 +382,6 @@ namespace AlvaTro
         public dynamic window_roi_m;
         public dynamic window_selection;
         public dynamic window_simulation;
-    }
-    public partial class UserControl_ImageDisplay
-    {
-        public static bool AddCommandQueue(string command) { throw new NotImplementedException(); }
-        public dynamic Button_Close;
-        public dynamic Button_Continue;
-        public dynamic Button_Live;
-        public dynamic Button_Send;
-        public dynamic Button_Single;
-        public dynamic Button_TableLoop;
-        public dynamic Button_TableLoop_save;
-        public dynamic ChangeTabPageVisible(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Flag_Auto_Adjustment;
-        public dynamic Flag_Continue_Reading;
-        public dynamic Flag_FOUCS;
-        public dynamic Flag_LED;
-        public dynamic Flag_Live;
-        public dynamic Flag_Reading;
-        public dynamic Flag_TEST;
-        public dynamic Flag_UMOCR;
-        public dynamic Flag_WAKU;
-        public dynamic Help_Taget;
-        public dynamic Imag_foucs(params object[] a) { throw new NotImplementedException(); }
-        private void InitializeComponent() { }
-        public dynamic MAX_QUE;
-        public dynamic ROI_B1;
-        public dynamic ROI_B10;
-        public dynamic ROI_B11;
-        public dynamic ROI_B12;
-        public dynamic ROI_B13;
-        public dynamic ROI_B14;
-        public dynamic ROI_B15;
-        public dynamic ROI_B16;
-        public dynamic ROI_B17;
-        public dynamic ROI_B18;
-        public dynamic ROI_B19;
-        public dynamic ROI_B2;
-        public dynamic ROI_B20;
-        public dynamic ROI_B3;
-        public dynamic ROI_B4;
-        public dynamic ROI_B5;
-        public dynamic ROI_B6;
-        public dynamic ROI_B7;
-        public dynamic ROI_B8;
-        public dynamic ROI_B9;
-        public dynamic ROI_S1;
-        public dynamic ROI_S10;
-        public dynamic ROI_S11;
-        public dynamic ROI_S12;
-        public dynamic ROI_S13;
-        public dynamic ROI_S14;
-        public dynamic ROI_S15;
-        public dynamic ROI_S16;
-        public dynamic ROI_S17;
-        public dynamic ROI_S18;
-        public dynamic ROI_S19;
-        public dynamic ROI_S2;
-        public dynamic ROI_S20;
-        public dynamic ROI_S3;
-        public dynamic ROI_S4;
-        public dynamic ROI_S5;
-        public dynamic ROI_S6;
-        public dynamic ROI_S7;
-        public dynamic ROI_S8;
-        public dynamic ROI_S9;
-        public dynamic Realease(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Stop_read(params object[] a) { throw new NotImplementedException(); }
-        public dynamic TBLOOP_END;
-        public dynamic TabPageManager(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Visibility;
-        public dynamic ZoomEnd2(params object[] a) { throw new NotImplementedException(); }
-        public dynamic _form;
-        public dynamic _formWindowState;
-        public dynamic _main_window;
-        public dynamic _tabControl;
-        public dynamic _tabPageInfos;
-        public dynamic _window_autoAdjust_succeeded;
-        public dynamic _window_autoadjust_msg;
-        public dynamic _window_error_correction;
-        public dynamic add_comboBox;
-        public dynamic aoutendflg;
-        public dynamic button2;
-        public dynamic canvas;
-        public dynamic cartesianChart1;
-        public dynamic checkBox1;
-        public dynamic checkBox2;
-        public dynamic checkBoxImgdsp;
-        public dynamic checktbl0;
-        public dynamic clearbutton;
-        public dynamic clearbutton_ocr;
-        public dynamic clearbutton_pm;
-        public dynamic clearbutton_umu;
-        public ComboBox comboBox1;
-        public ComboBox comboBox2;
-        public dynamic comboBox_Detail;
-        public dynamic comboBox_emphasis;
-        public dynamic components;
-        public dynamic dataGridView1;
-        public dynamic dataGridView2;
-        public dynamic dataGridView3;
-        public dynamic dataGridView4;
-        public dynamic dataGridView5;
-        public dynamic double_click_x;
-        public dynamic double_click_y;
-        public dynamic errcorrectbutton;
-        public dynamic flowLayoutPanel1;
-        public dynamic flowLayoutPanel6;
-        public dynamic foucschek;
-        public dynamic g;
-        public dynamic label1;
-        public dynamic label10;
-        public dynamic label11;
-        public dynamic label12;
-        public dynamic label13;
-        public dynamic label14;
-        public dynamic label15;
-        public dynamic label16;
-        public dynamic label17;
-        public dynamic label2;
-        public dynamic label5;
-        public dynamic label6;
-        public dynamic label7;
-        public dynamic label8;
-        public dynamic label_data;
-        public dynamic label_data2;
-        public dynamic m_QpDspFlg;
-        public dynamic m_gmode;
-        public dynamic m_maxcunt;
-        public dynamic m_maxcunt_ocr;
-        public dynamic m_maxcunt_pm;
-        public dynamic m_maxcunt_umu;
-        public LiveCharts.SeriesCollection m_series;
-        public dynamic m_x;
-        public dynamic panel2;
-        public dynamic panel3;
-        public dynamic panel_when_inspection_area_setting;
-        public dynamic pictureBox1;
-        public dynamic pictureBox3;
-        public dynamic running;
-        public dynamic running_foucs;
-        public dynamic savebutton;
-        public dynamic savebutton_ocr;
-        public dynamic savebutton_pm;
-        public dynamic savebutton_umu;
-        public TabControl tabControl1;
-        private void tabControl1_DrawItem(object sender, System.Windows.Forms.DrawItemEventArgs e) { }
-        public dynamic tabPage1;
-        public dynamic tabPage2;
-        public dynamic tabPage4;
-        public dynamic tabPage5;
-        public dynamic tabPage6;
-        public dynamic tabPage7;
-        public dynamic tabPage8;
-        public dynamic tableLayoutPanel1;
-        public dynamic tableLayoutPanel10;
-        public dynamic tableLayoutPanel7;
-        public dynamic textBox10;
-        public dynamic textBox11;
-        public dynamic textBox12;
-        public dynamic textBox7;
-        public dynamic textBox8;
-        public dynamic textBox9;
-        public dynamic thread;
-        public dynamic thread_foucs;
-        public dynamic toolTip1;
-        public dynamic windcnt;
-    }
-    public partial class UserControl_Reader_Settings
-    {
-        private void CAPINTVLnumericUpDown_Leave(object sender, EventArgs e) { }
-        private void CHTTUpDown_Leave(object sender, EventArgs e) { }
-        public dynamic ChangeTabPageVisible(params object[] a) { throw new NotImplementedException(); }
-        private void ComboBox_BR_2_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void DELAYnumericUpDown_Leave(object sender, EventArgs e) { }
-        private void GOOUTTIMnumericUpDown1_Leave(object sender, EventArgs e) { }
-        private void LINKUPTOUTnumericUpDown_Leave(object sender, EventArgs e) { }
-        private void MAXIMGnumericUpDown_Leave(object sender, EventArgs e) { }
-        private void NGOUTTIMNumericUpDown1_Leave(object sender, EventArgs e) { }
-        private void Numeric_cellSize2_Leave(object sender, EventArgs e) { }
-        private void Numeric_ketsuzo2_Leave(object sender, EventArgs e) { }
-        private void PLCDTAnumericUpDown_Leave(object sender, EventArgs e) { }
-        private void PLCINTVLnumericUpDown_Leave(object sender, EventArgs e) { }
-        private void PLCTIMnumericUpDown_Leave(object sender, EventArgs e) { }
-        private void SONCMDcomboBox1_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void SONCMDcomboBox2_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void SONCMDcomboBox3_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void SONCMDcomboBox4_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void SONCMDcomboBox5_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void TCP1CRTIMnumericUpDown_Leave(object sender, EventArgs e) { }
-        private void TCP1PORTnumericUpDown_Leave(object sender, EventArgs e) { }
-        private void TCP1STOUTnumericUpDown_Leave(object sender, EventArgs e) { }
-        private void TOTALLIMnumericUpDown_Leave(object sender, EventArgs e) { }
-        public dynamic TabPageManager(params object[] a) { throw new NotImplementedException(); }
-        private void Tab_Reader_Settings_DrawItem(object sender, System.Windows.Forms.DrawItemEventArgs e) { }
-        private void comboBox_BR_3_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_BR_4_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_BR_5_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_HEAD_1_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_HEAD_2_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_PREFIX_1_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_PREFIX_2_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_PREFIX_3_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_PREFIX_4_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_PREFIX_5_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_SEPA_1_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_SEPA_2_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_SUFFIX_1_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_SUFFIX_2_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_SUFFIX_3_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_SUFFIX_4_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_SUFFIX_5_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_TERM_1_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox_TERM_2_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void numericUpDown10_Leave(object sender, EventArgs e) { }
-        private void numericUpDown11_Leave(object sender, EventArgs e) { }
-        private void numericUpDown1_Leave(object sender, EventArgs e) { }
-        private void numericUpDown2_Leave(object sender, EventArgs e) { }
-        private void numericUpDown3_Leave(object sender, EventArgs e) { }
     }
     public partial class UserControl_Settings2
     {
@@ -999,10 +728,4 @@ namespace AlvaTro
         private void textBox_VERIMASK_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e) { }
         private void textBox_VERIMASK_TextChanged(object sender, EventArgs e) { }
     }
-}
-namespace AlvaTro
-{
-    enum CType { sVariableString = 1, sVariableDecimal = 2, command = 3, cVariableString = 5, cVariableDecimal = 6, uVariableString = 9, uVariableDecimal = 10 }
-    enum CMask { DataMask = 3 }
-    enum err_Code { none = 0, VAR_NOT_DEFINED = 4 }
 }

@@ -9,17 +9,31 @@ namespace ReaderStub
     /// <summary>
     /// Commands end with CR; LF is dropped and empty lines get no reply (the program sends
     /// "?VER\n\r"). After "ALL=" or "ALL2=" the frame is read by its length field, since its check
-    /// byte may be any value.
+    /// byte may be any value; after "FWUPDATE=n" the next n bytes are the firmware image.
     /// </summary>
     public class Session
     {
         private readonly TcpClient _client;
         private readonly Device _device;
+        private readonly object _writeLock = new object();
 
         public Session(TcpClient client, Device device)
         {
             _client = client;
             _device = device;
+        }
+
+        /// <summary>Output the reader sends unasked (a triggered read), written whole between replies.</summary>
+        public void Send(byte[] data)
+        {
+            try
+            {
+                Write(_client.GetStream(), data);
+            }
+            catch (Exception e)
+            {
+                Log("not sent: " + e.Message);
+            }
         }
 
         public void Close()
@@ -62,6 +76,11 @@ namespace ReaderStub
                     {
                         Write(stream, reply);
                     }
+                    if (_device.UploadLength > 0)
+                    {
+                        Log("<" + _device.UploadLength + " bytes>");
+                        _device.TakeUpload(ReadRaw(input, _device.UploadLength));
+                    }
                     if (closeAfter)
                     {
                         break;
@@ -78,9 +97,25 @@ namespace ReaderStub
             Log("session closed");
         }
 
-        private static void Write(NetworkStream stream, byte[] reply)
+        private static byte[] ReadRaw(Stream input, int length)
         {
-            stream.Write(reply, 0, reply.Length);
+            var data = new byte[length];
+            for (int got = 0, n; got < length; got += n)
+            {
+                if ((n = input.Read(data, got, length - got)) == 0)
+                {
+                    throw new EndOfStreamException("upload cut short");
+                }
+            }
+            return data;
+        }
+
+        private void Write(NetworkStream stream, byte[] reply)
+        {
+            lock (_writeLock)
+            {
+                stream.Write(reply, 0, reply.Length);
+            }
         }
 
         private static void Log(string text)
