@@ -171,6 +171,8 @@ namespace AlvaTro
         /// </summary>
         private void MainWindow_Load(object sender, EventArgs e)
         {
+            // Mono raises Load again when MainWindow_Shown's ShowInTaskbar re-creates the handle.
+            if (_uc_home != null) { return; }
             //2022.10.19:スプラッシュウィンドウの状態で放置時間を確認しています。
             SingletonModel.Instance.endDt = DateTime.Now;
             TimeSpan time = SingletonModel.Instance.endDt - SingletonModel.Instance.startDt;
@@ -2401,9 +2403,10 @@ namespace AlvaTro
 
         private void MainWindow_LocationChanged(object sender, EventArgs e)
         {
-            // _uc_panel is assumed to exist whenever panel1 is visible.
+            // Mono already reports panel1 visible while the form's handle is made, before
+            // MainWindow_Load has created _uc_panel.
             if (panel1 != null) { 
-                if(panel1.Visible == true)
+                if(panel1.Visible == true && _uc_panel != null)
                 {
                     //2021.10.09:画像エレメントサイズ調整
                     _uc_panel.Form_Size_Change(panel1.Width, panel1.Height);
