@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -52,6 +53,13 @@ namespace ReaderStub
             _sceneDistance = sceneDistance;
             _folder = folder;
         }
+
+        /// <summary>
+        /// Where the machine-vision model keeps its image buffer (the folder it serves over FTP),
+        /// null for the code reader: each read's image is kept there as IMG&lt;date and time&gt;.bmp,
+        /// the newest IMGBUF of them.
+        /// </summary>
+        public string BufferFolder { get; set; }
 
         /// <summary>Bytes of a firmware image announced by FWUPDATE=n and not yet taken; the session reads them raw.</summary>
         public int UploadLength { get; private set; }
@@ -252,6 +260,30 @@ namespace ReaderStub
                 _focusTarget = d < 0 ? _sceneDistance : d;
                 return "ACK,FCSDIST=" + _focusTarget + "\r\n";
             }
+            if ((m = Regex.Match(line, @"^FCSRANGE([124])=([0-9.]+)(?:,\s*([0-9.]+))?$")).Success)
+            {
+                // The set-up flow's range questions, answered by the lens (Optics).
+                double a = double.Parse(m.Groups[2].Value, CultureInfo.InvariantCulture);
+                if (m.Groups[1].Value == "1")
+                {
+                    _store.Set("FCSRANGE1", m.Groups[2].Value + "," + m.Groups[3].Value);
+                    return Optics.RangeForCell(a, double.Parse(m.Groups[3].Value, CultureInfo.InvariantCulture));
+                }
+                if (m.Groups[1].Value == "2")
+                {
+                    _store.Set("FCSRANGE2", m.Groups[2].Value);
+                }
+                return m.Groups[2].Value.Contains(".") && m.Groups[1].Value == "4" ? Optics.RatiosForCell(a) : Optics.RangeForWidth(a, _model != "MCR-F1000");
+            }
+            if ((m = Regex.Match(line, @"^FCSMAG2=([0-9.]+)$")).Success)
+            {
+                _store.Set("FCSMAG", m.Groups[1].Value);
+                return Optics.Zoom(double.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture));
+            }
+            if ((m = Regex.Match(line, @"^FCSCALCMAG=(\d+)$")).Success)
+            {
+                return Optics.Magnifications(int.Parse(m.Groups[1].Value));
+            }
             if ((m = Regex.Match(line, @"^[?!]([A-Z0-9]+)$")).Success && _store.Has(m.Groups[1].Value))
             {
                 return m.Groups[1].Value + "=" + _store.Get(m.Groups[1].Value) + "\r\n";
@@ -272,7 +304,23 @@ namespace ReaderStub
             var areas = Areas(table);
             byte[] scene = Scene(table);
             _lastResult = _decoder.Result(table, areas, scene, _readCount, Math.Max(1, _store.GetInt("TBL" + table + "TOUT")), started);
+            Buffer(scene);
             return _lastResult;
+        }
+
+        /// <summary>Keeps a read's image in the image buffer, dropping the oldest beyond IMGBUF.</summary>
+        private void Buffer(byte[] scene)
+        {
+            int size = _store.GetInt("IMGBUF");
+            if (BufferFolder == null || size <= 0)
+            {
+                return;
+            }
+            ImageMaker.SaveBmp(scene, Path.Combine(BufferFolder, "IMG" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".bmp"));
+            foreach (string old in Directory.GetFiles(BufferFolder, "IMG*.bmp").OrderByDescending(f => f, StringComparer.Ordinal).Skip(size))
+            {
+                File.Delete(old);
+            }
         }
 
         /// <summary>?VGD: the grading of the last read: how many codes were decoded, the first one's type and grades.</summary>
