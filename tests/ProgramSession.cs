@@ -26,11 +26,15 @@ namespace ReaderConfig.Tests
         private readonly string _saved = DbFile + ".saved-by-tests";
         private readonly TcpListener _lock = new TcpListener(IPAddress.Loopback, 27101);
         private readonly Thread _ui;
+        // The session of a test whose constructor failed, which xunit does not dispose.
+        private static ProgramSession _current;
         public TestDatabase Db { get; }
         public Exception Failure { get; private set; }
 
         public ProgramSession(bool withDatabase = true, Action<TestDatabase> seed = null)
         {
+            _current?.Dispose();
+            _current = this;
             // One session at a time on this machine, whichever test run starts it.
             DateTime end = DateTime.Now + TimeSpan.FromMinutes(20);
             while (true)
@@ -72,7 +76,8 @@ namespace ReaderConfig.Tests
         public T Find<T>(Func<T, bool> match = null) where T : Form
         {
             T found = null;
-            WaitUntil(() => (found = OpenForms().OfType<T>().FirstOrDefault(f => !f.IsDisposed && On(f, () => match == null || match(f)))) != null, typeof(T).Name);
+            WaitUntil(() => (found = OpenForms().OfType<T>().FirstOrDefault(f => !f.IsDisposed && On(f, () => match == null || match(f)))) != null,
+                () => typeof(T).Name + "; open: " + string.Join(" | ", OpenForms().Select(f => f.GetType().Name + (f.Visible ? " " : " hidden ") + string.Join(";", On(f, () => Texts(f).Where(t => t != "").ToList())))));
             return found;
         }
 
@@ -160,6 +165,8 @@ namespace ReaderConfig.Tests
 
         public void Dispose()
         {
+            if (_current != this) return;
+            _current = null;
             try
             {
                 if (_ui.IsAlive) Close();
