@@ -24,33 +24,6 @@ namespace AlvaTro
         public UserControl_List_Table(MainWindow m) { }
         public dynamic Initialize_Array_DatabeseUPDT(params object[] a) { return null; }
     }
-    public partial class UserControl_Panel : UserControl
-    {
-        public UserControl_Panel(MainWindow m) { }
-        public dynamic Change_Panel(params object[] a) { return null; }
-        public dynamic Enable_Change(params object[] a) { return null; }
-        public dynamic Form_Size_Change(params object[] a) { return null; }
-        public dynamic Form_Size_ChangeEnd(params object[] a) { return null; }
-        public dynamic Get_Flow_Obj(params object[] a) { throw new NotImplementedException(); }
-        public dynamic ImageDisplay;
-        public dynamic Loop_Change(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Loop_Cls(params object[] a) { return null; }
-        public dynamic Loop_Get(params object[] a) { throw new NotImplementedException(); }
-        public dynamic Settings = new { SyoriFrame = (object)null, TableFrame = (object)null };
-        public dynamic UserControl_Panel_close(params object[] a) { return null; }
-        public dynamic data_Change(params object[] a) { return null; }
-        public dynamic data_tblChange(params object[] a) { return null; }
-        public dynamic table_tabcheng(params object[] a) { throw new NotImplementedException(); }
-    }
-    public partial class UserControl_Reader_Frame : UserControl
-    {
-        public UserControl_Reader_Frame(MainWindow m) { }
-        public dynamic Form_Size_Change(params object[] a) { return null; }
-        public dynamic UserControl_Reader_Frame_close(params object[] a) { return null; }
-        public dynamic data_Change(params object[] a) { return null; }
-        public dynamic data_UPDT(params object[] a) { return null; }
-        public dynamic mult_Change(params object[] a) { throw new NotImplementedException(); }
-    }
     public partial class UserControl_Setup : UserControl
     {
         public UserControl_Setup(MainWindow m) { }
