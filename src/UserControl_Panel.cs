@@ -30,12 +30,7 @@ namespace AlvaTro
             _uc_reader_settings = new UserControl_Reader_Settings(this, null, main);
             _uc_additional_info = new UserControl_Additional_Info(this, null);
             _uc_image_display = new UserControl_ImageDisplay(false, main);
-            _uc_flow = new UserControl_Flow(main, _uc_reader_settings, _uc_additional_info);
-            _uc_settings2 = new UserControl_Settings2(main, _uc_reader_settings, _uc_additional_info);
-            _uc_settings = new UserControl_Settings(main, _uc_settings2, _uc_image_display);
             _uc_image_display.Dock = DockStyle.Fill;
-            _uc_flow.Dock = DockStyle.Fill;
-            _uc_settings.Dock = DockStyle.Fill;
             this.tableLayoutPanel1.Controls.Add(_uc_image_display, 1, 0);
             for (int i = 1; i < 17; i++)
             {
@@ -71,8 +66,11 @@ namespace AlvaTro
         }
 
         /// <summary>
-        /// Shows the screen of the mode: 1 flow, 2 settings, 3 table loop. The image display lays
-        /// itself out for the mode the home screen chose (SingletonModel.GmodeFlg).
+        /// Shows the screen of the mode: 1 flow, 2 settings, 3 table loop. The flow and settings
+        /// screens are built when first shown (the main window shows both while it loads): they
+        /// reach the image display through the main window, which holds this panel only once its
+        /// constructor has returned. The image display lays itself out for the mode the home
+        /// screen chose (SingletonModel.GmodeFlg).
         /// </summary>
         public void Change_Panel(int mode)
         {
@@ -82,9 +80,18 @@ namespace AlvaTro
             switch (mode)
             {
                 case 1:
+                    if (_uc_flow == null)
+                    {
+                        _uc_flow = new UserControl_Flow(_main, _uc_reader_settings, _uc_additional_info) { Dock = DockStyle.Fill };
+                    }
                     this.panel_Screen.Controls.Add(_uc_flow);
                     break;
                 case 2:
+                    if (_uc_settings == null)
+                    {
+                        _uc_settings2 = new UserControl_Settings2(_main, _uc_reader_settings, _uc_additional_info);
+                        _uc_settings = new UserControl_Settings(_main, _uc_settings2, _uc_image_display) { Dock = DockStyle.Fill };
+                    }
                     this.panel_Screen.Controls.Add(_uc_settings);
                     break;
                 case 3:
@@ -97,7 +104,7 @@ namespace AlvaTro
 
         public void Enable_Change(bool d_mode)
         {
-            _uc_settings2.Reader_Enable(d_mode);
+            _uc_settings2?.Reader_Enable(d_mode);
         }
 
         /// <summary>
@@ -108,17 +115,17 @@ namespace AlvaTro
         {
             if (dspmode == 1)
             {
-                _uc_flow.data_Change(mode);
+                _uc_flow?.data_Change(mode);
             }
             else
             {
-                _uc_settings.data_Change();
+                _uc_settings?.data_Change();
             }
         }
 
         public void data_tblChange()
         {
-            _uc_settings.data_tblChange();
+            _uc_settings?.data_tblChange();
         }
 
         /// <summary>
@@ -129,7 +136,7 @@ namespace AlvaTro
         {
             SingletonModel.Instance.edittableno = tno;
             _uc_image_display.changTblno(tno - 1);
-            _uc_settings.TableFrame.TableNocheng(tno - 1);
+            _uc_settings?.TableFrame.TableNocheng(tno - 1);
         }
 
         public void Loop_Change(int tno, Bitmap raw, Bitmap marked)
@@ -161,7 +168,7 @@ namespace AlvaTro
         public void Form_Size_Change(int w, int h)
         {
             this.Size = new Size(w, h);
-            _uc_settings.Form_Size_Change(this.panel_Screen.Width, this.panel_Screen.Height);
+            _uc_settings?.Form_Size_Change(this.panel_Screen.Width, this.panel_Screen.Height);
             _uc_image_display.Form_Size_Change(this.tableLayoutPanel1.GetColumnWidths()[1], h);
         }
 
@@ -186,9 +193,9 @@ namespace AlvaTro
             _uc_image_display = null;
             _uc_reader_settings = null;
             _uc_additional_info = null;
-            if (flow == null) return;
-            flow.UserControl_Flow_close();
-            settings.UserControl_Settings_close();
+            if (image_display == null) return;
+            flow?.UserControl_Flow_close();
+            settings?.UserControl_Settings_close();
             image_display.UserControl_ImageDisplay_close();
             reader_settings.UserControl_Reader_Settings_close();
             additional_info.UserControl_Additional_Info_close();

@@ -86,7 +86,10 @@ namespace ReaderConfig.Tests
                 return program.Get<NumericUpDown>(register, "Numeric_DatPort").Value = port;
             });
             program.Click(register, "OK");
-            ProgramSession.WaitUntil(() => register.IsDisposed || !program.On(register, () => register.Visible), "register closed");
+            // The dialog hides before its caller adds the row and enables Connect; a check run on
+            // the UI thread sees the row only once the caller has ended.
+            var grid = program.Get<DataGridView>(window, "testGridView1");
+            ProgramSession.WaitUntil(() => program.On(grid, () => grid.Rows.Cast<DataGridViewRow>().Any(r => name.Equals(r.Cells[1].Value))), "registered");
         }
 
         private static void Select(ProgramSession program, DataGridView grid, int row) =>

@@ -26,11 +26,18 @@ namespace ReaderConfig.Tests
         private readonly string _saved = DbFile + ".saved-by-tests";
         private readonly TcpListener _lock = new TcpListener(IPAddress.Loopback, 27101);
         private readonly Thread _ui;
+        // The session of a test whose constructor failed, which xunit does not dispose.
+        private static ProgramSession _current;
+        // A window of the UI thread that stays: Mono's modal loop notices that its form has closed
+        // only at its next message, which a user's mouse gives and the test's wait must post.
+        private Control _pump;
         public TestDatabase Db { get; }
         public Exception Failure { get; private set; }
 
         public ProgramSession(bool withDatabase = true, Action<TestDatabase> seed = null)
         {
+            _current?.Dispose();
+            _current = this;
             // One session at a time on this machine, whichever test run starts it.
             DateTime end = DateTime.Now + TimeSpan.FromMinutes(20);
             while (true)
@@ -54,6 +61,8 @@ namespace ReaderConfig.Tests
             }
             _ui = new Thread(() =>
             {
+                _pump = new Control();
+                _pump.CreateControl();
                 try { typeof(Window_Connection).Assembly.EntryPoint.Invoke(null, null); }
                 catch (Exception e) { Failure = e; }
             });
@@ -72,7 +81,8 @@ namespace ReaderConfig.Tests
         public T Find<T>(Func<T, bool> match = null) where T : Form
         {
             T found = null;
-            WaitUntil(() => (found = OpenForms().OfType<T>().FirstOrDefault(f => !f.IsDisposed && On(f, () => match == null || match(f)))) != null, typeof(T).Name);
+            WaitUntil(() => (found = OpenForms().OfType<T>().FirstOrDefault(f => !f.IsDisposed && On(f, () => match == null || match(f)))) != null,
+                () => typeof(T).Name + "; open: " + string.Join(" | ", OpenForms().Select(f => f.GetType().Name + (f.Visible ? " " : " hidden ") + string.Join(";", On(f, () => Texts(f).Where(t => t != "").ToList())))));
             return found;
         }
 
@@ -155,11 +165,30 @@ namespace ReaderConfig.Tests
             Window_Connection connection = Connection;
             connection.BeginInvoke(new Action(connection.Close));
             Answer(Text("msg_2_4"), "OK");
-            if (!_ui.Join(Timeout)) throw new TimeoutException("the program did not end");
+            DateTime end = DateTime.Now + Timeout;
+            for (int i = 0; !_ui.Join(200); i++)
+            {
+                if (DateTime.Now > end) throw new TimeoutException("the program did not end");
+                // Mono's modal loop whose form was disposed while it closed (the screens' close
+                // methods dispose the main window) waits for a quit message (README, Using it).
+                _pump.BeginInvoke(i < 25 ? new Action(() => { }) : PostQuit);
+            }
+        }
+
+        /// <summary>A quit message on the UI thread's queue (through the pump's window: Mono posts
+        /// PostQuitMessage to the thread that first started Windows Forms).</summary>
+        private void PostQuit()
+        {
+            Type xplat = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
+            Type msg = typeof(Form).Assembly.GetType("System.Windows.Forms.Msg");
+            xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                .Invoke(null, new object[] { _pump.Handle, Enum.ToObject(msg, 0x0012), IntPtr.Zero, IntPtr.Zero });
         }
 
         public void Dispose()
         {
+            if (_current != this) return;
+            _current = null;
             try
             {
                 if (_ui.IsAlive) Close();
