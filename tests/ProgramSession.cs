@@ -28,6 +28,9 @@ namespace ReaderConfig.Tests
         private readonly Thread _ui;
         // The session of a test whose constructor failed, which xunit does not dispose.
         private static ProgramSession _current;
+        // A window of the UI thread that stays: Mono's modal loop notices that its form has closed
+        // only at its next message, which a user's mouse gives and the test's wait must post.
+        private Control _pump;
         public TestDatabase Db { get; }
         public Exception Failure { get; private set; }
 
@@ -58,6 +61,8 @@ namespace ReaderConfig.Tests
             }
             _ui = new Thread(() =>
             {
+                _pump = new Control();
+                _pump.CreateControl();
                 try { typeof(Window_Connection).Assembly.EntryPoint.Invoke(null, null); }
                 catch (Exception e) { Failure = e; }
             });
@@ -160,7 +165,24 @@ namespace ReaderConfig.Tests
             Window_Connection connection = Connection;
             connection.BeginInvoke(new Action(connection.Close));
             Answer(Text("msg_2_4"), "OK");
-            if (!_ui.Join(Timeout)) throw new TimeoutException("the program did not end");
+            DateTime end = DateTime.Now + Timeout;
+            for (int i = 0; !_ui.Join(200); i++)
+            {
+                if (DateTime.Now > end) throw new TimeoutException("the program did not end");
+                // Mono's modal loop whose form was disposed while it closed (the screens' close
+                // methods dispose the main window) waits for a quit message (README, Using it).
+                _pump.BeginInvoke(i < 25 ? new Action(() => { }) : PostQuit);
+            }
+        }
+
+        /// <summary>A quit message on the UI thread's queue (through the pump's window: Mono posts
+        /// PostQuitMessage to the thread that first started Windows Forms).</summary>
+        private void PostQuit()
+        {
+            Type xplat = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
+            Type msg = typeof(Form).Assembly.GetType("System.Windows.Forms.Msg");
+            xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                .Invoke(null, new object[] { _pump.Handle, Enum.ToObject(msg, 0x0012), IntPtr.Zero, IntPtr.Zero });
         }
 
         public void Dispose()
