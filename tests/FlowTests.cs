@@ -1,0 +1,117 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using AlvaTro;
+using Xunit;
+
+namespace ReaderConfig.Tests
+{
+    /// <summary>
+    /// The guided set-up screen (UserControl_Flow) as the main window's Flow screen shows it
+    /// beside the image display, against the stand-in reader: each job's handler sends its
+    /// commands and the screen shows what comes back.
+    /// </summary>
+    public class FlowTests : ConnectedProgram
+    {
+        private UserControl_Flow _flow;
+
+        private UserControl_Flow OpenFlow(string mode = "vision")
+        {
+            Start(mode);
+            var panel = Open<UserControl_Panel>("Button_Flow", "Icon_Flow", "scr_6_2");
+            return _flow = _program.On(panel, () => panel.Get_Flow_Obj());
+        }
+
+        private T Ctl<T>(string name) where T : Control => Field<T>(_flow, name);
+
+        /// <summary>Clicks a button of the screen on the UI thread without waiting (it may open a dialog or run a while).</summary>
+        private void Press(string button)
+        {
+            Button b = Ctl<Button>(button);
+            _flow.BeginInvoke(new Action(b.PerformClick));
+        }
+
+        private void Set(Action change) => _program.On(_flow, () => { change(); return 0; });
+
+        private bool Is(Func<bool> f) => _program.On(_flow, f);
+
+        private void WaitFor(Func<bool> f, string what) => ProgramSession.WaitUntil(() => Is(f), what);
+
+        /// <summary>The reader's value of a setting, asked on this thread once the screen is idle.</summary>
+        private string Reader(string name)
+        {
+            string reply = ReaderClass.Commandsend("!" + name, ReaderClass.TimeOut);
+            Assert.StartsWith(name + "=", reply);
+            return reply.Substring(name.Length + 1).TrimEnd('\r', '\n');
+        }
+
+        private void Popup(string text) => _program.Find<Poptext>(p => _program.Texts(p).Any(t => t.Contains(text)));
+
+        /// <summary>The value the stand-in wrote to its settings file (WSETS).</summary>
+        private string Saved(string name) =>
+            File.ReadAllLines(Path.Combine(_reader.Folder, "settings.txt")).Single(l => l.StartsWith(name + "=")).Substring(name.Length + 1);
+
+        [Fact]
+        public void InspectionKindAndCountOrPatternMatchingSetTheAreaMode()
+        {
+            OpenFlow();
+            var tabs = Ctl<TabControl>("tabControl1");
+
+            Set(() => tabs.SelectedIndex = 1);
+            Assert.Equal("2", Reader("ROI0SET"));
+            Assert.True(Is(() => Ctl<Panel>("panel2").Visible && !Ctl<Panel>("panel46").Visible));
+
+            Set(() => Ctl<ComboBox>("cheng_bulobuemode").SelectedIndex = 1);
+            Assert.Equal("4", Reader("ROI0SET"));
+            Assert.True(Is(() => Ctl<Panel>("panel46").Visible && !Ctl<Panel>("panel2").Visible));
+
+            Set(() => tabs.SelectedIndex = 2);
+            Assert.Equal("3", Reader("ROI0SET"));
+            Assert.Equal(4, SingletonModel.Instance.gamen_Index);
+        }
+
+        [Fact]
+        public void AutofocusMovesTheLensToTheSceneAndSaysSo()
+        {
+            OpenFlow();
+            Set(() => Ctl<CheckBox>("checkBox_TOF").Checked = true);
+            Press("Button_autoset_focas2");
+            Popup(ProgramSession.Text("msg_10_10"));
+            Assert.Equal("150", Reader("FCSDIST"));
+        }
+
+        [Fact]
+        public void OcrSetUpSendsTheExpressionAndSaveWritesItIntoTheArea()
+        {
+            OpenFlow();
+            Set(() => Ctl<TabControl>("tabControl1").SelectedIndex = 2);
+            string u = SingletonModel.Instance.umuno.ToString();
+            Press("button2");
+            var w = _program.Find<Windows_OCR_set>(f => f.Visible);
+            Set(() => ((TextBox)w.Controls.Find("textBox1", true)[0]).Text = "[0-9]{4}");
+            _program.Click(w, "OK");
+            WaitFor(() => _flow.Enabled && Ctl<TextBox>("textBox23").Text == "[0-9]{4}", "expression set");
+            Assert.Equal("[0-9]{4}", Reader("ROC" + u + "REXP"));
+            Assert.Equal("3", Reader("ROI" + u + "SET"));
+
+            Set(() => { Ctl<NumericUpDown>("numericUpDown23").Value = 3; Ctl<NumericUpDown>("numericUpDown22").Value = 4; });
+            Press("button_save_4m");
+            ProgramSession.WaitUntil(() => File.Exists(Path.Combine(_reader.Folder, "settings.txt")) && Saved("ROC4REXP") == "[0-9]{4}", "OCR saved");
+            Assert.Contains("4", Saved("TBL3ROINO").Split(','));
+            Assert.Equal("3", Saved("ROI4SET"));
+        }
+
+        [Fact]
+        public void CodeTestRunReportsEachRead()
+        {
+            OpenFlow("code");
+            Set(() => Ctl<NumericUpDown>("numericUpDown5").Value = 2);
+            Press("button_aouttest");
+            Popup("テスト 2/2");
+            WaitFor(() => Ctl<TabControl>("tabControl1").Enabled && !Field<bool>(_flow, "Flag_Aout"), "test ended");
+        }
+
+    }
+}
