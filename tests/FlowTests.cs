@@ -73,6 +73,22 @@ namespace ReaderConfig.Tests
         }
 
         [Fact]
+        public void BrightnessAutoAdjustShowsTheResultUntilTheSecondClickStopsIt()
+        {
+            OpenFlow();
+            Set(() => Ctl<ComboBox>("ComboBox_Shutter").SelectedIndex = 2);
+            Press("Button_Adjust_Brightness2");
+            // The live check reports a mid-gray scene: the focus step opens.
+            WaitFor(() => Ctl<Button>("Button_autoset_focas2").Enabled, "brightness result");
+            Assert.Equal(ProgramSession.Text("msg_10_4"), _program.On(_flow, () => Ctl<Button>("Button_Adjust_Brightness2").Text));
+
+            Press("Button_Adjust_Brightness2");
+            WaitFor(() => Ctl<Button>("Button_Adjust_Brightness2").Text == ProgramSession.Text("msg_10_5"), "run stopped");
+            Assert.False(Field<bool>(_flow, "Flag_Aout"));
+            Assert.Equal("2", Reader("STPSHUTTLIM"));
+        }
+
+        [Fact]
         public void AutofocusMovesTheLensToTheSceneAndSaysSo()
         {
             OpenFlow();
