@@ -149,6 +149,8 @@ namespace AlvaTro
         
         private void Lock_Bits(ref Bitmap bmp, ref byte[] a)
         {
+            // Mono's libgdiplus locks an 8-bit indexed view only of an 8-bit indexed bitmap.
+            bmp = new Bitmap(img_w, img_h, System.Drawing.Imaging.PixelFormat.Format8bppIndexed);
             System.Drawing.Imaging.BitmapData bmp_data = bmp.LockBits(new Rectangle(0, 0, img_w, img_h), System.Drawing.Imaging.ImageLockMode.ReadWrite, System.Drawing.Imaging.PixelFormat.Format8bppIndexed);
 
             int size_x = img_w;

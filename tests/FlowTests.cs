@@ -89,6 +89,39 @@ namespace ReaderConfig.Tests
         }
 
         [Fact]
+        public void CountDetectionListsTheTwoBlobsOfTheScene()
+        {
+            // A dark scene with two bright blobs of one size: one group of two.
+            var scene = new Bitmap(2448, 2048);
+            using (Graphics g = Graphics.FromImage(scene))
+            {
+                g.Clear(Color.Black);
+                g.FillRectangle(Brushes.White, 400, 600, 240, 160);
+                g.FillRectangle(Brushes.White, 1600, 1000, 240, 160);
+            }
+            Directory.CreateDirectory("/usr/share/AlvaTro");
+            _reader = new StandInReader("vision", "HELLO-123\n", scene);
+            _program = new ProgramSession();
+            ConnectionWindowTests.Register(_program, _program.Connection, "line 1", "127.0.0.1", _reader.Port);
+            _program.Press(_program.Connection, "Button_Connect");
+            _main = _program.Main;
+            var panel = Open<UserControl_Panel>("Button_Flow", "Icon_Flow", "scr_6_2");
+            _flow = _program.On(panel, () => panel.Get_Flow_Obj());
+
+            Set(() => Ctl<TabControl>("tabControl1").SelectedIndex = 1);
+            Press("button_aoutsetting_3m");
+            WaitFor(() => Ctl<Button>("button11").Enabled && Ctl<Button>("button_aoutsetting_3m").Enabled, "count set-up");
+            Press("button11");
+            WaitFor(() => Ctl<Button>("button11").Enabled && Ctl<ListBox>("listBox1").Items.Count > 0, "detected");
+            Assert.Equal(1, _program.On(_flow, () => Ctl<ComboBox>("comboBox1").Items.Count));
+            Assert.Equal(2, _program.On(_flow, () => Ctl<ListBox>("listBox1").Items.Count));
+            // The area limits sent lie around the blobs' area (240 x 160).
+            int[] area = Reader("RPA" + SingletonModel.Instance.umuno + "AREA").Split(',').Select(int.Parse).ToArray();
+            Assert.Equal(3, area.Length);
+            Assert.InRange(240 * 160, area[1], area[2]);
+        }
+
+        [Fact]
         public void AutofocusMovesTheLensToTheSceneAndSaysSo()
         {
             OpenFlow();

@@ -87,6 +87,12 @@ INSERT INTO rederdata (comandname) VALUES
   ('UATXTSEPA'), ('UJEDIGIT'), ('UJEEDIT'), ('UJEFOOT'), ('UJEHEAD'), ('UJEMODE'), ('UMUAREA'),
   ('UPCAFORM'), ('UPCANS'), ('UPCASUM'), ('UPCEFORM'), ('UPCENS'), ('UPCESUM'), ('WLANCH'),
   ('WLANEN'), ('XYTX'), ('FCSMAG'), ('RSY0MULTI');
+-- Area 0, the set-up flow's working area: its settings are built from their stored fields too.
+INSERT INTO rederdata (comandname) VALUES
+  ('ROI0SET'), ('ROI0SIZE'), ('ROI0TOUT'), ('ROI0BINTYPE'), ('ROI0BINMINMAX'), ('ROI0BINBLOCK'), ('ROI0BLUR'),
+  ('ROI0BINBLUR'), ('ROC0MODE'), ('ROC0FONT'), ('ROC0REXP'), ('ROC0SCORE'), ('ROC0ANGLE'), ('ROC0EDIT'),
+  ('RPA0MODE'), ('RPA0BLOB'), ('RPA0AREA'), ('RPA0WIDTH'), ('RPA0HEIGHT'), ('RPM0MODE'), ('RPM0MODELNO'),
+  ('RPM0PATTERN'), ('RPM0SCORE'), ('RPM0SCALE'), ('RPM0ANGLE');
 -- The table settings are type 16 and the areas' code-reading settings (RSY) type 17: the table
 -- list and the processing-area list read them by type (DatabeseClass.getTablelist,
 -- getInspectionArealist), the latter with the ROI, ROC, RPA and RPM settings by name.
