@@ -153,6 +153,39 @@ namespace ReaderConfig.Tests
         }
 
         [Fact]
+        public void ReferencePatternIsRegisteredTestedAndSaved()
+        {
+            OpenFlow();
+            Set(() => { Ctl<TabControl>("tabControl1").SelectedIndex = 1; Ctl<ComboBox>("cheng_bulobuemode").SelectedIndex = 1; });
+            Press("Studybutton1");
+            WaitFor(() => Ctl<Panel>("panel53").Enabled, "pattern frame shown");
+            // The frame drawn on the image.
+            Set(() => { DatabeseClass.SetSTPROISIZE(100, 1); DatabeseClass.SetSTPROISIZE(120, 2); DatabeseClass.SetSTPROISIZE(300, 3); DatabeseClass.SetSTPROISIZE(200, 4); });
+            Press("Studybutton1_OK");
+            Popup(ProgramSession.Text("msg_9_12"));
+            Assert.Equal("100,120,300,200", Reader("PMRROISIZE"));
+
+            Set(() => Ctl<NumericUpDown>("numericUpDown5").Value = 1);
+            Press("button_aouttest_5m");
+            Popup("テスト 1/1");
+            WaitFor(() => Ctl<TabControl>("tabControl1").Enabled && !Field<bool>(_flow, "Flag_Aout"), "test ended");
+            Assert.Equal("4", Reader("ROI" + SingletonModel.Instance.umuno + "SET"));
+
+            Set(() =>
+            {
+                Ctl<NumericUpDown>("numericUpDown37").Value = 3;
+                Ctl<NumericUpDown>("numericUpDown36").Value = 4;
+                Ctl<NumericUpDown>("numericUpDown45").Value = 2;
+                Ctl<TextBox>("textBox25").Text = "LOGO";
+            });
+            Press("button_save_5m");
+            ProgramSession.WaitUntil(() => File.Exists(Path.Combine(_reader.Folder, "settings.txt")) && Saved("ROI4SET") == "4", "pattern saved");
+            Assert.Equal("LOGO", Saved("PMRMODELNAME2"));
+            Assert.Equal("2", Saved("RPM4MODELNO"));
+            Assert.Contains("4", Saved("TBL3ROINO").Split(','));
+        }
+
+        [Fact]
         public void CodeTestRunReportsEachRead()
         {
             OpenFlow("code");
