@@ -186,6 +186,17 @@ namespace ReaderConfig.Tests
         }
 
         [Fact]
+        public void AutomaticTuningSavesTheAdjustedExposure()
+        {
+            OpenFlow();
+            Press("button_aoutsetting");
+            _program.Answer("Automatic adjustment finished", "Save");
+            Popup(ProgramSession.Text("msg_10_18"));
+            Assert.Equal(Reader("TBL1SHUTT"), Saved("TBL1SHUTT"));
+            Assert.NotEqual("100", Saved("TBL1SHUTT"));
+        }
+
+        [Fact]
         public void CodeTestRunReportsEachRead()
         {
             OpenFlow("code");
