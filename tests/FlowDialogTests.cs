@@ -22,29 +22,6 @@ namespace ReaderConfig.Tests
         private static T Get<T>(Form f, string name) where T : Control => (T)f.Controls.Find(name, true)[0];
 
         [Fact]
-        public void AreaSettingStartsFromTheRegisteredTableAndReturnsTheChosenArea()
-        {
-            DatabeseClass.SetTBLROINO(2, "3,5");
-            using (var w = new Window_ROI_set())
-            {
-                w.Show();
-                Get<NumericUpDown>(w, "numericUpDown1").Value = 2;
-                var areas = Get<CheckedListBox>(w, "checkedListBox1");
-                Assert.True(areas.GetItemChecked(2) && areas.GetItemChecked(4));
-
-                areas.SetItemChecked(6, true);
-                areas.SelectedIndex = 4;
-                Get<Button>(w, "button_OK").PerformClick();
-
-                Assert.True(w.ret_roi());
-                Assert.Equal(2, w.get_tbl());
-                Assert.Equal(5, w.get_roi());
-            }
-            Assert.True(SingletonModel.Instance.tbl_area_no[1, 2] && SingletonModel.Instance.tbl_area_no[1, 4] && SingletonModel.Instance.tbl_area_no[1, 6]);
-            Assert.False(SingletonModel.Instance.tbl_area_no[1, 0]);
-        }
-
-        [Fact]
         public void PreprocessingKeepsTheAreasValuesOnlyWhenConfirmed()
         {
             SingletonModel.Instance.umuno = 7;

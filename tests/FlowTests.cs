@@ -197,6 +197,32 @@ namespace ReaderConfig.Tests
         }
 
         [Fact]
+        public void MultiAreaTableIsRegisteredWithTheAreasChosen()
+        {
+            OpenFlow("code");
+            Set(() => Ctl<ComboBox>("cheng_sinbolemode").SelectedIndex = 1);
+            Press("Button_Roi_Setting_m");
+            var w = _program.Find<Window_ROI_set>(f => f.Visible);
+            Set(() =>
+            {
+                ((NumericUpDown)w.Controls.Find("numericUpDown1", true)[0]).Value = 2;
+                var areas = (CheckedListBox)w.Controls.Find("checkedListBox1", true)[0];
+                areas.SetItemChecked(2, true);
+                areas.SetItemChecked(4, true);
+                areas.SelectedIndex = 4;
+            });
+            _program.Click(w, "OK");
+            WaitFor(() => Ctl<NumericUpDown>("numericUpDown8").Value == 2, "table chosen");
+
+            Press("button6");
+            _program.Answer(ProgramSession.Text("msg_10_33"), "Yes");
+            // Table 2 read area 1 already: the dialog starts from it.
+            ProgramSession.WaitUntil(() => Reader("TBL2ROINO") == "1,3,5", "registered");
+            Assert.Equal("2", Reader("ENABLETBL"));
+            Assert.Equal("1", Reader("MULTIRSY"));
+        }
+
+        [Fact]
         public void CodeTestRunReportsEachRead()
         {
             OpenFlow("code");
