@@ -223,6 +223,39 @@ namespace ReaderConfig.Tests
         }
 
         [Fact]
+        public void PreprocessingSendsTheAreasValuesOnlyWhenConfirmed()
+        {
+            OpenFlow();
+            Set(() => Ctl<TabControl>("tabControl1").SelectedIndex = 1);
+            string u = SingletonModel.Instance.umuno.ToString();
+            Press("SIMbutton1");
+            var w = _program.Find<Window_Image_Preprocessing2>(f => f.Visible);
+            Set(() =>
+            {
+                ((ComboBox)w.Controls.Find("comboBox_Bintype", true)[0]).SelectedIndex = 2;
+                ((NumericUpDown)w.Controls.Find("numericUpDown_Block", true)[0]).Value = 51;
+            });
+            _program.Click(w, "Cancel");
+            WaitFor(() => _flow.Enabled && Ctl<Button>("SIMbutton1").Enabled, "preprocessing cancelled");
+            Assert.Equal("0", Reader("ROI" + u + "BINTYPE"));
+
+            Press("SIMbutton1");
+            w = _program.Find<Window_Image_Preprocessing2>(f => f.Visible);
+            Set(() =>
+            {
+                ((ComboBox)w.Controls.Find("comboBox_Bintype", true)[0]).SelectedIndex = 2;
+                ((NumericUpDown)w.Controls.Find("numericUpDown_Block", true)[0]).Value = 51;
+                ((ComboBox)w.Controls.Find("comboBox_Imgproc", true)[0]).SelectedIndex = 3;
+            });
+            _program.Click(w, "OK");
+            WaitFor(() => _flow.Enabled && Ctl<Button>("SIMbutton1").Enabled, "preprocessing sent");
+            Assert.Equal("1", Reader("ROI" + u + "BINTYPE"));
+            Assert.Equal("51", Reader("ROI" + u + "BINBLOCK"));
+            Assert.Equal("0,5,0,0,0", Reader("TBL0IMGPROC"));
+            Assert.Equal("0", Reader("IMGSEL"));
+        }
+
+        [Fact]
         public void CodeTestRunReportsEachRead()
         {
             OpenFlow("code");
