@@ -256,6 +256,22 @@ namespace ReaderConfig.Tests
         }
 
         [Fact]
+        public void PatternRefusedByTheReaderKeepsRegistrationOpen()
+        {
+            OpenFlow();
+            Set(() => { Ctl<TabControl>("tabControl1").SelectedIndex = 1; Ctl<ComboBox>("cheng_bulobuemode").SelectedIndex = 1; });
+            Press("Studybutton1");
+            WaitFor(() => Ctl<Panel>("panel53").Enabled, "pattern frame shown");
+            // A frame without a size: the reader answers FAILED.
+            Set(() => { DatabeseClass.SetSTPROISIZE(0, 3); DatabeseClass.SetSTPROISIZE(0, 4); });
+            Press("Studybutton1_OK");
+            Popup(ProgramSession.Text("msg_9_13"));
+            WaitFor(() => _flow.Enabled, "registration answered");
+            Assert.True(Is(() => Ctl<Button>("Studybutton1_OK").Enabled && Ctl<Button>("Studybutton1_CL").Enabled && !Ctl<Button>("Studybutton1").Enabled));
+            Assert.True(Is(() => Ctl<Panel>("panel53").Enabled));
+        }
+
+        [Fact]
         public void CodeTestRunReportsEachRead()
         {
             OpenFlow("code");
