@@ -272,6 +272,25 @@ namespace ReaderConfig.Tests
         }
 
         [Fact]
+        public void ReaderThatDoesNotAnswerTakesTheFlowOffline()
+        {
+            OpenFlow();
+            var tabs = Ctl<TabControl>("tabControl1");
+            _reader.Freeze();
+            try
+            {
+                // The kind's ROI0SET gets no answer: the program says the reader is lost.
+                _flow.BeginInvoke(new Action(() => tabs.SelectedIndex = 1));
+                _program.Answer(ProgramSession.Text("msg_6_34"), "OK");
+            }
+            finally { _reader.Thaw(); }
+            Assert.True(SingletonModel.Instance.offline);
+            Press("Button_Adjust_Brightness2");
+            WaitFor(() => Ctl<Button>("Button_Adjust_Brightness2").Text == ProgramSession.Text("msg_10_5"), "not started");
+            Assert.False(Field<bool>(_flow, "Flag_Aout"));
+        }
+
+        [Fact]
         public void CodeTestRunReportsEachRead()
         {
             OpenFlow("code");
