@@ -291,6 +291,22 @@ namespace ReaderConfig.Tests
         }
 
         [Fact]
+        public void ZoomAdjustSetsTheChosenZoom()
+        {
+            OpenFlow();
+            Set(() => Ctl<TabControl>("tabControl1").SelectedIndex = 1);
+            // The zoom is chosen by hand.
+            Set(() => { Ctl<CheckBox>("checkBox_Blob_Current_Focus_Using").Checked = false; Ctl<RadioButton>("radioButton11").Checked = true; });
+            Press("GUIbutton1");
+            var w = _program.Find<ImagVewForm2>(f => f.Visible);
+            Set(() => ((NumericUpDown)w.Controls.Find("numericUpDown_Scale", true)[0]).Value = 200);
+            _program.Click(w, "OK");
+            WaitFor(() => _flow.Enabled && !Application.OpenForms.OfType<ImagVewForm2>().Any(), "zoom set");
+            // Twice the lowest magnification (25).
+            Assert.Equal("50", Reader("FCSMAG"));
+        }
+
+        [Fact]
         public void CodeTestRunReportsEachRead()
         {
             OpenFlow("code");
