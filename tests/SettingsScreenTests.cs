@@ -77,6 +77,28 @@ namespace ReaderConfig.Tests
             Assert.Equal("12,34,560,780", Stored("ROI2SIZE", "dats1 || ',' || dats2 || ',' || dats3 || ',' || dats4"));
         }
 
+        [Fact]
+        public void SimulationConfirmedSendsTheAreasProcessing()
+        {
+            OpenSettings("vision");
+            var area = Area(2);
+            Ui(() => Field<ComboBox>(area, "ComboBox_syubetu").SelectedIndex = 2);
+            Button simulate = Field<Button>(area, "button_simyu");
+            area.BeginInvoke(new System.Action(simulate.PerformClick));
+
+            var dialog = _program.Find<Window_Image_Preprocessing2>(f => f.Visible);
+            _program.On(dialog, () =>
+            {
+                _program.Get<ComboBox>(dialog, "comboBox_Bintype").SelectedIndex = 2;
+                return _program.Get<NumericUpDown>(dialog, "numericUpDown_Block").Value = 15;
+            });
+            _program.Click(dialog, "OK");
+            ProgramSession.WaitUntil(() => Ui(() => area.Enabled && simulate.Enabled), "simulation done");
+
+            Assert.Equal("ROI2BINTYPE=1", AtReaderNow("ROI2BINTYPE"));
+            Assert.Equal("ROI2BINBLOCK=15", AtReaderNow("ROI2BINBLOCK"));
+        }
+
         [Theory]
         [InlineData("code", "RSY")]
         [InlineData("vision", "ROI")]
