@@ -21,7 +21,6 @@ namespace AlvaTro
         private readonly Bitmap[] _loop_raw = new Bitmap[17];
         private readonly Bitmap[] _loop_marked = new Bitmap[17];
         private readonly PictureBox[] _loop_box = new PictureBox[17];
-        private int _mode;
 
         public UserControl_Panel(MainWindow main)
         {
@@ -74,7 +73,6 @@ namespace AlvaTro
         /// </summary>
         public void Change_Panel(int mode)
         {
-            _mode = mode;
             this.SuspendLayout();
             this.panel_Screen.Controls.Clear();
             switch (mode)
