@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Reflection;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -112,6 +113,36 @@ namespace ReaderConfig.Tests
             Assert.Equal(7, lowPrev[0]);
             foreach (int i in new[] { 0, W - 1, (H - 1) * W, W * H - 1, (H / 2) * W + W / 2, 300 * W + 1700 })
                 Assert.InRange(result[i], 198, 202);
+        }
+    }
+
+    /// <summary>The Tool menu's preprocessing dialog, on an image the image display captured from the stand-in.</summary>
+    public class ImagePreprocessingWindowTests : ConnectedProgram
+    {
+        [Fact]
+        public void DialogFromTheToolMenuProcessesTheCapturedImage()
+        {
+            Start();
+            _program.Press(_main, "Button_Flow");
+            var panel = Shown<UserControl_Panel>("scr_6_2");
+            var screen = _program.On(panel, () => panel.ImageDisplay);
+            _program.On(screen, () => { typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<Button>(screen, "Button_Single"), new object[] { EventArgs.Empty }); return 0; });
+
+            _program.Press(_main, "simulationToolStripMenuItem", menu: true);
+            var dialog = _program.Find<Window_Image_Preprocessing>(f => f.Visible);
+            _program.On(dialog, () => Field<ComboBox>(dialog, "comboBox_Filter").SelectedIndex = 13); // LUT 0 negative
+            _program.Click(dialog, "Apply");
+
+            // Each point of the captured image comes out negated (the result shows the camera frame
+            // the image was placed in, at the size the library shows it).
+            Func<string, int, int, int> gray = (box, x, y) => (int)Math.Round(((Bitmap)Field<PictureBox>(dialog, box).Image).GetPixel(x, y).GetBrightness() * 255);
+            Size before = _program.On(dialog, () => Field<PictureBox>(dialog, "pictureBox_Before").Image.Size);
+            double scale = _program.On(dialog, () => 2448.0 / Field<PictureBox>(dialog, "pictureBox_After").Image.Width);
+            var points = new[] { 0.1, 0.5, 0.9 }.Select(f => new Point((int)(before.Width * f), (int)(before.Height * f))).ToList();
+            var values = _program.On(dialog, () => points.Select(p => new[] { gray("pictureBox_Before", p.X, p.Y), gray("pictureBox_After", (int)(p.X / scale), (int)(p.Y / scale)) }).ToList());
+            Assert.All(values, v => Assert.InRange(v[0] + v[1], 250, 260));
+            Assert.Contains(values, v => Math.Abs(v[0] - 128) > 60);
+            _program.Click(dialog, "Close");
         }
     }
 }
