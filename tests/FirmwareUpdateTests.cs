@@ -11,16 +11,78 @@ using Xunit;
 namespace ReaderConfig.Tests
 {
     /// <summary>
-    /// The firmware update window, opened as the main window's Tool menu opens it, runs an update
-    /// script against the stand-in reader on 127.0.0.1.
+    /// The firmware update job: the main window's Tool menu opens the window, the user chooses a
+    /// script the test made and runs it against the stand-in reader.
     /// </summary>
-    public class FirmwareUpdateTests : IDisposable
+    public class FirmwareUpdateTests : ConnectedProgram
+    {
+        [Fact]
+        public void UpdateScriptSendsBranchesWaitsAndUploadsTheImage()
+        {
+            Start();
+            string folder = Path.Combine(_reader.Folder, "update");
+            Directory.CreateDirectory(folder);
+            string script = Path.Combine(folder, "update.prm");
+            // Three blocks of the upload: 1460, 1460 and 80 bytes.
+            byte[] image = Enumerable.Range(0, 3000).Select(i => (byte)(i * 7 + i / 256)).ToArray();
+            File.WriteAllBytes(Path.Combine(folder, "fw.bin"), image);
+            string sum = (image.Sum(b => b) & 0xFFFF).ToString("X4");
+            File.WriteAllText(script,
+                "' made by the test\r\n" +
+                "TIMEOUT 5\r\n" +
+                "SEND \"FWUPDATE=" + image.Length + "\"\r\n" +
+                "CASE \"ACK,FWUPDATE\" \"NAK\"\r\n" +
+                "GOTO READY REFUSED NOREPLY\r\n" +
+                "READY:\r\n" +
+                "MESSAGE \"Reader ready\"\r\n" +
+                "WAIT 1\r\n" +
+                "UPLOAD \"fw.bin\" BU\r\n" +
+                "MESSAGE \"Image sent\"\r\n" +
+                "SEND \"?FWSUM\"\r\n" +
+                "CASE \"FWSUM=" + sum + "\"\r\n" +
+                "GOTO DONE BADSUM\r\n" +
+                "DONE:\r\n" +
+                "MESSAGE \"Checksum OK\"\r\n" +
+                "END\r\n" +
+                "REFUSED:\r\n" +
+                "MESSAGE \"Refused\"\r\n" +
+                "END\r\n" +
+                "NOREPLY:\r\n" +
+                "MESSAGE \"No reply\"\r\n" +
+                "END\r\n" +
+                "BADSUM:\r\n" +
+                "MESSAGE \"Checksum wrong\"\r\n", Encoding.GetEncoding("shift-jis"));
+
+            _program.Press(_main, "famupdateToolStripMenuItem", menu: true);
+            var window = _program.Find<Window_Firmware_Update>(f => f.Visible);
+            _program.Press(window, "Button_Select");
+            _program.ChooseFile(script);
+            ProgramSession.WaitUntil(() => _program.On(window, () => window.Get_TextBox_Folder_Path()) == script, "the chosen script");
+            var started = DateTime.Now;
+            _program.Press(window, "Button_Exec");
+            var log = _program.Get<TextBox>(window, "textBox_Log");
+            ProgramSession.WaitUntil(() => _program.On(log, () => log.Text).Contains("Update script finished."), "the script's end");
+
+            Assert.Equal(new[] { "Reader ready", "Image sent", "Checksum OK", "Update script finished." },
+                _program.On(log, () => log.Lines.Where(l => l != "").ToArray()));
+            Assert.True(DateTime.Now - started >= TimeSpan.FromSeconds(1));
+            Assert.Equal(image, File.ReadAllBytes(Path.Combine(_reader.Folder, "firmware.bin")));
+            _program.Press(window, "Button_Close");
+            ProgramSession.WaitUntil(() => window.IsDisposed || !_program.On(window, () => window.Visible), "the window to close");
+        }
+    }
+
+    /// <summary>
+    /// The script's branches and errors, in the firmware update window on its own against the
+    /// stand-in reader on 127.0.0.1.
+    /// </summary>
+    public class FirmwareScriptTests : IDisposable
     {
         private readonly TestDatabase _db = new TestDatabase();
         private readonly StandInReader _reader = new StandInReader();
         private readonly string _folder = Path.Combine(Path.GetTempPath(), "fw-" + Guid.NewGuid().ToString("N"));
 
-        public FirmwareUpdateTests()
+        public FirmwareScriptTests()
         {
             Directory.CreateDirectory(_folder);
             SingletonModel.Instance.ConectIP = "127.0.0.1";
@@ -40,8 +102,8 @@ namespace ReaderConfig.Tests
         }
 
         /// <summary>
-        /// Writes the script (Shift_JIS, as .prm files are), opens the window the way
-        /// famupdateToolStripMenuItem_Click does, puts the script's path in and clicks Run. Each
+        /// Writes the script (Shift_JIS, as .prm files are), opens the window, puts the script's
+        /// path in and clicks Run. Each
         /// message box the run shows is answered No. Gives the log box's lines and the messages.
         /// </summary>
         private (string[] log, List<string> messages) Run(string script)
@@ -85,47 +147,6 @@ namespace ReaderConfig.Tests
                 throw failure;
             }
             return (log.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries), messages);
-        }
-
-        [Fact]
-        public void UpdateScriptSendsBranchesWaitsAndUploadsTheImage()
-        {
-            // Three blocks of the upload: 1460, 1460 and 80 bytes.
-            byte[] image = Enumerable.Range(0, 3000).Select(i => (byte)(i * 7 + i / 256)).ToArray();
-            File.WriteAllBytes(Path.Combine(_folder, "fw.bin"), image);
-            string sum = (image.Sum(b => b) & 0xFFFF).ToString("X4");
-
-            var started = DateTime.Now;
-            var (log, messages) = Run(
-                "' made by the test\r\n" +
-                "TIMEOUT 5\r\n" +
-                "SEND \"FWUPDATE=" + image.Length + "\"\r\n" +
-                "CASE \"ACK,FWUPDATE\" \"NAK\"\r\n" +
-                "GOTO READY REFUSED NOREPLY\r\n" +
-                "READY:\r\n" +
-                "MESSAGE \"Reader ready\"\r\n" +
-                "WAIT 1\r\n" +
-                "UPLOAD \"fw.bin\" BU\r\n" +
-                "MESSAGE \"Image sent\"\r\n" +
-                "SEND \"?FWSUM\"\r\n" +
-                "CASE \"FWSUM=" + sum + "\"\r\n" +
-                "GOTO DONE BADSUM\r\n" +
-                "DONE:\r\n" +
-                "MESSAGE \"Checksum OK\"\r\n" +
-                "END\r\n" +
-                "REFUSED:\r\n" +
-                "MESSAGE \"Refused\"\r\n" +
-                "END\r\n" +
-                "NOREPLY:\r\n" +
-                "MESSAGE \"No reply\"\r\n" +
-                "END\r\n" +
-                "BADSUM:\r\n" +
-                "MESSAGE \"Checksum wrong\"\r\n");
-
-            Assert.Empty(messages);
-            Assert.Equal(new[] { "Reader ready", "Image sent", "Checksum OK", "Update script finished." }, log);
-            Assert.True(DateTime.Now - started >= TimeSpan.FromSeconds(1));
-            Assert.Equal(image, File.ReadAllBytes(Path.Combine(_reader.Folder, "firmware.bin")));
         }
 
         [Fact]
