@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using AlvaTro;
 using Xunit;
@@ -10,130 +8,146 @@ using Xunit;
 namespace ReaderConfig.Tests
 {
     /// <summary>
-    /// The terminal screen's jobs against the stand-in reader, connected as the connection window
-    /// does it and opened as MainWindow opens the screen.
+    /// The terminal screen's jobs against the stand-in reader, with the program connected through
+    /// the connection window and the screen opened from the home screen and its icon.
     /// </summary>
-    public class TerminalTests : IDisposable
+    public class TerminalTests : ConnectedProgram, IDisposable
     {
-        private readonly TestDatabase _db = new TestDatabase();
-        private StandInReader _reader;
-        private TerminalScreen _screen;
+        private UserControl_Terminal _terminal;
 
-        private TerminalScreen Open(string codes = null, string charset = "shift_jis")
+        /// <summary>Start(), with a stand-in that decodes these codes and sends their text in the character set.</summary>
+        private void Open(string codes = null, string charset = "shift_jis")
         {
             _reader = new StandInReader(codes: codes, charset: charset);
-            SingletonModel.Instance.ConectIP = "127.0.0.1";
-            SingletonModel.Instance.DatPort = _reader.Port;
-            Assert.True(ReaderClass.MainOll(SingletonModel.Instance.ConectIP, SingletonModel.Instance.DatPort));
-            return _screen = new TerminalScreen();
+            _program = new ProgramSession();
+            Window_Connection window = _program.Connection;
+            ConnectionWindowTests.Register(_program, window, "line 1", "127.0.0.1", _reader.Port);
+            _program.Press(window, "Button_Connect");
+            _main = _program.Main;
+            _terminal = Open<UserControl_Terminal>("Button_Terminal", "Icon_Terminal", "scr_6_9");
         }
 
-        public void Dispose()
+        /// <summary>The main window refuses to close while the terminal is open: the session leaves it first.</summary>
+        void IDisposable.Dispose()
         {
-            _screen?.Dispose();
-            if (ReaderClass.IsConnected())
+            try
             {
-                ReaderClass.Tcpclose(true);
+                if (_terminal != null && SingletonModel.Instance.TaminalFlg)
+                {
+                    ClickIcon("Icon_Home");
+                    Shown<UserControl_Home>("scr_6_1");
+                }
             }
-            _reader?.Dispose();
-            _db.Dispose();
-            // The next test starts from the state a new process has: the open terminal leaves
-            // TaminalFlg set (settings transfers refuse to run) and the encoding chosen.
-            typeof(SingletonModel).GetField("m_instance", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, new Lazy<SingletonModel>());
+            finally
+            {
+                Dispose();
+            }
+        }
+
+        private string Log => _program.On(_terminal, () => Field<RichTextBox>(_terminal, "richTextBox1").Text);
+
+        private void WaitFor(string text) => ProgramSession.WaitUntil(() => Log.Contains(text), () => "the log to show " + text + "; it shows " + Log);
+
+        /// <summary>Presses the terminal's button on the UI thread without waiting (it may open a dialog).</summary>
+        private void Press(string button)
+        {
+            Button b = Field<Button>(_terminal, button);
+            b.BeginInvoke(new Action(b.PerformClick));
+        }
+
+        /// <summary>Types into the command box and presses Send.</summary>
+        private void Send(string command)
+        {
+            _program.On(_terminal, () => Field<ComboBox>(_terminal, "ComboBox_Command").Text = command);
+            Press("Button_Send_Command");
+        }
+
+        private object[] History()
+        {
+            var box = Field<ComboBox>(_terminal, "ComboBox_Command");
+            return _program.On(box, () => box.Items.Cast<object>().ToArray());
         }
 
         [Fact]
-        public void TypedCommandIsSentAndItsReplyShown()
+        public void TypedCommandIsSentItsReplyShownAndKeptOnceAtTheTopOfTheHistory()
         {
-            var screen = Open();
+            Open();
 
-            screen.Send("!TBL1TOUT");
+            Send("!TBL1TOUT");
+            WaitFor("!TBL1TOUT\r\nTBL1TOUT=1000");
+            Send("!TBL1GAIN");
+            WaitFor("TBL1GAIN=");
+            Send("!TBL1TOUT");
+            ProgramSession.WaitUntil(() => Log.Split(new[] { "TBL1TOUT=1000" }, StringSplitOptions.None).Length == 3, "the second reply");
 
-            screen.WaitFor("!TBL1TOUT\r\nTBL1TOUT=1000");
-            Assert.Equal("!TBL1TOUT", screen.Get<ComboBox>("ComboBox_Command").Items[0]);
-        }
-
-        [Fact]
-        public void RepeatedCommandMovesToTheTopOfTheHistoryOnce()
-        {
-            var screen = Open();
-
-            screen.Send("!TBL1TOUT");
-            screen.Send("!TBL1GAIN");
-            screen.Send("!TBL1TOUT");
-
-            Assert.Equal(new object[] { "!TBL1TOUT", "!TBL1GAIN" }, screen.Get<ComboBox>("ComboBox_Command").Items.Cast<object>().ToArray());
+            Assert.Equal(new object[] { "!TBL1TOUT", "!TBL1GAIN" }, History());
         }
 
         [Fact]
         public void ReadShowsTheResult()
         {
-            var screen = Open(codes: "ABC123\n");
+            Open(codes: "ABC123\n");
 
-            screen.Click("Button_Read");
+            Press("Button_Read");
 
-            screen.WaitFor("(SLN:00006)ABC123(SID:QR)");
+            WaitFor("(SLN:00006)ABC123(SID:QR)");
         }
 
         [Fact]
         public void OutputTheReaderSendsUnaskedIsShownLive()
         {
-            var screen = Open(codes: "LIVE42\n");
+            Open(codes: "LIVE42\n");
 
             _reader.Trigger();
 
-            screen.WaitFor("(SLN:00006)LIVE42(SID:QR)");
+            WaitFor("(SLN:00006)LIVE42(SID:QR)");
         }
 
         [Fact]
         public void LogIsSavedToATextFileAndCleared()
         {
-            var screen = Open();
+            Open();
             string file = Path.Combine(_reader.Folder, "log.txt");
-            screen.Send("!TBL1TOUT");
-            screen.WaitFor("TBL1TOUT=1000");
+            Send("!TBL1TOUT");
+            WaitFor("TBL1TOUT=1000");
 
-            screen.SaveLogAs(file);
-            screen.Click("Button_Clear");
+            Press("Button_Save");
+            _program.ChooseFile(file);
+            ProgramSession.WaitUntil(() => File.Exists(file) && File.ReadAllText(file).Contains("TBL1TOUT=1000"), "the saved log");
+            Press("Button_Clear");
 
-            Assert.Contains("TBL1TOUT=1000", File.ReadAllText(file));
-            Assert.Equal("", screen.Log);
+            ProgramSession.WaitUntil(() => Log == "", "the log to be cleared");
         }
 
         [Fact]
         public void ReaderLostWhileTheTerminalListensTakesTheProgramOffline()
         {
             Open();
-            var offline = new ManualResetEventSlim();
-            EventProxy.SetOfflineEventHandler notice = (setd, mode) => { if (setd) offline.Set(); };
-            EventProxy.SetOfflineEvent += notice;
-            try
-            {
-                _reader.Stop();
 
-                Assert.True(offline.Wait(TimeSpan.FromSeconds(10)));
-            }
-            finally
-            {
-                EventProxy.SetOfflineEvent -= notice;
-            }
+            _reader.Stop();
+
+            _program.Answer(ProgramSession.Text("msg_6_34"), "OK");
+            Assert.True(_program.On(_main, () => _program.Get<Label>(_main, "label_offline").Visible));
+            // The program refuses to close while the terminal is open, and offline the terminal
+            // cannot be left: the session ends as the process would after being stopped.
+            SingletonModel.Instance.TaminalFlg = false;
+            _terminal = null;
         }
 
-        /// <summary>The Encoding menu's choice (MainWindow's shftsis/utf8 items) decodes the reader's text.</summary>
+        /// <summary>The Encoding menu's choice decodes the reader's text.</summary>
         [Theory]
-        [InlineData(0, "shift_jis", "Shift_JIS")]
-        [InlineData(1, "utf-8", "UTF-8")]
-        public void EachEncodingShowsANonAsciiReplyRight(int mode, string charset, string caption)
+        [InlineData("shftsisToolStripMenuItem", "shift_jis", "Shift_JIS")]
+        [InlineData("utf8ToolStripMenuItem", "utf-8", "UTF-8")]
+        public void EachEncodingShowsANonAsciiReplyRight(string item, string charset, string caption)
         {
-            var screen = Open(codes: "検査済み\n", charset: charset);
-            DatabeseClass.SetEncoding(mode);
-            SingletonModel.Instance.encodingmode = mode;
-            screen.Terminal.Setencoding();
+            Open(codes: "検査済み\n", charset: charset);
+            var radio = Field<RadioButton>(_terminal, "Radio_JIS");
 
-            screen.Click("Button_Read");
+            _program.Press(_main, item, menu: true);
+            ProgramSession.WaitUntil(() => _program.On(radio, () => radio.Text) == caption, caption);
+            Press("Button_Read");
 
-            screen.WaitFor(")検査済み(SID:QR)");
-            Assert.Equal(caption, screen.Get<RadioButton>("Radio_JIS").Text);
+            WaitFor(")検査済み(SID:QR)");
         }
     }
 }
