@@ -1,259 +1,410 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using AlvaTro;
 using Xunit;
-using static ReaderConfig.Tests.SettingsScreens;
 
 namespace ReaderConfig.Tests
 {
     /// <summary>
-    /// The reader settings and additional output of the settings screen against the stand-in
-    /// reader: what is changed on the screen is kept in the database under the reader's command,
-    /// and what the screen sends at once reaches the reader.
+    /// The reader settings and additional output on the readers screen, with the program
+    /// connected to the stand-in reader: what is changed on the screen is kept in the database
+    /// under the reader's command, and what the screen sends at once reaches the reader; the
+    /// encoder, trapezoid correction and shading dialogs opened from their buttons.
     /// </summary>
-    public class ReaderSettingsTests
+    public class ReaderSettingsTests : ConnectedProgram
     {
+        private UserControl_Reader_Settings _rs;
+        private UserControl_Additional_Info _ai;
+
+        /// <summary>Starts the program and opens the readers screen from its icon.</summary>
+        private void Readers(string mode = "code")
+        {
+            Start(mode);
+            OpenReaders();
+        }
+
+        private void OpenReaders()
+        {
+            ClickIcon("Icon_Readers");
+            var frame = Shown<UserControl_Reader_Frame>("scr_6_4");
+            _rs = Field<UserControl_Reader_Settings>(frame, "_uc_reader_settings");
+            _ai = Field<UserControl_Additional_Info>(frame, "_uc_additional_info");
+        }
+
+        /// <summary>Runs the user's edits on the UI thread.</summary>
+        private void Do(Action edit) => _program.On(_rs, () => { edit(); return 0; });
+
+        /// <summary>A control of either part of the screen (only on the UI thread, inside Do).</summary>
+        private T Get<T>(string name) where T : Control =>
+            (T)_rs.Controls.Find(name, true).Concat(_ai.Controls.Find(name, true)).First();
+
+        /// <summary>The switch placed in the host panel of that name (only on the UI thread).</summary>
+        private Switch Sw(string host) => Get<Panel>(host).Controls.OfType<Switch>().Single();
+
+        /// <summary>The setting as the database keeps it for the reader.</summary>
+        private string Stored(string command) =>
+            (string)_program.Db.Scalar("select datas from rederdata where comandname = '" + command + "'");
+
+        /// <summary>The setting as the stand-in reader holds it.</summary>
+        private static string Held(string command) => ReaderClass.Commandsend("!" + command, ReaderClass.TimeOut).Trim();
+
+        /// <summary>The user types into a field and leaves it.</summary>
+        private static void Enter(TextBox box, string text)
+        {
+            box.Text = text;
+            typeof(Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { EventArgs.Empty });
+        }
+
+        private static void Click(Switch sw) =>
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(sw.button1, new object[] { EventArgs.Empty });
+
+        /// <summary>Shows the button's tab and clicks it, without waiting (it opens a dialog).</summary>
+        private void Press(string button)
+        {
+            Button b = _program.On(_rs, () => Get<Button>(button));
+            b.BeginInvoke(new Action(() =>
+            {
+                for (Control c = b; c != null; c = c.Parent)
+                {
+                    if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+                }
+                b.PerformClick();
+            }));
+        }
+
+        /// <summary>A single shot on the flow screen: the image the dialogs work on.</summary>
+        private void TakeImage()
+        {
+            ClickIcon("Icon_Flow");
+            var panel = Shown<UserControl_Panel>("scr_6_2");
+            Button single = _program.On(panel, () => Field<Button>(panel.ImageDisplay, "Button_Single"));
+            single.BeginInvoke(new Action(single.PerformClick));
+            ProgramSession.WaitUntil(() => _program.On(_main, () => _main.Get_backupImage_main()) != null, "the image");
+            ProgramSession.WaitUntil(() => _program.On(single, () => single.Enabled), "the shot's end");
+        }
+
         [Fact]
         public void OutputFramingCharactersAreStoredAsACodeChain()
         {
-            using (var s = new SettingsScreens())
+            Readers();
+            Do(() =>
             {
                 // The wheel over a box raises no error (Mono passes a plain MouseEventArgs).
-                Wheel(s.Get<ComboBox>("comboBox_HEAD_1"));
-                s.Get<ComboBox>("comboBox_HEAD_1").SelectedIndex = 0x02 + 1;
-                s.Get<ComboBox>("comboBox_PREFIX_1").SelectedIndex = 'A' + 1;
-                s.Get<ComboBox>("comboBox_PREFIX_2").SelectedIndex = 'B' + 1;
+                typeof(Control).GetMethod("OnMouseWheel", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(Get<ComboBox>("comboBox_HEAD_1"), new object[] { new MouseEventArgs(MouseButtons.None, 0, 5, 5, -120) });
+                Get<ComboBox>("comboBox_HEAD_1").SelectedIndex = 0x02 + 1;
+                Get<ComboBox>("comboBox_PREFIX_1").SelectedIndex = 'A' + 1;
+                Get<ComboBox>("comboBox_PREFIX_2").SelectedIndex = 'B' + 1;
+            });
 
-                Assert.Equal("0x02", s.Stored("HEAD"));
-                Assert.Equal("0x41,0x42", s.Stored("PREFIX"));
-                // "none" in a box clears the boxes after it.
-                s.Get<ComboBox>("comboBox_PREFIX_1").SelectedIndex = 0;
-                Assert.Equal(0, s.Get<ComboBox>("comboBox_PREFIX_2").SelectedIndex);
-                Assert.False(s.Get<ComboBox>("comboBox_PREFIX_2").Enabled);
-                Assert.Equal("", s.Stored("PREFIX"));
-            }
+            Assert.Equal("0x02", Stored("HEAD"));
+            Assert.Equal("0x41,0x42", Stored("PREFIX"));
+            // "none" in a box clears the boxes after it.
+            Do(() => Get<ComboBox>("comboBox_PREFIX_1").SelectedIndex = 0);
+            Assert.Equal(0, _program.On(_rs, () => Get<ComboBox>("comboBox_PREFIX_2").SelectedIndex));
+            Assert.False(_program.On(_rs, () => Get<ComboBox>("comboBox_PREFIX_2").Enabled));
+            Assert.Equal("", Stored("PREFIX"));
         }
 
         [Fact]
         public void InputAndOutputTimesAreStored()
         {
-            using (var s = new SettingsScreens())
+            Readers();
+            Do(() =>
             {
-                s.Get<RadioButton>("radioButton2").Checked = true;
-                s.Get<NumericUpDown>("GOOUTTIMnumericUpDown1").Value = 500;
-                s.Get<NumericUpDown>("CHTTUpDown").Value = 20;
-                s.Get<ComboBox>("DOUT1comboBox").SelectedIndex = 2;
+                Get<RadioButton>("radioButton2").Checked = true;
+                Get<NumericUpDown>("GOOUTTIMnumericUpDown1").Value = 500;
+                Get<NumericUpDown>("CHTTUpDown").Value = 20;
+                Get<ComboBox>("DOUT1comboBox").SelectedIndex = 2;
+            });
 
-                Assert.Equal("500", s.Stored("GOOUTTIM"));
-                Assert.Equal("0,20", s.Stored("CHATT"));
-                Assert.Equal("2", s.Stored("DOUT1"));
-            }
+            Assert.Equal("500", Stored("GOOUTTIM"));
+            Assert.Equal("0,20", Stored("CHATT"));
+            Assert.Equal("2", Stored("DOUT1"));
         }
 
         [Fact]
         public void TriggerAndCaptureAreStored()
         {
-            using (var s = new SettingsScreens())
+            Readers();
+            Do(() =>
             {
-                s.Get<ComboBox>("ComboBox_BR_1").SelectedIndex = 'T' + 1;
-                s.Get<NumericUpDown>("DELAYnumericUpDown").Value = 50;
-                s.Get<RadioButton>("radioButton4").Checked = true;
-                Click(s.Switch("SW_contmode"));
+                Get<ComboBox>("ComboBox_BR_1").SelectedIndex = 'T' + 1;
+                Get<NumericUpDown>("DELAYnumericUpDown").Value = 50;
+                Get<RadioButton>("radioButton4").Checked = true;
+                Click(Sw("SW_contmode"));
+            });
 
-                Assert.Equal("0x54", s.Stored("BR"));
-                Assert.Equal("0,50", s.Stored("DELAY"));
-                Assert.Equal("1", s.Stored("OUTTIMING"));
-                Assert.Equal("1", s.Stored("CONTMODE"));
-            }
+            Assert.Equal("0x54", Stored("BR"));
+            Assert.Equal("0,50", Stored("DELAY"));
+            Assert.Equal("1", Stored("OUTTIMING"));
+            Assert.Equal("1", Stored("CONTMODE"));
         }
 
         [Fact]
         public void NetworkAddressIsStoredWithItsPrefix()
         {
-            using (var s = new SettingsScreens())
+            Readers();
+            Do(() =>
             {
-                s.Get<ComboBox>("comboBox1").SelectedIndex = 24 - 2;
-                Enter(s.Get<TextBox>("IP1ADRtextBox"), "192.168.0.10");
-                s.Get<NumericUpDown>("TCP1PORTnumericUpDown").Value = 9004;
+                Get<ComboBox>("comboBox1").SelectedIndex = 24 - 2;
+                Enter(Get<TextBox>("IP1ADRtextBox"), "192.168.0.10");
+                Get<NumericUpDown>("TCP1PORTnumericUpDown").Value = 9004;
+            });
 
-                Assert.Equal("192.168.0.10/24", s.Stored("IP1ADR"));
-                Assert.Equal("9004", s.Stored("TCP1PORT"));
-            }
+            Assert.Equal("192.168.0.10/24", Stored("IP1ADR"));
+            Assert.Equal("9004", Stored("TCP1PORT"));
         }
 
         [Fact]
         public void InvalidAddressIsRefusedAndTheOldOneShownAgain()
         {
-            using (var s = new SettingsScreens())
+            Readers();
+            Do(() =>
             {
-                s.Get<ComboBox>("comboBox1").SelectedIndex = 24 - 2;
-                Enter(s.Get<TextBox>("IP1ADRtextBox"), "192.168.0.10");
+                Get<ComboBox>("comboBox1").SelectedIndex = 24 - 2;
+                Enter(Get<TextBox>("IP1ADRtextBox"), "192.168.0.10");
+            });
 
-                Assert.Equal(1, s.AnswerMessageBoxes(() => Enter(s.Get<TextBox>("IP1ADRtextBox"), "300.1.2.3")));
-                Assert.Equal("192.168.0.10", s.Get<TextBox>("IP1ADRtextBox").Text);
-                Assert.Equal("192.168.0.10/24", s.Stored("IP1ADR"));
-            }
+            TextBox box = _program.On(_rs, () => Get<TextBox>("IP1ADRtextBox"));
+            box.BeginInvoke(new Action(() => Enter(box, "300.1.2.3")));
+            _program.Answer(ProgramSession.Text("msg_14_14"), "OK");
+
+            ProgramSession.WaitUntil(() => _program.On(box, () => box.Text) == "192.168.0.10", "the old address");
+            Assert.Equal("192.168.0.10/24", Stored("IP1ADR"));
         }
 
         [Fact]
         public void FtpClientSettingsAreStored()
         {
-            using (var s = new SettingsScreens())
+            Readers();
+            Do(() =>
             {
-                Enter(s.Get<TextBox>("FTPCHOSTtextBox"), "192.168.0.20");
-                s.Get<TextBox>("FTPCUSERtextBox").Text = "operator";
-                s.Get<RadioButton>("FTPCTYPEradioButton2").Checked = true;
-                s.Get<ComboBox>("comboBox_FTPCTXTSEPA").SelectedIndex = ',' - 1;
+                Enter(Get<TextBox>("FTPCHOSTtextBox"), "192.168.0.20");
+                Get<TextBox>("FTPCUSERtextBox").Text = "operator";
+                Get<RadioButton>("FTPCTYPEradioButton2").Checked = true;
+                Get<ComboBox>("comboBox_FTPCTXTSEPA").SelectedIndex = ',' - 1;
+            });
 
-                Assert.Equal("192.168.0.20", s.Stored("FTPCHOST"));
-                Assert.Equal("operator", s.Stored("FTPCUSER"));
-                Assert.Equal("1", s.Stored("FTPCTYPE"));
-                Assert.Equal("0x2C", s.Stored("FTPCTXTSEPA"));
-            }
+            Assert.Equal("192.168.0.20", Stored("FTPCHOST"));
+            Assert.Equal("operator", Stored("FTPCUSER"));
+            Assert.Equal("1", Stored("FTPCTYPE"));
+            Assert.Equal("0x2C", Stored("FTPCTXTSEPA"));
         }
 
         [Fact]
         public void UserAppTransferIsStored()
         {
-            using (var s = new SettingsScreens())
+            Readers();
+            Do(() =>
             {
-                s.Get<ComboBox>("UAMODEcomboBox").SelectedIndex = 2;
-                s.Get<TextBox>("UADIRtextBox").Text = "apps";
-                s.Get<ComboBox>("ComboBox_UATXTSEPA").SelectedIndex = ';' - 1;
-                s.Get<ComboBox>("UAFILETYPEcomboBox").SelectedIndex = 1;
+                Get<ComboBox>("UAMODEcomboBox").SelectedIndex = 2;
+                Get<TextBox>("UADIRtextBox").Text = "apps";
+                Get<ComboBox>("ComboBox_UATXTSEPA").SelectedIndex = ';' - 1;
+                Get<ComboBox>("UAFILETYPEcomboBox").SelectedIndex = 1;
+            });
 
-                Assert.Equal("2", s.Stored("UAMODE"));
-                Assert.Equal("apps", s.Stored("UADIR"));
-                Assert.Equal("0x3B", s.Stored("UATXTSEPA"));
-                Assert.Equal("2", s.Stored("UAFILETYPE"));
-            }
+            Assert.Equal("2", Stored("UAMODE"));
+            Assert.Equal("apps", Stored("UADIR"));
+            Assert.Equal("0x3B", Stored("UATXTSEPA"));
+            Assert.Equal("2", Stored("UAFILETYPE"));
         }
 
         [Fact]
         public void PlcAddressIsStoredAndItsModeSentToTheReader()
         {
-            using (var s = new SettingsScreens())
+            Readers();
+            Do(() =>
             {
-                s.Get<NumericUpDown>("numericUpDown2").Value = 5000;
-                Enter(s.Get<TextBox>("PLCADRtextBox"), "192.168.0.30");
-                s.Get<ComboBox>("PLCMODEcomboBox").SelectedIndex = 3;
+                Get<NumericUpDown>("numericUpDown2").Value = 5000;
+                Enter(Get<TextBox>("PLCADRtextBox"), "192.168.0.30");
+                Get<ComboBox>("PLCMODEcomboBox").SelectedIndex = 3;
+            });
 
-                Assert.Equal("192.168.0.30:5000", s.Stored("PLCADR"));
-                Assert.Equal("5", s.Stored("PLCMODE"));
-                Assert.Equal("PLCMODE=5", s.AtReader("PLCMODE"));
-            }
+            Assert.Equal("192.168.0.30:5000", Stored("PLCADR"));
+            Assert.Equal("5", Stored("PLCMODE"));
+            Assert.Equal("PLCMODE=5", Held("PLCMODE"));
         }
 
         [Fact]
         public void PlcModeTurnsCcLinkOffAtTheReader()
         {
-            using (var s = new SettingsScreens())
-            {
-                Click(s.Switch("SW_cclmode"));
-                Assert.Equal("CCLMODE=1", s.AtReader("CCLMODE"));
+            Readers();
+            Do(() => Click(Sw("SW_cclmode")));
+            Assert.Equal("CCLMODE=1", Held("CCLMODE"));
 
-                s.Get<ComboBox>("PLCMODEcomboBox").SelectedIndex = 1;
+            Do(() => Get<ComboBox>("PLCMODEcomboBox").SelectedIndex = 1);
 
-                Assert.Equal("CCLMODE=0", s.AtReader("CCLMODE"));
-                Assert.Equal("0", s.Stored("CCLMODE"));
-                Assert.False(s.Switch("SW_cclmode").Button_State());
-                Assert.False(s.Get<Panel>("SW_cclmode").Enabled);
-                Assert.Equal("PLCMODE=1", s.AtReader("PLCMODE"));
-            }
+            Assert.Equal("CCLMODE=0", Held("CCLMODE"));
+            Assert.Equal("0", Stored("CCLMODE"));
+            Assert.False(_program.On(_rs, () => Sw("SW_cclmode").Button_State()));
+            Assert.False(_program.On(_rs, () => Get<Panel>("SW_cclmode").Enabled));
+            Assert.Equal("PLCMODE=1", Held("PLCMODE"));
         }
 
         [Fact]
         public void ImageSelectionAndFlipAreStored()
         {
-            using (var s = new SettingsScreens())
+            Readers();
+            Do(() =>
             {
-                s.Get<RadioButton>("IMGSELradioButton3").Checked = true;
-                s.Get<ComboBox>("CAMFLIPcomboBox").SelectedIndex = 2;
+                Get<RadioButton>("IMGSELradioButton3").Checked = true;
+                Get<ComboBox>("CAMFLIPcomboBox").SelectedIndex = 2;
+            });
 
-                Assert.Equal("2", s.Stored("IMGSEL"));
-                Assert.Equal("2", s.Stored("CAMFLIP"));
-            }
+            Assert.Equal("2", Stored("IMGSEL"));
+            Assert.Equal("2", Stored("CAMFLIP"));
         }
 
         [Fact]
         public void LightCommandSequencesAreStored()
         {
-            using (var s = new SettingsScreens())
+            Readers();
+            Do(() =>
             {
-                s.Get<ComboBox>("SONCMDcomboBox1").SelectedIndex = 'L';
-                s.Get<ComboBox>("SONCMDcomboBox2").SelectedIndex = 0x0D;
-                s.Get<ComboBox>("SOFFCMDcomboBox1").SelectedIndex = 'M';
+                Get<ComboBox>("SONCMDcomboBox1").SelectedIndex = 'L';
+                Get<ComboBox>("SONCMDcomboBox2").SelectedIndex = 0x0D;
+                Get<ComboBox>("SOFFCMDcomboBox1").SelectedIndex = 'M';
+            });
 
-                Assert.Equal("0x4C,0x0D", s.Stored("SONCMD"));
-                Assert.Equal("0x4D", s.Stored("SOFFCMD"));
-            }
+            Assert.Equal("0x4C,0x0D", Stored("SONCMD"));
+            Assert.Equal("0x4D", Stored("SOFFCMD"));
         }
 
         [Fact]
         public void PassAndFailCharactersAreStored()
         {
-            using (var s = new SettingsScreens("vision"))
+            Readers("vision");
+            Do(() =>
             {
-                s.Get<ComboBox>("ComboBox_POAPASS_1").SelectedIndex = 'O' + 1;
-                s.Get<ComboBox>("ComboBox_POAPASS_2").SelectedIndex = 'K' + 1;
-                s.Get<ComboBox>("ComboBox_PMFAIL_1").SelectedIndex = 'N' + 1;
+                Get<ComboBox>("ComboBox_POAPASS_1").SelectedIndex = 'O' + 1;
+                Get<ComboBox>("ComboBox_POAPASS_2").SelectedIndex = 'K' + 1;
+                Get<ComboBox>("ComboBox_PMFAIL_1").SelectedIndex = 'N' + 1;
+            });
 
-                Assert.Equal("0x4F,0x4B", s.Stored("PAPASS"));
-                Assert.Equal("0x4E", s.Stored("PMFAIL"));
-            }
+            Assert.Equal("0x4F,0x4B", Stored("PAPASS"));
+            Assert.Equal("0x4E", Stored("PMFAIL"));
         }
 
         [Fact]
         public void MultiReaderGroupIsStored()
         {
-            using (var s = new SettingsScreens(multiReader: true))
+            Readers("vision");
+            Do(() =>
             {
-                s.Get<RadioButton>("radio2MLTMODE").Checked = true;
-                s.Get<NumericUpDown>("numericMLTID").Value = 3;
-                s.Get<TextBox>("textMLTGROUP").Text = "LINE1";
-                s.Get<CheckBox>("check5MLTMEMBER").Checked = true;
-                s.Get<CheckBox>("check2MLTMEMBER").Checked = true;
+                Get<RadioButton>("radio2MLTMODE").Checked = true;
+                Get<NumericUpDown>("numericMLTID").Value = 3;
+                Get<TextBox>("textMLTGROUP").Text = "LINE1";
+                Get<CheckBox>("check5MLTMEMBER").Checked = true;
+                Get<CheckBox>("check2MLTMEMBER").Checked = true;
+            });
 
-                Assert.Equal("1", s.Stored("MLTMODE"));
-                Assert.Equal("3", s.Stored("MLTID"));
-                Assert.Equal("LINE1", s.Stored("MLTGROUP"));
-                Assert.Equal("2,5", s.Stored("MLTMEMBER"));
-            }
+            Assert.Equal("1", Stored("MLTMODE"));
+            Assert.Equal("3", Stored("MLTID"));
+            Assert.Equal("LINE1", Stored("MLTGROUP"));
+            Assert.Equal("2,5", Stored("MLTMEMBER"));
         }
 
         [Fact]
         public void MiscellaneousSettingsAreStored()
         {
-            using (var s = new SettingsScreens())
+            Readers();
+            Do(() =>
             {
-                Click(s.Switch("SW_buz"));
-                s.Get<TextBox>("MYNAMEtextBox").Text = "line-7";
-                s.Get<NumericUpDown>("LINKUPTOUTnumericUpDown").Value = 1250;
-                Click(s.Switch("SW_wifi"));
-                Click(s.Switch("SW_cmdres"));
-                s.Get<RadioButton>("CTRLCHARradioButton2").Checked = true;
+                Click(Sw("SW_buz"));
+                Get<TextBox>("MYNAMEtextBox").Text = "line-7";
+                Get<NumericUpDown>("LINKUPTOUTnumericUpDown").Value = 1250;
+                Click(Sw("SW_wifi"));
+                Click(Sw("SW_cmdres"));
+                Get<RadioButton>("CTRLCHARradioButton2").Checked = true;
+            });
 
-                Assert.Equal("1", s.Stored("BUZ"));
-                Assert.Equal("line-7", s.Stored("MYNAME"));
-                Assert.Equal("1200", s.Stored("LINKUPTOUT"));
-                Assert.Equal("1", s.Stored("WLANEN"));
-                Assert.Equal("1", s.Stored("CMDRES"));
-                Assert.Equal("1", s.Stored("CTRLCHAR"));
-            }
+            Assert.Equal("1", Stored("BUZ"));
+            Assert.Equal("line-7", Stored("MYNAME"));
+            Assert.Equal("1200", Stored("LINKUPTOUT"));
+            Assert.Equal("1", Stored("WLANEN"));
+            Assert.Equal("1", Stored("CMDRES"));
+            Assert.Equal("1", Stored("CTRLCHAR"));
         }
 
         [Fact]
         public void AdditionalOutputFieldsAreStored()
         {
-            using (var s = new SettingsScreens())
+            Readers();
+            Do(() =>
             {
-                Click(s.Switch("SW_rttx"));
-                ((ComboBox)s.Ai.Controls.Find("comboBox1", true)[0]).SelectedIndex = 2;
-                s.Get<ComboBox>("ComboBox_GS1GS_HeaderID").SelectedIndex = 0x1D + 1;
+                Click(Sw("SW_rttx"));
+                ((ComboBox)_ai.Controls.Find("comboBox1", true)[0]).SelectedIndex = 2;
+                Get<ComboBox>("ComboBox_GS1GS_HeaderID").SelectedIndex = 0x1D + 1;
+            });
 
-                Assert.Equal("1", s.Stored("RTTX"));
-                Assert.Equal("2", s.Stored("XYTX"));
-                Assert.Equal("0x1D", s.Stored("GS1GS"));
-            }
+            Assert.Equal("1", Stored("RTTX"));
+            Assert.Equal("2", Stored("XYTX"));
+            Assert.Equal("0x1D", Stored("GS1GS"));
+        }
+
+        [Fact]
+        public void EncoderGuideShowsItsPictures()
+        {
+            Readers();
+
+            Press("Button_encoder_Setting");
+
+            var guide = _program.Find<Window_Encoder_Setting>(f => f.Visible);
+            Assert.All(new[] { "pictureBox1", "pictureBox2", "pictureBox3", "pictureBox4" },
+                name => Assert.NotNull(_program.On(guide, () => _program.Get<PictureBox>(guide, name).Image)));
+            _program.Press(guide, "Button_Close");
+            ProgramSession.WaitUntil(() => guide.IsDisposed, "the guide to close");
+        }
+
+        [Fact]
+        public void TrapezoidCornersPickedOnTheImageAreSentAndStored()
+        {
+            Start();
+            TakeImage();
+            OpenReaders();
+
+            Press("Button_Trapezoid");
+
+            var dialog = _program.Find<Window_Trapezoid_Correction>(f => f.Visible);
+            // The first corner is put where the user clicks on the image.
+            Point before = _program.On(dialog, () => dialog.Get_Pos(1));
+            PictureBox image = _program.Get<PictureBox>(dialog, "pictureBox1");
+            _program.On(image, () => typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(image, new object[] { new MouseEventArgs(MouseButtons.Left, 1, image.ClientSize.Width / 2, image.ClientSize.Height / 2, 0) }));
+            Point[] corners = _program.On(dialog, () => Enumerable.Range(1, 8).Select(dialog.Get_Pos).ToArray());
+            Assert.NotEqual(before, corners[0]);
+            _program.Press(dialog, "Button_OK");
+            ProgramSession.WaitUntil(() => dialog.IsDisposed, "the dialog to close");
+
+            _program.Find<Poptext>(p => _program.Texts(p).Contains(ProgramSession.Text("msg_14_12")));
+
+            string points = string.Join(",", corners.Select(p => p.X + "," + p.Y));
+            Assert.Equal(points, Stored("TRPROI"));
+            Assert.Equal("TRPROI=" + points, Held("TRPROI"));
+            Assert.Equal("TRPCORRECTION=1", Held("TRPCORRECTION"));
+            Assert.Equal("1", Stored("TRPCORRECTION"));
+        }
+
+        [Fact]
+        public void ShadingConfirmedOnTheImageIsSwitchedOn()
+        {
+            Start("vision");
+            TakeImage();
+            OpenReaders();
+
+            Press("Button_shading");
+
+            var dialog = _program.Find<Window_Image_Preprocessing3>(f => f.Visible);
+            Assert.NotNull(_program.On(dialog, () => _program.Get<PictureBox>(dialog, "pictureBox1").Image));
+            _program.Press(dialog, "Button_OK");
+
+            ProgramSession.WaitUntil(() => Stored("SHDCORRECTION") == "1", "SHDCORRECTION stored");
+            ProgramSession.WaitUntil(() => Held("SHDCORRECTION") == "SHDCORRECTION=1", "SHDCORRECTION at the reader");
+            Assert.True(_program.On(_rs, () => Field<Switch>(_rs, "_sw_shading").Button_State()));
         }
     }
 }
