@@ -292,7 +292,15 @@ namespace ReaderConfig.Tests
         [Fact]
         public void MultiReaderGroupIsStored()
         {
-            Readers("vision");
+            // A code reader whose firmware (1.2 or later) offers the group; the program hides it
+            // for the stand-in's own versions.
+            _reader = new StandInReader(firmware: "V1.2.0");
+            _program = new ProgramSession();
+            Window_Connection window = _program.Connection;
+            ConnectionWindowTests.Register(_program, window, "line 1", "127.0.0.1", _reader.Port);
+            _program.Press(window, "Button_Connect");
+            _main = _program.Main;
+            OpenReaders();
             Do(() =>
             {
                 Get<RadioButton>("radio2MLTMODE").Checked = true;

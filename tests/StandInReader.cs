@@ -25,7 +25,8 @@ namespace ReaderConfig.Tests
         private readonly ConcurrentQueue<string> _log = new ConcurrentQueue<string>();
 
         /// <param name="charset">the character set of the codes, in which the reader sends their text</param>
-        public StandInReader(string mode = "code", string codes = null, Bitmap scene = null, string charset = "shift_jis")
+        /// <param name="firmware">the firmware version it reports, null for the model's own</param>
+        public StandInReader(string mode = "code", string codes = null, Bitmap scene = null, string charset = "shift_jis", string firmware = null)
         {
             Folder = Path.Combine(Path.GetTempPath(), "reader-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Folder);
@@ -34,6 +35,10 @@ namespace ReaderConfig.Tests
             {
                 File.WriteAllText(Path.Combine(Folder, "codes.txt"), codes);
                 args += $" --codes \"{Path.Combine(Folder, "codes.txt")}\"";
+            }
+            if (firmware != null)
+            {
+                args += " --firmware " + firmware;
             }
             if (scene != null)
             {

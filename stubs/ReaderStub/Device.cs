@@ -41,12 +41,13 @@ namespace ReaderStub
         /// <param name="vision">true: the machine-vision model, false: the code-reader model (ReaderClass.MainOll's two branches).</param>
         /// <param name="sceneDistance">distance of the scene from the lens in mm, which autofocus finds</param>
         /// <param name="folder">where the reader keeps an uploaded firmware image (firmware.bin)</param>
-        public Device(bool vision, SettingStore store, ImageMaker camera, ResultMaker decoder, int sceneDistance, string folder)
+        /// <param name="version">the firmware version it reports, null for the model's own</param>
+        public Device(bool vision, SettingStore store, ImageMaker camera, ResultMaker decoder, int sceneDistance, string folder, string version = null)
         {
             // Model names as MainOll matches them (ReaderClass.cs:226-276); the version decides
             // the settings transfer (ALL= up to 1.0, ALL2= after, DatabeseClass.3.cs:257-328).
             _model = vision ? "ALDADOR-F1000" : "MCR-F1000";
-            _version = vision ? "V2.1.0" : "V1.0.3";
+            _version = version ?? (vision ? "V2.1.0" : "V1.0.3");
             _store = store;
             _camera = camera;
             _decoder = decoder;

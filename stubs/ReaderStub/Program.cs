@@ -8,6 +8,7 @@
 //
 //   mono ReaderStub.exe [--port 27110] [--mode code|vision] [--settings FILE] [--image FILE]
 //                       [--codes FILE] [--charset shift_jis|utf-8] [--ftp-root DIR] [--distance MM]
+//                       [--firmware V1.2.0]
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -45,7 +46,7 @@ namespace ReaderStub
             var store = new SettingStore(settings, Path.Combine(home, "defaults.txt"));
             var device = new Device(vision, store, new ImageMaker(Option(options, "image", null)),
                 new ResultMaker(Option(options, "codes", null), Encoding.GetEncoding(Option(options, "charset", "shift_jis"))), int.Parse(Option(options, "distance", "150")),
-                Path.GetDirectoryName(Path.GetFullPath(settings)));
+                Path.GetDirectoryName(Path.GetFullPath(settings)), Option(options, "firmware", null));
 
             var listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
