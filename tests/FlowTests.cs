@@ -1,0 +1,285 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using AlvaTro;
+using Xunit;
+
+namespace ReaderConfig.Tests
+{
+    /// <summary>
+    /// The guided set-up screen (UserControl_Flow) as the main window's Flow screen shows it
+    /// beside the image display, against the stand-in reader: each job's handler sends its
+    /// commands and the screen shows what comes back.
+    /// </summary>
+    public class FlowTests : ConnectedProgram
+    {
+        private UserControl_Flow _flow;
+
+        private UserControl_Flow OpenFlow(string mode = "vision")
+        {
+            Start(mode);
+            var panel = Open<UserControl_Panel>("Button_Flow", "Icon_Flow", "scr_6_2");
+            return _flow = _program.On(panel, () => panel.Get_Flow_Obj());
+        }
+
+        private T Ctl<T>(string name) where T : Control => Field<T>(_flow, name);
+
+        /// <summary>Clicks a button of the screen on the UI thread without waiting (it may open a dialog or run a while).</summary>
+        private void Press(string button)
+        {
+            Button b = Ctl<Button>(button);
+            _flow.BeginInvoke(new Action(b.PerformClick));
+        }
+
+        private void Set(Action change) => _program.On(_flow, () => { change(); return 0; });
+
+        private bool Is(Func<bool> f) => _program.On(_flow, f);
+
+        private void WaitFor(Func<bool> f, string what) => ProgramSession.WaitUntil(() => Is(f), what);
+
+        /// <summary>The reader's value of a setting, asked on this thread once the screen is idle.</summary>
+        private string Reader(string name)
+        {
+            string reply = ReaderClass.Commandsend("!" + name, ReaderClass.TimeOut);
+            Assert.StartsWith(name + "=", reply);
+            return reply.Substring(name.Length + 1).TrimEnd('\r', '\n');
+        }
+
+        private void Popup(string text) => _program.Find<Poptext>(p => _program.Texts(p).Any(t => t.Contains(text)));
+
+        /// <summary>The value the stand-in wrote to its settings file (WSETS).</summary>
+        private string Saved(string name) =>
+            File.ReadAllLines(Path.Combine(_reader.Folder, "settings.txt")).Single(l => l.StartsWith(name + "=")).Substring(name.Length + 1);
+
+        [Fact]
+        public void InspectionKindAndCountOrPatternMatchingSetTheAreaMode()
+        {
+            OpenFlow();
+            var tabs = Ctl<TabControl>("tabControl1");
+
+            Set(() => tabs.SelectedIndex = 1);
+            Assert.Equal("2", Reader("ROI0SET"));
+            Assert.True(Is(() => Ctl<Panel>("panel2").Visible && !Ctl<Panel>("panel46").Visible));
+
+            Set(() => Ctl<ComboBox>("cheng_bulobuemode").SelectedIndex = 1);
+            Assert.Equal("4", Reader("ROI0SET"));
+            Assert.True(Is(() => Ctl<Panel>("panel46").Visible && !Ctl<Panel>("panel2").Visible));
+
+            Set(() => tabs.SelectedIndex = 2);
+            Assert.Equal("3", Reader("ROI0SET"));
+            Assert.Equal(4, SingletonModel.Instance.gamen_Index);
+        }
+
+        [Fact]
+        public void BrightnessAutoAdjustShowsTheResultUntilTheSecondClickStopsIt()
+        {
+            OpenFlow();
+            Set(() => Ctl<ComboBox>("ComboBox_Shutter").SelectedIndex = 2);
+            Press("Button_Adjust_Brightness2");
+            // The live check reports a mid-gray scene: the focus step opens.
+            WaitFor(() => Ctl<Button>("Button_autoset_focas2").Enabled, "brightness result");
+            Assert.Equal(ProgramSession.Text("msg_10_4"), _program.On(_flow, () => Ctl<Button>("Button_Adjust_Brightness2").Text));
+
+            Press("Button_Adjust_Brightness2");
+            WaitFor(() => Ctl<Button>("Button_Adjust_Brightness2").Text == ProgramSession.Text("msg_10_5"), "run stopped");
+            Assert.False(Field<bool>(_flow, "Flag_Aout"));
+            Assert.Equal("2", Reader("STPSHUTTLIM"));
+        }
+
+        [Fact]
+        public void CountDetectionListsTheTwoBlobsOfTheScene()
+        {
+            // A dark scene with two bright blobs of one size: one group of two.
+            var scene = new Bitmap(2448, 2048);
+            using (Graphics g = Graphics.FromImage(scene))
+            {
+                g.Clear(Color.Black);
+                g.FillRectangle(Brushes.White, 400, 600, 240, 160);
+                g.FillRectangle(Brushes.White, 1600, 1000, 240, 160);
+            }
+            Directory.CreateDirectory("/usr/share/AlvaTro");
+            _reader = new StandInReader("vision", "HELLO-123\n", scene);
+            _program = new ProgramSession();
+            ConnectionWindowTests.Register(_program, _program.Connection, "line 1", "127.0.0.1", _reader.Port);
+            _program.Press(_program.Connection, "Button_Connect");
+            _main = _program.Main;
+            var panel = Open<UserControl_Panel>("Button_Flow", "Icon_Flow", "scr_6_2");
+            _flow = _program.On(panel, () => panel.Get_Flow_Obj());
+
+            Set(() => Ctl<TabControl>("tabControl1").SelectedIndex = 1);
+            Press("button_aoutsetting_3m");
+            WaitFor(() => Ctl<Button>("button11").Enabled && Ctl<Button>("button_aoutsetting_3m").Enabled, "count set-up");
+            Press("button11");
+            WaitFor(() => Ctl<Button>("button11").Enabled && Ctl<ListBox>("listBox1").Items.Count > 0, "detected");
+            Assert.Equal(1, _program.On(_flow, () => Ctl<ComboBox>("comboBox1").Items.Count));
+            Assert.Equal(2, _program.On(_flow, () => Ctl<ListBox>("listBox1").Items.Count));
+            // The area limits sent lie around the blobs' area (240 x 160).
+            int[] area = Reader("RPA" + SingletonModel.Instance.umuno + "AREA").Split(',').Select(int.Parse).ToArray();
+            Assert.Equal(3, area.Length);
+            Assert.InRange(240 * 160, area[1], area[2]);
+        }
+
+        [Fact]
+        public void AutofocusMovesTheLensToTheSceneAndSaysSo()
+        {
+            OpenFlow();
+            Set(() => Ctl<CheckBox>("checkBox_TOF").Checked = true);
+            Press("Button_autoset_focas2");
+            Popup(ProgramSession.Text("msg_10_10"));
+            Assert.Equal("150", Reader("FCSDIST"));
+        }
+
+        [Fact]
+        public void OcrSetUpSendsTheExpressionAndSaveWritesItIntoTheArea()
+        {
+            OpenFlow();
+            Set(() => Ctl<TabControl>("tabControl1").SelectedIndex = 2);
+            string u = SingletonModel.Instance.umuno.ToString();
+            Press("button2");
+            var w = _program.Find<Windows_OCR_set>(f => f.Visible);
+            Set(() => ((TextBox)w.Controls.Find("textBox1", true)[0]).Text = "[0-9]{4}");
+            _program.Click(w, "OK");
+            WaitFor(() => _flow.Enabled && Ctl<TextBox>("textBox23").Text == "[0-9]{4}", "expression set");
+            Assert.Equal("[0-9]{4}", Reader("ROC" + u + "REXP"));
+            Assert.Equal("3", Reader("ROI" + u + "SET"));
+
+            Set(() => { Ctl<NumericUpDown>("numericUpDown23").Value = 3; Ctl<NumericUpDown>("numericUpDown22").Value = 4; });
+            Press("button_save_4m");
+            ProgramSession.WaitUntil(() => File.Exists(Path.Combine(_reader.Folder, "settings.txt")) && Saved("ROC4REXP") == "[0-9]{4}", "OCR saved");
+            Assert.Contains("4", Saved("TBL3ROINO").Split(','));
+            Assert.Equal("3", Saved("ROI4SET"));
+        }
+
+        [Fact]
+        public void ReferencePatternIsRegisteredTestedAndSaved()
+        {
+            OpenFlow();
+            Set(() => { Ctl<TabControl>("tabControl1").SelectedIndex = 1; Ctl<ComboBox>("cheng_bulobuemode").SelectedIndex = 1; });
+            Press("Studybutton1");
+            WaitFor(() => Ctl<Panel>("panel53").Enabled, "pattern frame shown");
+            // The frame drawn on the image.
+            Set(() => { DatabeseClass.SetSTPROISIZE(100, 1); DatabeseClass.SetSTPROISIZE(120, 2); DatabeseClass.SetSTPROISIZE(300, 3); DatabeseClass.SetSTPROISIZE(200, 4); });
+            Press("Studybutton1_OK");
+            Popup(ProgramSession.Text("msg_9_12"));
+            Assert.Equal("100,120,300,200", Reader("PMRROISIZE"));
+
+            Set(() => Ctl<NumericUpDown>("numericUpDown5").Value = 1);
+            Press("button_aouttest_5m");
+            Popup("テスト 1/1");
+            WaitFor(() => Ctl<TabControl>("tabControl1").Enabled && !Field<bool>(_flow, "Flag_Aout"), "test ended");
+            Assert.Equal("4", Reader("ROI" + SingletonModel.Instance.umuno + "SET"));
+
+            Set(() =>
+            {
+                Ctl<NumericUpDown>("numericUpDown37").Value = 3;
+                Ctl<NumericUpDown>("numericUpDown36").Value = 4;
+                Ctl<NumericUpDown>("numericUpDown45").Value = 2;
+                Ctl<TextBox>("textBox25").Text = "LOGO";
+            });
+            Press("button_save_5m");
+            ProgramSession.WaitUntil(() => File.Exists(Path.Combine(_reader.Folder, "settings.txt")) && Saved("ROI4SET") == "4", "pattern saved");
+            Assert.Equal("LOGO", Saved("PMRMODELNAME2"));
+            Assert.Equal("2", Saved("RPM4MODELNO"));
+            Assert.Contains("4", Saved("TBL3ROINO").Split(','));
+        }
+
+        [Fact]
+        public void AutomaticTuningSavesTheAdjustedExposure()
+        {
+            OpenFlow();
+            Press("button_aoutsetting");
+            _program.Answer("Automatic adjustment finished", "Save");
+            Popup(ProgramSession.Text("msg_10_18"));
+            Assert.Equal(Reader("TBL1SHUTT"), Saved("TBL1SHUTT"));
+            Assert.NotEqual("100", Saved("TBL1SHUTT"));
+        }
+
+        [Fact]
+        public void MultiAreaTableIsRegisteredWithTheAreasChosen()
+        {
+            OpenFlow("code");
+            Set(() => Ctl<ComboBox>("cheng_sinbolemode").SelectedIndex = 1);
+            Press("Button_Roi_Setting_m");
+            var w = _program.Find<Window_ROI_set>(f => f.Visible);
+            Set(() =>
+            {
+                ((NumericUpDown)w.Controls.Find("numericUpDown1", true)[0]).Value = 2;
+                var areas = (CheckedListBox)w.Controls.Find("checkedListBox1", true)[0];
+                areas.SetItemChecked(2, true);
+                areas.SetItemChecked(4, true);
+                areas.SelectedIndex = 4;
+            });
+            _program.Click(w, "OK");
+            WaitFor(() => Ctl<NumericUpDown>("numericUpDown8").Value == 2, "table chosen");
+
+            Press("button6");
+            _program.Answer(ProgramSession.Text("msg_10_33"), "Yes");
+            // Table 2 read area 1 already: the dialog starts from it.
+            ProgramSession.WaitUntil(() => Reader("TBL2ROINO") == "1,3,5", "registered");
+            Assert.Equal("2", Reader("ENABLETBL"));
+            Assert.Equal("1", Reader("MULTIRSY"));
+        }
+
+        [Fact]
+        public void PreprocessingSendsTheAreasValuesOnlyWhenConfirmed()
+        {
+            OpenFlow();
+            Set(() => Ctl<TabControl>("tabControl1").SelectedIndex = 1);
+            string u = SingletonModel.Instance.umuno.ToString();
+            Press("SIMbutton1");
+            var w = _program.Find<Window_Image_Preprocessing2>(f => f.Visible);
+            Set(() =>
+            {
+                ((ComboBox)w.Controls.Find("comboBox_Bintype", true)[0]).SelectedIndex = 2;
+                ((NumericUpDown)w.Controls.Find("numericUpDown_Block", true)[0]).Value = 51;
+            });
+            _program.Click(w, "Cancel");
+            WaitFor(() => _flow.Enabled && Ctl<Button>("SIMbutton1").Enabled, "preprocessing cancelled");
+            Assert.Equal("0", Reader("ROI" + u + "BINTYPE"));
+
+            Press("SIMbutton1");
+            w = _program.Find<Window_Image_Preprocessing2>(f => f.Visible);
+            Set(() =>
+            {
+                ((ComboBox)w.Controls.Find("comboBox_Bintype", true)[0]).SelectedIndex = 2;
+                ((NumericUpDown)w.Controls.Find("numericUpDown_Block", true)[0]).Value = 51;
+                ((ComboBox)w.Controls.Find("comboBox_Imgproc", true)[0]).SelectedIndex = 3;
+            });
+            _program.Click(w, "OK");
+            WaitFor(() => _flow.Enabled && Ctl<Button>("SIMbutton1").Enabled, "preprocessing sent");
+            Assert.Equal("1", Reader("ROI" + u + "BINTYPE"));
+            Assert.Equal("51", Reader("ROI" + u + "BINBLOCK"));
+            Assert.Equal("0,5,0,0,0", Reader("TBL0IMGPROC"));
+            Assert.Equal("0", Reader("IMGSEL"));
+        }
+
+        [Fact]
+        public void PatternRefusedByTheReaderKeepsRegistrationOpen()
+        {
+            OpenFlow();
+            Set(() => { Ctl<TabControl>("tabControl1").SelectedIndex = 1; Ctl<ComboBox>("cheng_bulobuemode").SelectedIndex = 1; });
+            Press("Studybutton1");
+            WaitFor(() => Ctl<Panel>("panel53").Enabled, "pattern frame shown");
+            // A frame without a size: the reader answers FAILED.
+            Set(() => { DatabeseClass.SetSTPROISIZE(0, 3); DatabeseClass.SetSTPROISIZE(0, 4); });
+            Press("Studybutton1_OK");
+            Popup(ProgramSession.Text("msg_9_13"));
+            WaitFor(() => _flow.Enabled, "registration answered");
+            Assert.True(Is(() => Ctl<Button>("Studybutton1_OK").Enabled && Ctl<Button>("Studybutton1_CL").Enabled && !Ctl<Button>("Studybutton1").Enabled));
+            Assert.True(Is(() => Ctl<Panel>("panel53").Enabled));
+        }
+
+        [Fact]
+        public void CodeTestRunReportsEachRead()
+        {
+            OpenFlow("code");
+            Set(() => Ctl<NumericUpDown>("numericUpDown5").Value = 2);
+            Press("button_aouttest");
+            Popup("テスト 2/2");
+            WaitFor(() => Ctl<TabControl>("tabControl1").Enabled && !Field<bool>(_flow, "Flag_Aout"), "test ended");
+        }
+
+    }
+}
