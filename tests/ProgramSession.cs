@@ -157,6 +157,9 @@ namespace ReaderConfig.Tests
         {
             if (OpenForms().OfType<MainWindow>().Any(f => !f.IsDisposed))
             {
+                // A set-up left running (the flow screen's count set-up, for one) keeps the main
+                // window from closing, as it does for a user.
+                if (SingletonModel.Instance.ReaderRunning) throw new InvalidOperationException("the reader runs: the main window does not close");
                 MainWindow main = Main;
                 // The first close request after start-up is refused; the second asks.
                 main.BeginInvoke(new Action(() => { main.Close(); main.Close(); }));
@@ -171,7 +174,7 @@ namespace ReaderConfig.Tests
                 if (DateTime.Now > end) throw new TimeoutException("the program did not end");
                 // Mono's modal loop whose form was disposed while it closed (the screens' close
                 // methods dispose the main window) waits for a quit message (README, Using it).
-                _pump.BeginInvoke(i < 25 ? new Action(() => { }) : PostQuit);
+                _pump.BeginInvoke(i < 5 ? new Action(() => { }) : PostQuit);
             }
         }
 
@@ -181,7 +184,7 @@ namespace ReaderConfig.Tests
         {
             Type xplat = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
             Type msg = typeof(Form).Assembly.GetType("System.Windows.Forms.Msg");
-            xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+            xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
                 .Invoke(null, new object[] { _pump.Handle, Enum.ToObject(msg, 0x0012), IntPtr.Zero, IntPtr.Zero });
         }
 
@@ -200,7 +203,11 @@ namespace ReaderConfig.Tests
                 {
                     try { f.BeginInvoke(new Action(f.Dispose)); } catch (Exception) { }
                 }
-                if (!_ui.Join(TimeSpan.FromSeconds(10))) _ui.Abort();
+                for (int i = 0; i < 50 && !_ui.Join(200); i++)
+                {
+                    try { _pump.BeginInvoke(new Action(PostQuit)); } catch (Exception) { }
+                }
+                if (_ui.IsAlive) _ui.Abort();
             }
             finally
             {
