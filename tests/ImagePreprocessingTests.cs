@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Reflection;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using AlvaTro;
 using Xunit;
@@ -89,9 +90,12 @@ namespace ReaderConfig.Tests
             Point[] to = { new Point(8, 8), new Point(56, 8), new Point(56, 40), new Point(8, 40) };
             for (int i = 0; i < 4; i++) Fill(img, 64, from[i].X - 1, from[i].Y - 1, 3, 3, (byte)(60 * (i + 1)));
             var handle = pb.Handle;
+            // The program awaits it on its UI thread, whose context brings the end back to that
+            // thread's messages; a context left on this pool thread by an earlier test may not.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
 
             var task = pre.Homography(pb, img, 64, 48, from[0], from[1], from[2], from[3], to[0], to[1], to[2], to[3], new StringBuilder(1024));
-            while (!task.IsCompleted) Application.DoEvents();
+            for (DateTime end = DateTime.Now.AddSeconds(30); !task.IsCompleted && DateTime.Now < end;) Application.DoEvents();
 
             Assert.Equal(new byte[] { 60, 120, 180, 240 }, to.Select(p => img[p.Y * 64 + p.X]));
             Assert.Equal(0, img[8 * 64 + 16]);
