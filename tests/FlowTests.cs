@@ -53,6 +53,32 @@ namespace ReaderConfig.Tests
         private string Saved(string name) =>
             File.ReadAllLines(Path.Combine(_reader.Folder, "settings.txt")).Single(l => l.StartsWith(name + "=")).Substring(name.Length + 1);
 
+        /// <summary>The count set-up on a stand-in that sees the scene, up to the detection of its objects.</summary>
+        private void DetectIn(Bitmap scene)
+        {
+            Directory.CreateDirectory("/usr/share/AlvaTro");
+            _reader = new StandInReader("vision", "HELLO-123\n", scene);
+            _program = new ProgramSession();
+            ConnectionWindowTests.Register(_program, _program.Connection, "line 1", "127.0.0.1", _reader.Port);
+            _program.Press(_program.Connection, "Button_Connect");
+            _main = _program.Main;
+            var panel = Open<UserControl_Panel>("Button_Flow", "Icon_Flow", "scr_6_2");
+            _flow = _program.On(panel, () => panel.Get_Flow_Obj());
+
+            Set(() => Ctl<TabControl>("tabControl1").SelectedIndex = 1);
+            Press("button_aoutsetting_3m");
+            WaitFor(() => Ctl<Button>("button11").Enabled && Ctl<Button>("button_aoutsetting_3m").Enabled, "count set-up");
+            Press("button11");
+            WaitFor(() => Ctl<Button>("button11").Enabled && Ctl<ListBox>("listBox1").Items.Count > 0, "detected");
+        }
+
+        /// <summary>The two numbers of the stand-in's FCSRANGE=min,max answer to the question.</summary>
+        private static string[] Range(string question)
+        {
+            string reply = ReaderClass.Commandsend(question, ReaderClass.TimeOut, "FCSRANGE=");
+            return reply.Substring(reply.IndexOf("FCSRANGE=") + 9).Trim().Split(',');
+        }
+
         [Fact]
         public void InspectionKindAndCountOrPatternMatchingSetTheAreaMode()
         {
@@ -99,20 +125,7 @@ namespace ReaderConfig.Tests
                 g.FillRectangle(Brushes.White, 400, 600, 240, 160);
                 g.FillRectangle(Brushes.White, 1600, 1000, 240, 160);
             }
-            Directory.CreateDirectory("/usr/share/AlvaTro");
-            _reader = new StandInReader("vision", "HELLO-123\n", scene);
-            _program = new ProgramSession();
-            ConnectionWindowTests.Register(_program, _program.Connection, "line 1", "127.0.0.1", _reader.Port);
-            _program.Press(_program.Connection, "Button_Connect");
-            _main = _program.Main;
-            var panel = Open<UserControl_Panel>("Button_Flow", "Icon_Flow", "scr_6_2");
-            _flow = _program.On(panel, () => panel.Get_Flow_Obj());
-
-            Set(() => Ctl<TabControl>("tabControl1").SelectedIndex = 1);
-            Press("button_aoutsetting_3m");
-            WaitFor(() => Ctl<Button>("button11").Enabled && Ctl<Button>("button_aoutsetting_3m").Enabled, "count set-up");
-            Press("button11");
-            WaitFor(() => Ctl<Button>("button11").Enabled && Ctl<ListBox>("listBox1").Items.Count > 0, "detected");
+            DetectIn(scene);
             Assert.Equal(1, _program.On(_flow, () => Ctl<ComboBox>("comboBox1").Items.Count));
             Assert.Equal(2, _program.On(_flow, () => Ctl<ListBox>("listBox1").Items.Count));
             // The area limits sent lie around the blobs' area (240 x 160).
@@ -316,5 +329,119 @@ namespace ReaderConfig.Tests
             WaitFor(() => Ctl<TabControl>("tabControl1").Enabled && !Field<bool>(_flow, "Flag_Aout"), "test ended");
         }
 
+
+        [Fact]
+        public void SingleOrMultiAreaCodesShowTheirSteps()
+        {
+            OpenFlow("code");
+            // The whole frame as the standard area (the flow screen, built before the settings
+            // are read, sent the empty database's area to the reader).
+            AtReader("STPROISIZE=0,0,2448,2048");
+            ReadSettings();
+            var mode = Ctl<ComboBox>("cheng_sinbolemode");
+
+            Set(() => mode.SelectedIndex = 1);
+            Assert.Equal("1", Reader("ROI0SET"));
+            Assert.True(Is(() => Ctl<Panel>("panel12").Visible && !Ctl<Panel>("panel5").Visible));
+            Assert.Equal(1, SingletonModel.Instance.MULTIRSY_m);
+
+            // Single area: the reader's standard area becomes area 1.
+            Set(() => mode.SelectedIndex = 0);
+            Assert.True(Is(() => Ctl<Panel>("panel5").Visible && !Ctl<Panel>("panel12").Visible));
+            Assert.Equal(0, SingletonModel.Instance.MULTIRSY_m);
+            Assert.Equal("1", Reader("ROI0SET"));
+            Assert.Equal(Reader("ROI1SIZE"), Reader("STPROISIZE"));
+        }
+
+        [Fact]
+        public void CellSizeGivesTheReadingRangeAndKeepsTheDistanceInIt()
+        {
+            OpenFlow("code");
+            var cell = Ctl<NumericUpDown>("Numeric_symbol_cellSize");
+            Set(() => cell.Value = 0.05m);
+            string sent = Reader("FCSRANGE1");
+            Assert.StartsWith("0.050,", sent);
+            string[] range = Range("FCSRANGE1=" + sent);
+            Assert.Equal(range[0], _program.On(_flow, () => Ctl<Label>("Label_Symbol_Dist_Min").Text));
+            Assert.Equal(range[1], _program.On(_flow, () => Ctl<Label>("Label_Symbol_Dist_Max").Text));
+            // A module that small is read only nearer than the distance set (100 mm): it is brought in range.
+            Assert.Equal(decimal.Parse(range[1]), _program.On(_flow, () => Ctl<NumericUpDown>("Numeric_Symbol_Read_Dist").Value));
+            Assert.Equal(range[1], DatabeseClass.GetFCSDIST().ToString());
+        }
+
+        [Fact]
+        public void ShootingWidthGivesTheRangeAndFixedZoomOpensTheZoomStep()
+        {
+            OpenFlow();
+            Set(() => Ctl<TabControl>("tabControl1").SelectedIndex = 1);
+            // Without the current focus the distance and focus steps show.
+            Set(() => Ctl<CheckBox>("checkBox_Blob_Current_Focus_Using").Checked = false);
+            Assert.True(Is(() => Ctl<Panel>("panel8").Visible && Ctl<Panel>("panel60").Visible));
+
+            Set(() => Ctl<NumericUpDown>("Numeric_Blob_ShootRange_Width").Value = 150);
+            string[] range = Range("FCSRANGE4=150");
+            Assert.Equal(range[0], _program.On(_flow, () => Ctl<Label>("Label_Blob_Dist_Min").Text));
+            Assert.Equal(range[1], _program.On(_flow, () => Ctl<Label>("Label_Blob_Dist_Max").Text));
+            Assert.Equal(decimal.Parse(range[0]), _program.On(_flow, () => Ctl<NumericUpDown>("Numeric_Blob_Read_Dist").Minimum));
+            Assert.Equal(150 * 2048 / 2448, (int)_program.On(_flow, () => Ctl<NumericUpDown>("Numeric_Blob_ShootRange_Height").Value));
+            Assert.Equal("150.0", DatabeseClass.GetFCSRANGE2(1));
+
+            // A fixed zoom: the width is no longer chosen, the zoom is.
+            Set(() => Ctl<RadioButton>("radioButton11").Checked = true);
+            Assert.True(Is(() => !Ctl<NumericUpDown>("Numeric_Blob_ShootRange_Width").Enabled && Ctl<Button>("GUIbutton1").Enabled));
+        }
+
+        [Fact]
+        public void CountInspectionSavesTheChosenGroupIntoTheTable()
+        {
+            // Two small blobs and one large one: two groups.
+            var scene = new Bitmap(2448, 2048);
+            using (Graphics g = Graphics.FromImage(scene))
+            {
+                g.Clear(Color.Black);
+                g.FillRectangle(Brushes.White, 400, 600, 240, 160);
+                g.FillRectangle(Brushes.White, 1600, 1000, 240, 160);
+                g.FillRectangle(Brushes.White, 1000, 1400, 400, 300);
+            }
+            DetectIn(scene);
+            var groups = Ctl<ComboBox>("comboBox1");
+            Assert.Equal(2, _program.On(_flow, () => groups.Items.Count));
+            // The group of the large blob, which has one member.
+            Set(() => groups.SelectedIndex = Ctl<ListBox>("listBox1").Items.Count == 1 ? groups.SelectedIndex : 1 - groups.SelectedIndex);
+            Assert.Equal(1, _program.On(_flow, () => Ctl<ListBox>("listBox1").Items.Count));
+            string area = Reader("RPA" + SingletonModel.Instance.umuno + "AREA");
+            int[] limits = area.Split(',').Select(int.Parse).ToArray();
+            Assert.InRange(400 * 300, limits[1], limits[2]);
+            Assert.False(240 * 160 >= limits[1]);
+
+            Set(() => { Ctl<NumericUpDown>("numericUpDown28").Value = 3; Ctl<NumericUpDown>("numericUpDown27").Value = 4; });
+            Press("button_save_3m");
+            ProgramSession.WaitUntil(() => File.Exists(Path.Combine(_reader.Folder, "settings.txt")) && Saved("ROI4SET") == "2", "count saved");
+            Assert.Equal(area, Saved("RPA4AREA"));
+            Assert.Contains("4", Saved("TBL3ROINO").Split(','));
+        }
+
+        [Fact]
+        public void PatternModelListShowsTheModelsAndRenamesOne()
+        {
+            OpenFlow();
+            Set(() => { Ctl<TabControl>("tabControl1").SelectedIndex = 1; Ctl<ComboBox>("cheng_bulobuemode").SelectedIndex = 1; });
+            Press("button30");
+            var w = _program.Find<PMList>(f => f.Visible);
+            var grid = _program.On(w, () => (DataGridView)w.Controls.Find("dataGridView1", true)[0]);
+            Assert.Equal(20, _program.On(w, () => grid.Rows.Count));
+            _program.On(w, () => { grid.CurrentCell = grid.Rows[1].Cells[0]; ((TextBox)w.Controls.Find("textBox1", true)[0]).Text = "LOGO"; return 0; });
+            _program.Click(w, "Rename");
+            Assert.Equal("LOGO", Reader("PMRMODELNAME2"));
+            _program.Click(w, "Close");
+            WaitFor(() => _flow.Enabled && !Application.OpenForms.OfType<PMList>().Any(), "list closed");
+
+            // Opened again, the list shows the new name.
+            Press("button30");
+            w = _program.Find<PMList>(f => f.Visible);
+            grid = _program.On(w, () => (DataGridView)w.Controls.Find("dataGridView1", true)[0]);
+            Assert.Equal(new[] { "2", "LOGO" }, Row(grid, 1));
+            _program.Click(w, "Close");
+        }
     }
 }
