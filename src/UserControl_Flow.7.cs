@@ -214,7 +214,7 @@ namespace AlvaTro
                     if (tno2 > results_enabledat)
                     {
                         DatabeseClass.SetENABLETBL(tno2);
-                        rr = ReaderClass.Commandsend("TBLENABLETBLE=" + tno2.ToString(), 3000, "", "");
+                        rr = ReaderClass.Commandsend("ENABLETBL=" + tno2.ToString(), 3000, "", "");
                         Console.WriteLine("2023.03.27:TBLENABLETBLE:" + rr);
                     }
                 }

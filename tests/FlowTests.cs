@@ -419,6 +419,8 @@ namespace ReaderConfig.Tests
             ProgramSession.WaitUntil(() => File.Exists(Path.Combine(_reader.Folder, "settings.txt")) && Saved("ROI4SET") == "2", "count saved");
             Assert.Equal(area, Saved("RPA4AREA"));
             Assert.Contains("4", Saved("TBL3ROINO").Split(','));
+            // The reader's tables now reach the one saved into.
+            Assert.Equal("3", Saved("ENABLETBL"));
         }
 
         [Fact]
