@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -18,10 +19,11 @@ namespace ReaderConfig.Tests
         protected ProgramSession _program;
         protected MainWindow _main;
 
-        protected void Start(string mode = "code")
+        /// <param name="scene">what the stand-in's camera sees, null for its own picture</param>
+        protected void Start(string mode = "code", Bitmap scene = null)
         {
             Directory.CreateDirectory("/usr/share/AlvaTro");
-            _reader = new StandInReader(mode, "HELLO-123\n");
+            _reader = new StandInReader(mode, "HELLO-123\n", scene);
             _program = new ProgramSession();
             Window_Connection window = _program.Connection;
             ConnectionWindowTests.Register(_program, window, "line 1", "127.0.0.1", _reader.Port);

@@ -17,9 +17,9 @@ namespace ReaderConfig.Tests
     {
         private UserControl_Flow _flow;
 
-        private UserControl_Flow OpenFlow(string mode = "vision")
+        private UserControl_Flow OpenFlow(string mode = "vision", Bitmap scene = null)
         {
-            Start(mode);
+            Start(mode, scene);
             var panel = Open<UserControl_Panel>("Button_Flow", "Icon_Flow", "scr_6_2");
             return _flow = _program.On(panel, () => panel.Get_Flow_Obj());
         }
@@ -56,20 +56,24 @@ namespace ReaderConfig.Tests
         /// <summary>The count set-up on a stand-in that sees the scene, up to the detection of its objects.</summary>
         private void DetectIn(Bitmap scene)
         {
-            Directory.CreateDirectory("/usr/share/AlvaTro");
-            _reader = new StandInReader("vision", "HELLO-123\n", scene);
-            _program = new ProgramSession();
-            ConnectionWindowTests.Register(_program, _program.Connection, "line 1", "127.0.0.1", _reader.Port);
-            _program.Press(_program.Connection, "Button_Connect");
-            _main = _program.Main;
-            var panel = Open<UserControl_Panel>("Button_Flow", "Icon_Flow", "scr_6_2");
-            _flow = _program.On(panel, () => panel.Get_Flow_Obj());
-
+            OpenFlow("vision", scene);
             Set(() => Ctl<TabControl>("tabControl1").SelectedIndex = 1);
             Press("button_aoutsetting_3m");
             WaitFor(() => Ctl<Button>("button11").Enabled && Ctl<Button>("button_aoutsetting_3m").Enabled, "count set-up");
             Press("button11");
             WaitFor(() => Ctl<Button>("button11").Enabled && Ctl<ListBox>("listBox1").Items.Count > 0, "detected");
+        }
+
+        /// <summary>
+        /// Saves the tab's inspection into table 3, area 4 with its save button and waits until the
+        /// stand-in's store holds the value; the table then lists the area.
+        /// </summary>
+        private void SaveIntoTable3Area4(string tableBox, string areaBox, string button, string name, string value)
+        {
+            Set(() => { Ctl<NumericUpDown>(tableBox).Value = 3; Ctl<NumericUpDown>(areaBox).Value = 4; });
+            Press(button);
+            ProgramSession.WaitUntil(() => File.Exists(Path.Combine(_reader.Folder, "settings.txt")) && Saved(name) == value, button);
+            Assert.Contains("4", Saved("TBL3ROINO").Split(','));
         }
 
         /// <summary>The two numbers of the stand-in's FCSRANGE=min,max answer to the question.</summary>
@@ -158,10 +162,7 @@ namespace ReaderConfig.Tests
             Assert.Equal("[0-9]{4}", Reader("ROC" + u + "REXP"));
             Assert.Equal("3", Reader("ROI" + u + "SET"));
 
-            Set(() => { Ctl<NumericUpDown>("numericUpDown23").Value = 3; Ctl<NumericUpDown>("numericUpDown22").Value = 4; });
-            Press("button_save_4m");
-            ProgramSession.WaitUntil(() => File.Exists(Path.Combine(_reader.Folder, "settings.txt")) && Saved("ROC4REXP") == "[0-9]{4}", "OCR saved");
-            Assert.Contains("4", Saved("TBL3ROINO").Split(','));
+            SaveIntoTable3Area4("numericUpDown23", "numericUpDown22", "button_save_4m", "ROC4REXP", "[0-9]{4}");
             Assert.Equal("3", Saved("ROI4SET"));
         }
 
@@ -184,18 +185,10 @@ namespace ReaderConfig.Tests
             WaitFor(() => Ctl<TabControl>("tabControl1").Enabled && !Field<bool>(_flow, "Flag_Aout"), "test ended");
             Assert.Equal("4", Reader("ROI" + SingletonModel.Instance.umuno + "SET"));
 
-            Set(() =>
-            {
-                Ctl<NumericUpDown>("numericUpDown37").Value = 3;
-                Ctl<NumericUpDown>("numericUpDown36").Value = 4;
-                Ctl<NumericUpDown>("numericUpDown45").Value = 2;
-                Ctl<TextBox>("textBox25").Text = "LOGO";
-            });
-            Press("button_save_5m");
-            ProgramSession.WaitUntil(() => File.Exists(Path.Combine(_reader.Folder, "settings.txt")) && Saved("ROI4SET") == "4", "pattern saved");
+            Set(() => { Ctl<NumericUpDown>("numericUpDown45").Value = 2; Ctl<TextBox>("textBox25").Text = "LOGO"; });
+            SaveIntoTable3Area4("numericUpDown37", "numericUpDown36", "button_save_5m", "ROI4SET", "4");
             Assert.Equal("LOGO", Saved("PMRMODELNAME2"));
             Assert.Equal("2", Saved("RPM4MODELNO"));
-            Assert.Contains("4", Saved("TBL3ROINO").Split(','));
         }
 
         [Fact]
@@ -414,11 +407,8 @@ namespace ReaderConfig.Tests
             Assert.InRange(400 * 300, limits[1], limits[2]);
             Assert.False(240 * 160 >= limits[1]);
 
-            Set(() => { Ctl<NumericUpDown>("numericUpDown28").Value = 3; Ctl<NumericUpDown>("numericUpDown27").Value = 4; });
-            Press("button_save_3m");
-            ProgramSession.WaitUntil(() => File.Exists(Path.Combine(_reader.Folder, "settings.txt")) && Saved("ROI4SET") == "2", "count saved");
+            SaveIntoTable3Area4("numericUpDown28", "numericUpDown27", "button_save_3m", "ROI4SET", "2");
             Assert.Equal(area, Saved("RPA4AREA"));
-            Assert.Contains("4", Saved("TBL3ROINO").Split(','));
             // The reader's tables now reach the one saved into.
             Assert.Equal("3", Saved("ENABLETBL"));
         }
