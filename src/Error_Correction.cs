@@ -104,6 +104,18 @@ namespace AlvaTro
             Close();
         }
 
+        protected override void WndProc(ref Message m)
+        {
+            // Mono ignores WM_CLOSE (Close, the close box) of a modeless form while a modal one,
+            // the main window, is the active form: the window is disposed as Close would.
+            if (m.Msg == 0x0010 && ActiveForm != null && ActiveForm != this && ActiveForm.Modal)
+            {
+                Dispose();
+                return;
+            }
+            base.WndProc(ref m);
+        }
+
         /// <summary>
         /// Writes the verification report: the reader and tool versions, the image, and for each
         /// code its data, sizes and grades.

@@ -220,6 +220,19 @@ namespace AlvaTro
 
         }
 
+        protected override void WndProc(ref Message m)
+        {
+            // Mono ignores WM_CLOSE (the close box) of a modeless form while a modal one, the main
+            // window, is the active form: the window is closed here as Close would close it.
+            if (m.Msg == 0x0010 && ActiveForm != null && ActiveForm != this && ActiveForm.Modal)
+            {
+                ImagVewForm_FormClosing(this, null);
+                Dispose();
+                return;
+            }
+            base.WndProc(ref m);
+        }
+
         // - - - - - - - - - - - - - - - - 
         // 画像ウィンドウが閉じる前処理
         // - - - - - - - - - - - - - - - -

@@ -4892,6 +4892,8 @@ namespace AlvaTro
             // toolTip1
             // 
             this.toolTip1.AutomaticDelay = 0;
+            // AutomaticDelay 0 also sets AutoPopDelay 0, which Mono's ToolTip takes as a timer interval.
+            this.toolTip1.AutoPopDelay = 10000;
             // 
             // Label_Screen_Name
             // 

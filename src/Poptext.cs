@@ -7,7 +7,8 @@ namespace AlvaTro
     /// <summary>
     /// Busy and notice pop-up over the main window. A persistent one stays until Popclose; a
     /// timed one closes itself after the seconds given to settime (10 by default). Popclose may
-    /// come from another thread and after the pop-up has closed itself.
+    /// come from another thread and after the pop-up has closed itself. It is disposed rather than
+    /// closed: Mono ignores Close() of a modeless form while a modal one (the main window) is active.
     /// </summary>
     public partial class Poptext : Form
     {
@@ -43,7 +44,7 @@ namespace AlvaTro
                 return;
             }
             timer1.Enabled = false;
-            Close();
+            Dispose();
         }
 
         private void Poptext_Load(object sender, EventArgs e)
@@ -57,7 +58,7 @@ namespace AlvaTro
         private void timer1_Tick(object sender, EventArgs e)
         {
             timer1.Enabled = false;
-            Close();
+            Dispose();
         }
 
         private System.ComponentModel.IContainer components = null;

@@ -349,8 +349,11 @@ namespace AlvaTro
             if (result == System.Windows.Forms.DialogResult.OK)
             {
                 SingletonModel.Instance.APRClose = true;
-                _mainWindow.Close();
+                // Disconnect before the close: Mono raises FormClosed inside Close() (Windows only
+                // after this handler), and it closes the link, disposes the window and clears
+                // _mainWindow. CloseAPR closes the window too.
                 _mainWindow.CloseAPR();
+                _mainWindow?.Close();
                 ReaderClass.Tcpclose(false);
                 SingletonModel.Instance.ReadFlg = false;
             }

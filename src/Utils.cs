@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace AlvaTro
@@ -51,8 +52,9 @@ namespace AlvaTro
     public static class PlatformInvoke
     {
         /// <summary>
-        /// Drops the mouse and key input queued while the UI thread was busy, so clicks made
-        /// meanwhile are not replayed: a message filter discards input until the queue is idle.
+        /// Drops the mouse and key input already queued when it is called, so clicks made while the
+        /// UI thread was busy are not replayed: a message filter discards input until a marker
+        /// posted behind it comes out of the queue; input that comes later reaches its controls.
         /// </summary>
         public static readonly Action RemovePeekMessage = () =>
         {
@@ -62,15 +64,14 @@ namespace AlvaTro
                 s_dropping = true;
             }
             Application.AddMessageFilter(s_inputFilter);
-            Application.Idle += EndDrop;
+            SynchronizationContext.Current.Post(EndDrop, null);
         };
 
         private static readonly InputFilter s_inputFilter = new InputFilter();
         private static bool s_dropping;
 
-        private static void EndDrop(object sender, EventArgs e)
+        private static void EndDrop(object state)
         {
-            Application.Idle -= EndDrop;
             Application.RemoveMessageFilter(s_inputFilter);
             lock (s_inputFilter) s_dropping = false;
         }

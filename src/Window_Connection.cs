@@ -1185,6 +1185,10 @@ namespace AlvaTro
             {
                 Button_Disconnect.Visible = true;
                 TopMost = true;
+                // Mono's modal loop of the main window disabled this window, hidden as it was, for
+                // the loop's whole run (Windows disables visible windows only): enable it again.
+                // .NET on Windows has no XplatUI.
+                typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI")?.GetMethod("EnableWindow", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)?.Invoke(null, new object[] { Handle, true });
             }
 
             dispmoded = moded;
@@ -1226,7 +1230,8 @@ namespace AlvaTro
             else if (dispmoded == 1)
             {
                 //2021.11.04：「Window_Connection_table_Test」から「MainWindow」「Window_Connection_table_Test」表示修正
-                if (_window_main != null)
+                // Under Mono the main window may already be disposed here (CloseAPR closed it).
+                if (_window_main != null && !_window_main.IsDisposed)
                 {
                     _window_main.Enabled = true;
 

@@ -217,7 +217,13 @@ namespace ReaderConfig.Tests
             Assert.NotNull(window);
             string pdf = Path.Combine(_reader.Folder, "report.pdf");
 
-            _program.On(window, () => { window.PDF_Output(pdf); window.Close(); return 0; });
+            _program.Press(window, "button1");
+            _program.ChooseFile(pdf);
+            ProgramSession.WaitUntil(() => File.Exists(pdf), "the report");
+            // After the save dialog its Close button still closes it (Mono refused the close
+            // while the main window, a modal one, was the active form).
+            _program.Press(window, "button2");
+            ProgramSession.WaitUntil(() => window.IsDisposed, "the window closed");
 
             Assert.Equal("%PDF-", Encoding.ASCII.GetString(File.ReadAllBytes(pdf), 0, 5));
             var text = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });

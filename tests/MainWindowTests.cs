@@ -1,6 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using AlvaTro;
 using Xunit;
 
@@ -60,7 +63,40 @@ namespace ReaderConfig.Tests
             _program.Press(_main, "Button_Send_Settings");
             _program.Answer(ProgramSession.Text("msg_1_1"), "OK");
             Popup("msg_6_12");
+            // The busy pop-up gave way to the notice (Mono ignored Close() of a modeless form).
+            Assert.Single(_program.On(_main, () => Application.OpenForms.OfType<Poptext>().ToList()));
             Assert.Equal("TBL1SHUTT=250\r\n", ReaderClass.Commandsend("!TBL1SHUTT", ReaderClass.TimeOut));
+        }
+
+        [Fact]
+        public void ConnectionWindowFromHomeDisconnectsAndGivesTheMainWindowBack()
+        {
+            _program.Press(_main, "Button_Close");
+            Window_Connection window = _program.Connection;
+            // Mono's modal loop of the main window had disabled the hidden window: it took no input.
+            Assert.True(_program.On(window, () => ProgramSession.TakesInput(window)));
+
+            _program.Press(window, "Button_Disconnect");
+            _program.Answer(ProgramSession.Text("msg_2_3"), "OK");
+            ProgramSession.WaitUntil(() => !ReaderClass.IsConnected() && _program.On(_main, () => _main.Text.Contains(ProgramSession.Text("msg_6_1"))), "offline");
+            // Its close box, which the user's click has made the active window first.
+            _program.On(window, () => { window.Activate(); return 0; });
+            ProgramSession.WaitUntil(() => _program.On(window, () => Form.ActiveForm == window), "the connection window active");
+            window.BeginInvoke(new Action(window.Close));
+            ProgramSession.WaitUntil(() => _program.On(_main, () => _main.Enabled && !window.Visible), "the main window back");
+        }
+
+        [Fact]
+        public void ToolbarIconShowsItsTipAndTheWindowStays()
+        {
+            Control icon = _program.Get<Control>(_main, "Icon_Home");
+            _program.On(icon, () => icon.GetType().GetMethod("OnMouseEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(icon, new object[] { EventArgs.Empty }));
+            Thread.Sleep(1000);
+
+            // The tip's timer took AutoPopDelay 0 as its interval and threw out of the main
+            // window's loop, which ended the program.
+            Assert.Null(_program.Failure);
+            Assert.True(_program.On(_main, () => _main.Visible && !Application.OpenForms.Cast<Form>().Any(f => f.Modal && f != _main)));
         }
 
         [Fact]

@@ -51,6 +51,26 @@ namespace ReaderConfig.Tests
         }
 
         [Fact]
+        public void TableLoopStopsAtTheUsersClick()
+        {
+            Start("vision");
+            AtReader("ENABLETBL=16");
+            ReadSettings();
+            var panel = Open<UserControl_Panel>("Button_Table_Loop", "Icon_TableLoop", "scr_6_10");
+            var loop = _program.On(panel, () => Field<Button>(panel.ImageDisplay, "Button_TableLoop"));
+            IntPtr window = _program.On(loop, () => loop.Handle);
+
+            loop.BeginInvoke(new Action(loop.PerformClick));
+            ProgramSession.WaitUntil(() => _main.Loop_Get(2) != null, "two tables");
+            // The stop comes as the mouse gives it, through the loop's input filter (which the
+            // loop set at its start, when the click that started it may still be queued).
+            ProgramSession.PostClick(window);
+            ProgramSession.WaitUntil(() => _program.On(loop, () => loop.Text) == ProgramSession.Text("msg_11_8"), "the loop's end");
+
+            Assert.Null(_main.Loop_Get(16));
+        }
+
+        [Fact]
         public void ReadersScreenShowsTheConnectedReadersSettings()
         {
             Start();

@@ -168,24 +168,40 @@ namespace ReaderConfig.Tests
             Window_Connection connection = Connection;
             connection.BeginInvoke(new Action(connection.Close));
             Answer(Text("msg_2_4"), "OK");
+            // The program ends by itself, as it does for a user; the test's wait only gives the
+            // messages that a user's mouse would.
             DateTime end = DateTime.Now + Timeout;
-            for (int i = 0; !_ui.Join(200); i++)
+            while (!_ui.Join(200))
             {
                 if (DateTime.Now > end) throw new TimeoutException("the program did not end");
-                // Mono's modal loop whose form was disposed while it closed (the screens' close
-                // methods dispose the main window) waits for a quit message (README, Using it).
-                _pump.BeginInvoke(i < 5 ? new Action(() => { }) : PostQuit);
+                _pump.BeginInvoke(new Action(() => { }));
             }
         }
 
         /// <summary>A quit message on the UI thread's queue (through the pump's window: Mono posts
         /// PostQuitMessage to the thread that first started Windows Forms).</summary>
-        private void PostQuit()
+        private void PostQuit() => Post(_pump.Handle, 0x0012, 0);
+
+        /// <summary>
+        /// A left click on the window as the mouse gives it, from any thread: button down and up
+        /// posted to the UI thread's queue, where message filters see them as they see a user's.
+        /// </summary>
+        public static void PostClick(IntPtr window)
+        {
+            Post(window, 0x0201, 1);
+            Post(window, 0x0202, 0);
+        }
+
+        /// <summary>Whether the window takes the user's input (Mono's own enabled state of its window).</summary>
+        public static bool TakesInput(Control c) =>
+            (bool)typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("IsEnabled", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { c.Handle });
+
+        private static void Post(IntPtr window, int message, int wParam)
         {
             Type xplat = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
             Type msg = typeof(Form).Assembly.GetType("System.Windows.Forms.Msg");
             xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
-                .Invoke(null, new object[] { _pump.Handle, Enum.ToObject(msg, 0x0012), IntPtr.Zero, IntPtr.Zero });
+                .Invoke(null, new object[] { window, Enum.ToObject(msg, message), (IntPtr)wParam, (IntPtr)(5 << 16 | 5) });
         }
 
         public void Dispose()
