@@ -59,12 +59,12 @@ namespace AlvaTro
                         // or hex output of this path; the direct path below keeps them.
                         buf = buf.Where(x => (x != 0x00)).ToArray();
 
-                        Encoding enc = Encoding.GetEncoding("shift-jis");
+                        Encoding enc = Encoding.GetEncoding(SingletonModel.Instance.encodingmode == 1 ? "utf-8" : "shift-jis");
 
                         string data;
 
                         // Only the JIS choice shows text; ASCII, UTF-8 and binary all show the hex
-                        // dump. Decoding is always Shift_JIS, whatever caption Radio_JIS carries.
+                        // dump. Decoding follows encodingmode, as the caption of Radio_JIS does.
                         if (Radio_JIS.Checked)
                         {
                             data = enc.GetString(buf, 0, buf.Length);
@@ -82,7 +82,7 @@ namespace AlvaTro
                             data = "";
                             count = 0;
 
-                            // Each character is shown by its UTF-16 code after Shift_JIS decoding,
+                            // Each character is shown by its UTF-16 code after decoding,
                             // not by the bytes received. Codes above 0xFF print four digits split
                             // by a space and count as two values. After 16 values a line break
                             // replaces the space, e.g. "AB" gives "41 42 ".
@@ -133,7 +133,7 @@ namespace AlvaTro
                 else
                 {
 
-                    Encoding enc = Encoding.GetEncoding("shift-jis");
+                    Encoding enc = Encoding.GetEncoding(SingletonModel.Instance.encodingmode == 1 ? "utf-8" : "shift-jis");
 
                     string data;
 
@@ -201,8 +201,6 @@ namespace AlvaTro
             //20201112
             if (SingletonModel.Instance.encodingmode == 0)
             {
-                // Only the caption follows encodingmode; received data is still decoded as
-                // Shift_JIS.
                 Radio_JIS.Text = "Shift_JIS";
             }
             else 

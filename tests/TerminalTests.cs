@@ -134,7 +134,7 @@ namespace ReaderConfig.Tests
             _terminal = null;
         }
 
-        /// <summary>The Encoding menu's choice decodes the reader's text.</summary>
+        /// <summary>The Encoding menu's choice decodes the reader's text, its replies and what it sends unasked.</summary>
         [Theory]
         [InlineData("shftsisToolStripMenuItem", "shift_jis", "Shift_JIS")]
         [InlineData("utf8ToolStripMenuItem", "utf-8", "UTF-8")]
@@ -148,6 +148,8 @@ namespace ReaderConfig.Tests
             Press("Button_Read");
 
             WaitFor(")検査済み(SID:QR)");
+            _reader.Trigger();
+            ProgramSession.WaitUntil(() => Log.Split(new[] { ")検査済み(SID:QR)" }, StringSplitOptions.None).Length == 3, () => "the live result; the log shows " + Log);
         }
     }
 }
