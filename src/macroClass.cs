@@ -2860,12 +2860,13 @@ namespace AlvaTro
                     }
                 }
 
-                // One dialog per failing line. "No" re-enables the buttons, but Index is still
-                // returned, so the caller moves to the next line.
+                // One dialog per failing line. "No" re-enables the buttons and ends the script as
+                // END does.
                 if (badmsg != "")
                     if (MessageBox.Show(badmsg, "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.No)
                     {
                         _Firmware_Update.Set_button_enabled(true);
+                        return -1;
                     }
             }
 

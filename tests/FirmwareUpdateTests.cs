@@ -70,6 +70,27 @@ namespace ReaderConfig.Tests
             _program.Press(window, "Button_Close");
             ProgramSession.WaitUntil(() => window.IsDisposed || !_program.On(window, () => window.Visible), "the window to close");
         }
+
+        [Fact]
+        public void NoToAScriptErrorEndsTheRun()
+        {
+            Start();
+            string script = Path.Combine(_reader.Folder, "stop.prm");
+            File.WriteAllText(script, "MESSAGE \"Before\"\r\nFLASH \"fw.bin\"\r\nMESSAGE \"After\"\r\n", Encoding.GetEncoding("shift-jis"));
+
+            _program.Press(_main, "famupdateToolStripMenuItem", menu: true);
+            var window = _program.Find<Window_Firmware_Update>(f => f.Visible);
+            _program.Press(window, "Button_Select");
+            _program.ChooseFile(script);
+            ProgramSession.WaitUntil(() => _program.On(window, () => window.Get_TextBox_Folder_Path()) == script, "the chosen script");
+            _program.Press(window, "Button_Exec");
+            _program.Answer("識別子[FLASH]を処理できません。続行しますか？", "No");
+            var log = _program.Get<TextBox>(window, "textBox_Log");
+            ProgramSession.WaitUntil(() => _program.On(log, () => log.Text).Contains("Update script finished."), "the script's end");
+
+            Assert.Equal(new[] { "Before", "Update script finished." }, _program.On(log, () => log.Lines.Where(l => l != "").ToArray()));
+            _program.Press(window, "Button_Close");
+        }
     }
 
     /// <summary>
