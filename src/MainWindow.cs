@@ -2820,6 +2820,7 @@ namespace AlvaTro
                     EventProxy.CallSetOfflineEvent(true, 0);
                     return;
                 }
+                imgbt = _uc_panel.ImageDisplay.Get_backupImage();
             }
             Window_Image_Preprocessing uwindow = new Window_Image_Preprocessing();
             uwindow.Load_BMP(imgbt);

@@ -137,10 +137,11 @@ namespace ReaderConfig.Tests
             _program.On(dialog, () => Field<ComboBox>(dialog, "comboBox_Filter").SelectedIndex = 13); // LUT 0 negative
             _program.Click(dialog, "Apply");
 
-            // Each point of the captured image comes out negated (the result shows the camera frame
-            // the image was placed in, at the size the library shows it).
+            // The dialog works on the full-size image it fetched for the quarter-size one shown, and
+            // each of its points comes out negated (the result at the size the library shows it).
             Func<string, int, int, int> gray = (box, x, y) => (int)Math.Round(((Bitmap)Field<PictureBox>(dialog, box).Image).GetPixel(x, y).GetBrightness() * 255);
             Size before = _program.On(dialog, () => Field<PictureBox>(dialog, "pictureBox_Before").Image.Size);
+            Assert.Equal(new Size(2448, 2048), before);
             double scale = _program.On(dialog, () => 2448.0 / Field<PictureBox>(dialog, "pictureBox_After").Image.Width);
             var points = new[] { 0.1, 0.5, 0.9 }.Select(f => new Point((int)(before.Width * f), (int)(before.Height * f))).ToList();
             var values = _program.On(dialog, () => points.Select(p => new[] { gray("pictureBox_Before", p.X, p.Y), gray("pictureBox_After", (int)(p.X / scale), (int)(p.Y / scale)) }).ToList());
