@@ -271,11 +271,11 @@ namespace AlvaTro
                 DatabeseClass.Chk_object_N(ComboBox_Codabar_HeaderID, DatabeseClass.GetCBHEAD());
                 DatabeseClass.Chk_object_N(ComboBox_Codabar_FooterID, DatabeseClass.GetCBFOOT());
 
-                // In this table 1, not 0, means everything off. A value of 0, or anything above 6,
-                // falls to the final branch and shows Code39 enabled with its other three switches
-                // off. Modes 4 to 6 repeat the check patterns of 1 to 3 with FULLASCII on, except
-                // that mode 1's all-off has no FULLASCII counterpart.
-                if (DatabeseClass.GetC39MODE() == 1)
+                // Code39 modes as Code39_set stores them: 0 turns everything off, 1 enables reading
+                // only, 2 adds the check and sending it, 3 the check without sending it; 4 to 6
+                // repeat 1 to 3 with FULLASCII on. Anything above 6 falls to the final branch and
+                // shows Code39 enabled with its other three switches off.
+                if (DatabeseClass.GetC39MODE() == 0)
                 {
                     _sw_Code39_Enable.Button_Change(false);
                     _sw_Code39_Check.Button_Change(false);
@@ -292,8 +292,8 @@ namespace AlvaTro
                 else if (DatabeseClass.GetC39MODE() == 3)
                 {
                     _sw_Code39_Enable.Button_Change(true);
-                    _sw_Code39_Check.Button_Change(false);
-                    _sw_Code39_Check_Send.Button_Change(true);
+                    _sw_Code39_Check.Button_Change(true);
+                    _sw_Code39_Check_Send.Button_Change(false);
                     _sw_Code39_FULLASCII.Button_Change(false);
                 }
                 else if (DatabeseClass.GetC39MODE() == 4)

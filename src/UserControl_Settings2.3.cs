@@ -993,8 +993,7 @@ namespace AlvaTro
         }
 
         /// <summary>
-        /// Builds the Code39 mode from the check, send and full-ASCII switches. The enable switch
-        /// gives 1 either way, so it never changes the stored value. Check with send gives 2, check
+        /// Builds the Code39 mode from its switches: off gives 0; on, check with send gives 2, check
         /// without send gives 3, no check gives 1, and full ASCII adds 3. For example, check on,
         /// send off and full ASCII on stores 6.
         /// </summary>
@@ -1011,7 +1010,8 @@ namespace AlvaTro
                 else
                 {
                     //無効の場合
-                    sel = 1;
+                    DatabeseClass.SetC39MODE(0);
+                    return;
                 }
 
                 //チェックありの場合

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using AlvaTro;
@@ -37,6 +38,24 @@ namespace ReaderConfig.Tests
             Assert.Equal("8,13", Stored("UJEDIGIT"));
             Assert.Equal("0x02", Stored("UJEHEAD"));
             Assert.Equal("2", Stored("AZMODE"));
+        }
+
+        [Fact]
+        public void Code39SwitchedOffIsStoredSentAndShownOff()
+        {
+            OpenSettings();
+            string[] switches = { "SW_Code39_Enable", "SW_Code39_Check", "SW_Code39_Check_Send" };
+            bool[] Shown() => Ui(() => switches.Select(h => Switch(h).Button_State()).ToArray());
+            // The reader's 0 is Code39 off; 3 is on with the check digit, not sent.
+            Assert.Equal(new[] { false, false, false }, Shown());
+            AtReader("C39MODE=3");
+            ReadSettings();
+            Assert.Equal(new[] { true, true, false }, Shown());
+
+            Click(Switch("SW_Code39_Enable"));
+            Assert.Equal("0", Stored("C39MODE"));
+            SendSettings();
+            Assert.Equal("C39MODE=0", AtReaderNow("C39MODE"));
         }
 
         [Fact]
