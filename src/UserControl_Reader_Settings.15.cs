@@ -139,6 +139,7 @@ namespace AlvaTro
             if (DatabeseClass.GetPLCTRIG() == 0) { PLCTRIGradioButton1.Checked = true; } else { PLCTRIGradioButton2.Checked = true; }
             DatabeseClass.Chk_object_N(PLCINTVLnumericUpDown, DatabeseClass.GetPLCINTVL());
             DatabeseClass.Chk_object_N(PLCTIMnumericUpDown, DatabeseClass.GetPLCTIM());
+            DatabeseClass.Chk_object_N(PLCRESLIMnumericUpDown, DatabeseClass.GetPLCRESLIM());
 
             //------------------画像------------------
             int imgsel = DatabeseClass.GetIMGSEL();

@@ -692,6 +692,7 @@ namespace AlvaTro
 
         private void PLCRESLIMnumericUpDown_ValueChanged(object sender, EventArgs e)
         {
+            DatabeseClass.SetPLCRESLIM((int)this.PLCRESLIMnumericUpDown.Value);
         }
 
         #endregion

@@ -222,9 +222,11 @@ namespace ReaderConfig.Tests
                 Get<NumericUpDown>("numericUpDown2").Value = 5000;
                 Enter(Get<TextBox>("PLCADRtextBox"), "192.168.0.30");
                 Get<ComboBox>("PLCMODEcomboBox").SelectedIndex = 3;
+                Get<NumericUpDown>("PLCRESLIMnumericUpDown").Value = 30;
             });
 
             Assert.Equal("192.168.0.30:5000", Stored("PLCADR"));
+            Assert.Equal("30", Stored("PLCRESLIM"));
             Assert.Equal("5", Stored("PLCMODE"));
             Assert.Equal("PLCMODE=5", Held("PLCMODE"));
         }
