@@ -28,6 +28,7 @@ namespace AlvaTro
         /// </summary>
         public void data_UPDT()
         {
+            data_Change();
             _uc_reader_settings.UserControl_Reader_Settings_UPDT();
             _uc_additional_info.UserControl_Additional_Info_UPDT();
         }

@@ -248,6 +248,29 @@ namespace ReaderConfig.Tests
         }
 
         [Fact]
+        public void WhatTheSettingsScreenChangedIsShownHere()
+        {
+            Readers();
+            ClickIcon("Icon_Settings");
+            var panel = Shown<UserControl_Panel>("scr_6_3");
+            _rs = Field<UserControl_Reader_Settings>(panel, "_uc_reader_settings");
+            _ai = Field<UserControl_Additional_Info>(panel, "_uc_additional_info");
+            Do(() =>
+            {
+                Get<ComboBox>("comboBox_HEAD_1").SelectedIndex = 0x02 + 1;
+                Get<ComboBox>("comboBox_HEAD_2").SelectedIndex = 0x03 + 1;
+                Get<NumericUpDown>("PLCRESLIMnumericUpDown").Value = 30;
+                Click(Sw("SW_rttx"));
+            });
+
+            OpenReaders();
+            Assert.Equal(0x03 + 1, _program.On(_rs, () => Get<ComboBox>("comboBox_HEAD_2").SelectedIndex));
+            Assert.Equal(30, _program.On(_rs, () => Get<NumericUpDown>("PLCRESLIMnumericUpDown").Value));
+            Assert.True(_program.On(_rs, () => Sw("SW_rttx").Button_State()));
+            Assert.Equal("0x02,0x03", Stored("HEAD"));
+        }
+
+        [Fact]
         public void ImageSelectionAndFlipAreStored()
         {
             Readers();
