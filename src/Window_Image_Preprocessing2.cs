@@ -50,14 +50,21 @@ namespace AlvaTro
             return ok_clicked;
         }
 
+        // The area page's rule for its blurs (UserControl_Syori numericUpDown18/19): 1 is 0, and
+        // an even value goes up to the next odd one.
+        private static int Blur(int v)
+        {
+            return v == 1 ? 0 : v > 0 && v % 2 == 0 ? v + 1 : v;
+        }
+
         private void Button_OK_Click(object sender, EventArgs e)
         {
             DatabeseClass.SetROIBINTYPE(roino, Math.Max(0, comboBox_Bintype.SelectedIndex - 1));
             DatabeseClass.SetROIBINMINMAX(roino, (int)numericUpDown_Min.Value, 1);
             DatabeseClass.SetROIBINMINMAX(roino, (int)numericUpDown_Max.Value, 2);
             DatabeseClass.SetROIBINBLOCK(roino, (int)numericUpDown_Block.Value);
-            DatabeseClass.SetROIBINBLUR(roino, (int)numericUpDown_Blur.Value);
-            DatabeseClass.SetROIBLUR(roino, (int)numericUpDown_RoiBlur.Value);
+            DatabeseClass.SetROIBINBLUR(roino, Blur((int)numericUpDown_Blur.Value));
+            DatabeseClass.SetROIBLUR(roino, Blur((int)numericUpDown_RoiBlur.Value));
             DatabeseClass.SetROCMODE(roino, comboBox_Rocmode.SelectedIndex);
             DatabeseClass.SetTBLIMGPROC(0, flg_values[comboBox_Imgproc.SelectedIndex], 2);
             DatabeseClass.SetTBLIMGPROC(0, (int)numericUpDown_Param.Value, 3);

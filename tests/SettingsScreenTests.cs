@@ -109,6 +109,8 @@ namespace ReaderConfig.Tests
             _program.On(dialog, () =>
             {
                 _program.Get<ComboBox>(dialog, "comboBox_Bintype").SelectedIndex = 2;
+                // The page takes odd blurs only: 2 is 3 there.
+                _program.Get<NumericUpDown>(dialog, "numericUpDown_Blur").Value = 2;
                 return _program.Get<NumericUpDown>(dialog, "numericUpDown_Block").Value = 15;
             });
             _program.Click(dialog, "OK");
@@ -116,6 +118,8 @@ namespace ReaderConfig.Tests
 
             Assert.Equal("ROI2BINTYPE=1", AtReaderNow("ROI2BINTYPE"));
             Assert.Equal("ROI2BINBLOCK=15", AtReaderNow("ROI2BINBLOCK"));
+            Assert.Equal("ROI2BINBLUR=3", AtReaderNow("ROI2BINBLUR"));
+            Assert.Equal("3", Stored("ROI2BINBLUR"));
         }
 
         [Theory]
