@@ -222,9 +222,11 @@ namespace ReaderConfig.Tests
                 Get<NumericUpDown>("numericUpDown2").Value = 5000;
                 Enter(Get<TextBox>("PLCADRtextBox"), "192.168.0.30");
                 Get<ComboBox>("PLCMODEcomboBox").SelectedIndex = 3;
+                Get<NumericUpDown>("PLCRESLIMnumericUpDown").Value = 30;
             });
 
             Assert.Equal("192.168.0.30:5000", Stored("PLCADR"));
+            Assert.Equal("30", Stored("PLCRESLIM"));
             Assert.Equal("5", Stored("PLCMODE"));
             Assert.Equal("PLCMODE=5", Held("PLCMODE"));
         }
@@ -243,6 +245,29 @@ namespace ReaderConfig.Tests
             Assert.False(_program.On(_rs, () => Sw("SW_cclmode").Button_State()));
             Assert.False(_program.On(_rs, () => Get<Panel>("SW_cclmode").Enabled));
             Assert.Equal("PLCMODE=1", Held("PLCMODE"));
+        }
+
+        [Fact]
+        public void WhatTheSettingsScreenChangedIsShownHere()
+        {
+            Readers();
+            ClickIcon("Icon_Settings");
+            var panel = Shown<UserControl_Panel>("scr_6_3");
+            _rs = Field<UserControl_Reader_Settings>(panel, "_uc_reader_settings");
+            _ai = Field<UserControl_Additional_Info>(panel, "_uc_additional_info");
+            Do(() =>
+            {
+                Get<ComboBox>("comboBox_HEAD_1").SelectedIndex = 0x02 + 1;
+                Get<ComboBox>("comboBox_HEAD_2").SelectedIndex = 0x03 + 1;
+                Get<NumericUpDown>("PLCRESLIMnumericUpDown").Value = 30;
+                Click(Sw("SW_rttx"));
+            });
+
+            OpenReaders();
+            Assert.Equal(0x03 + 1, _program.On(_rs, () => Get<ComboBox>("comboBox_HEAD_2").SelectedIndex));
+            Assert.Equal(30, _program.On(_rs, () => Get<NumericUpDown>("PLCRESLIMnumericUpDown").Value));
+            Assert.True(_program.On(_rs, () => Sw("SW_rttx").Button_State()));
+            Assert.Equal("0x02,0x03", Stored("HEAD"));
         }
 
         [Fact]
