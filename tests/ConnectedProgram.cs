@@ -37,9 +37,14 @@ namespace ReaderConfig.Tests
             _reader?.Dispose();
         }
 
-        /// <summary>Opens the screen from the home screen's button, goes home, and opens it again from its icon.</summary>
+        /// <summary>
+        /// Opens the screen from the home screen's button, goes home, and opens it again from its
+        /// icon; the button and the icon's tooltip name the screen as its title does.
+        /// </summary>
         protected T Open<T>(string button, string icon, string title) where T : UserControl
         {
+            Assert.Equal(ProgramSession.Text(title), _program.On(_main, () => _program.Get<Button>(_main, button).Text));
+            Assert.Equal(ProgramSession.Text(title), _program.On(_main, () => Field<ToolTip>(_main, "toolTip1").GetToolTip(_program.Get<Control>(_main, icon))));
             _program.Press(_main, button);
             Shown<T>(title);
             ClickIcon("Icon_Home");

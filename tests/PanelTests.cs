@@ -57,8 +57,7 @@ namespace ReaderConfig.Tests
             AtReader("MYNAME=GATE7");
             ReadSettings();
 
-            ClickIcon("Icon_Readers");
-            var frame = Shown<UserControl_Reader_Frame>("scr_6_4");
+            var frame = Open<UserControl_Reader_Frame>("button_Readers", "Icon_Readers", "scr_6_4");
             var settings = Field<UserControl_Reader_Settings>(frame, "_uc_reader_settings");
             Assert.Equal("GATE7", _program.On(frame, () => Field<TextBox>(settings, "MYNAMEtextBox").Text));
         }
