@@ -430,6 +430,8 @@ namespace AlvaTro
             this.tabControl1.Location = new System.Drawing.Point(0, 0);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.Size = new System.Drawing.Size(560, 800);
+            // Fills the screen above panel9, so that a page taller than the screen scrolls.
+            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl1.TabIndex = 0;
             this.tabControl1.Multiline = true;
             this.tabControl1.SelectedIndex = 0;
@@ -4344,6 +4346,7 @@ namespace AlvaTro
             this.panel9.Location = new System.Drawing.Point(0, 800);
             this.panel9.Name = "panel9";
             this.panel9.Size = new System.Drawing.Size(560, 40);
+            this.panel9.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel9.TabIndex = 1;
             // 
             // label90

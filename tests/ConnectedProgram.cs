@@ -73,6 +73,17 @@ namespace ReaderConfig.Tests
             c.BeginInvoke(new Action(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty })));
         }
 
+        /// <summary>Whether the control lies wholly inside each of its containers, so that a user sees it (on the UI thread).</summary>
+        protected static bool InView(Control c)
+        {
+            Rectangle r = c.RectangleToScreen(c.ClientRectangle);
+            for (Control p = c.Parent; p != null; p = p.Parent)
+            {
+                if (!p.RectangleToScreen(p.ClientRectangle).Contains(r)) return false;
+            }
+            return true;
+        }
+
         protected T Field<T>(Control screen, string name) =>
             _program.On(screen, () => (T)screen.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(screen));
 

@@ -65,11 +65,25 @@ namespace ReaderConfig.Tests
         }
 
         /// <summary>
-        /// Saves the tab's inspection into table 3, area 4 with its save button and waits until the
-        /// stand-in's store holds the value; the table then lists the area.
+        /// Whether the control is in view at the main window's default size once the user has
+        /// dragged the page's scroll bar to its end.
+        /// </summary>
+        private bool Reached(string name) => Is(() =>
+        {
+            VScrollProperties bar = Ctl<TabControl>("tabControl1").SelectedTab.VerticalScroll;
+            if (bar.Visible) bar.Value = bar.Maximum - bar.LargeChange + 1;
+            Application.DoEvents();
+            return InView(Ctl<Control>(name));
+        });
+
+        /// <summary>
+        /// Saves the tab's inspection into table 3, area 4 with its save button, which the user
+        /// reaches, and waits until the stand-in's store holds the value; the table then lists the
+        /// area.
         /// </summary>
         private void SaveIntoTable3Area4(string tableBox, string areaBox, string button, string name, string value)
         {
+            Assert.True(Reached(tableBox) && Reached(areaBox) && Reached(button), button + " out of reach");
             Set(() => { Ctl<NumericUpDown>(tableBox).Value = 3; Ctl<NumericUpDown>(areaBox).Value = 4; });
             Press(button);
             ProgramSession.WaitUntil(() => File.Exists(Path.Combine(_reader.Folder, "settings.txt")) && Saved(name) == value, button);
@@ -185,6 +199,9 @@ namespace ReaderConfig.Tests
             WaitFor(() => Ctl<TabControl>("tabControl1").Enabled && !Field<bool>(_flow, "Flag_Aout"), "test ended");
             Assert.Equal("4", Reader("ROI" + SingletonModel.Instance.umuno + "SET"));
 
+            // Without the current focus the distance and focus steps come before the model's fields.
+            Set(() => Ctl<CheckBox>("checkBox_Blob_Current_Focus_Using").Checked = false);
+            Assert.True(Reached("textBox25") && Reached("button30"));
             Set(() => { Ctl<NumericUpDown>("numericUpDown45").Value = 2; Ctl<TextBox>("textBox25").Text = "LOGO"; });
             SaveIntoTable3Area4("numericUpDown37", "numericUpDown36", "button_save_5m", "ROI4SET", "4");
             Assert.Equal("LOGO", Saved("PMRMODELNAME2"));
