@@ -1074,14 +1074,14 @@ namespace AlvaTro
             // tableLayoutPanel13
             // 
             resources.ApplyResources(this.tableLayoutPanel13, "tableLayoutPanel13");
-            this.tableLayoutPanel13.Controls.Add(this.SONCMDcomboBox4, 3, 0);
-            this.tableLayoutPanel13.Controls.Add(this.SONCMDcomboBox3, 2, 0);
+            this.tableLayoutPanel13.Controls.Add(this.SONCMDcomboBox4, 1, 1);
+            this.tableLayoutPanel13.Controls.Add(this.SONCMDcomboBox3, 0, 1);
             this.tableLayoutPanel13.Controls.Add(this.SONCMDcomboBox2, 1, 0);
             this.tableLayoutPanel13.Controls.Add(this.SONCMDcomboBox1, 0, 0);
-            this.tableLayoutPanel13.Controls.Add(this.SONCMDcomboBox5, 0, 1);
-            this.tableLayoutPanel13.Controls.Add(this.SONCMDcomboBox6, 1, 1);
-            this.tableLayoutPanel13.Controls.Add(this.SONCMDcomboBox7, 2, 1);
-            this.tableLayoutPanel13.Controls.Add(this.SONCMDcomboBox8, 3, 1);
+            this.tableLayoutPanel13.Controls.Add(this.SONCMDcomboBox5, 0, 2);
+            this.tableLayoutPanel13.Controls.Add(this.SONCMDcomboBox6, 1, 2);
+            this.tableLayoutPanel13.Controls.Add(this.SONCMDcomboBox7, 0, 3);
+            this.tableLayoutPanel13.Controls.Add(this.SONCMDcomboBox8, 1, 3);
             this.tableLayoutPanel13.Name = "tableLayoutPanel13";
             // 
             // SONCMDcomboBox4

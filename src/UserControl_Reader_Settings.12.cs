@@ -1073,9 +1073,9 @@ namespace AlvaTro
             this.label53.Name = "label53";
 
             resources.ApplyResources(this.tableLayoutPanel15, "tableLayoutPanel15");
-            this.tableLayoutPanel15.Controls.Add(this.ComboBox_POAPASS_5, 5, 0);
-            this.tableLayoutPanel15.Controls.Add(this.ComboBox_POAPASS_4, 4, 0);
-            this.tableLayoutPanel15.Controls.Add(this.ComboBox_POAPASS_3, 3, 0);
+            this.tableLayoutPanel15.Controls.Add(this.ComboBox_POAPASS_5, 1, 2);
+            this.tableLayoutPanel15.Controls.Add(this.ComboBox_POAPASS_4, 2, 1);
+            this.tableLayoutPanel15.Controls.Add(this.ComboBox_POAPASS_3, 1, 1);
             this.tableLayoutPanel15.Controls.Add(this.ComboBox_POAPASS_2, 2, 0);
             this.tableLayoutPanel15.Controls.Add(this.ComboBox_POAPASS_1, 1, 0);
             this.tableLayoutPanel15.Controls.Add(this.label52, 0, 0);

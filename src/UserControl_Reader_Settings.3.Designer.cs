@@ -1006,10 +1006,10 @@ namespace AlvaTro
             // tableLayoutPanel7
             // 
             resources.ApplyResources(this.tableLayoutPanel7, "tableLayoutPanel7");
-            this.tableLayoutPanel7.Controls.Add(this.comboBox_BR_5, 5, 0);
-            this.tableLayoutPanel7.Controls.Add(this.comboBox_BR_4, 4, 0);
-            this.tableLayoutPanel7.Controls.Add(this.comboBox_BR_3, 3, 0);
-            this.tableLayoutPanel7.Controls.Add(this.ComboBox_BR_2, 2, 0);
+            this.tableLayoutPanel7.Controls.Add(this.comboBox_BR_5, 1, 4);
+            this.tableLayoutPanel7.Controls.Add(this.comboBox_BR_4, 1, 3);
+            this.tableLayoutPanel7.Controls.Add(this.comboBox_BR_3, 1, 2);
+            this.tableLayoutPanel7.Controls.Add(this.ComboBox_BR_2, 1, 1);
             this.tableLayoutPanel7.Controls.Add(this.ComboBox_BR_1, 1, 0);
             this.tableLayoutPanel7.Controls.Add(this.label140, 0, 0);
             this.tableLayoutPanel7.Name = "tableLayoutPanel7";

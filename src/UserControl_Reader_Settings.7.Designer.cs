@@ -120,9 +120,9 @@ namespace AlvaTro
             // tableLayoutPanel19
             //
             resources.ApplyResources(this.tableLayoutPanel19, "tableLayoutPanel19");
-            this.tableLayoutPanel19.Controls.Add(this.ComboBox_PMFAIL_5, 5, 0);
-            this.tableLayoutPanel19.Controls.Add(this.ComboBox_PMFAIL_4, 4, 0);
-            this.tableLayoutPanel19.Controls.Add(this.ComboBox_PMFAIL_3, 3, 0);
+            this.tableLayoutPanel19.Controls.Add(this.ComboBox_PMFAIL_5, 1, 2);
+            this.tableLayoutPanel19.Controls.Add(this.ComboBox_PMFAIL_4, 2, 1);
+            this.tableLayoutPanel19.Controls.Add(this.ComboBox_PMFAIL_3, 1, 1);
             this.tableLayoutPanel19.Controls.Add(this.ComboBox_PMFAIL_2, 2, 0);
             this.tableLayoutPanel19.Controls.Add(this.ComboBox_PMFAIL_1, 1, 0);
             this.tableLayoutPanel19.Controls.Add(this.label67, 0, 0);

@@ -532,9 +532,9 @@ namespace AlvaTro
             this.label67.ForeColor = System.Drawing.SystemColors.ControlText;
             this.label67.Name = "label67";
             resources.ApplyResources(this.tableLayoutPanel18, "tableLayoutPanel18");
-            this.tableLayoutPanel18.Controls.Add(this.ComboBox_PMPASS_5, 5, 0);
-            this.tableLayoutPanel18.Controls.Add(this.ComboBox_PMPASS_4, 4, 0);
-            this.tableLayoutPanel18.Controls.Add(this.ComboBox_PMPASS_3, 3, 0);
+            this.tableLayoutPanel18.Controls.Add(this.ComboBox_PMPASS_5, 1, 2);
+            this.tableLayoutPanel18.Controls.Add(this.ComboBox_PMPASS_4, 2, 1);
+            this.tableLayoutPanel18.Controls.Add(this.ComboBox_PMPASS_3, 1, 1);
             this.tableLayoutPanel18.Controls.Add(this.ComboBox_PMPASS_2, 2, 0);
             this.tableLayoutPanel18.Controls.Add(this.ComboBox_PMPASS_1, 1, 0);
             this.tableLayoutPanel18.Controls.Add(this.label66, 0, 0);

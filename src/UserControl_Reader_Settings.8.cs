@@ -1038,14 +1038,14 @@ namespace AlvaTro
             // tableLayoutPanel14
             //
             resources.ApplyResources(this.tableLayoutPanel14, "tableLayoutPanel14");
-            this.tableLayoutPanel14.Controls.Add(this.SOFFCMDcomboBox4, 3, 0);
-            this.tableLayoutPanel14.Controls.Add(this.SOFFCMDcomboBox3, 2, 0);
+            this.tableLayoutPanel14.Controls.Add(this.SOFFCMDcomboBox4, 1, 1);
+            this.tableLayoutPanel14.Controls.Add(this.SOFFCMDcomboBox3, 0, 1);
             this.tableLayoutPanel14.Controls.Add(this.SOFFCMDcomboBox2, 1, 0);
             this.tableLayoutPanel14.Controls.Add(this.SOFFCMDcomboBox1, 0, 0);
-            this.tableLayoutPanel14.Controls.Add(this.SOFFCMDcomboBox5, 0, 1);
-            this.tableLayoutPanel14.Controls.Add(this.SOFFCMDcomboBox6, 1, 1);
-            this.tableLayoutPanel14.Controls.Add(this.SOFFCMDcomboBox7, 2, 1);
-            this.tableLayoutPanel14.Controls.Add(this.SOFFCMDcomboBox8, 3, 1);
+            this.tableLayoutPanel14.Controls.Add(this.SOFFCMDcomboBox5, 0, 2);
+            this.tableLayoutPanel14.Controls.Add(this.SOFFCMDcomboBox6, 1, 2);
+            this.tableLayoutPanel14.Controls.Add(this.SOFFCMDcomboBox7, 0, 3);
+            this.tableLayoutPanel14.Controls.Add(this.SOFFCMDcomboBox8, 1, 3);
             this.tableLayoutPanel14.Name = "tableLayoutPanel14";
             //
             // SOFFCMDcomboBox4

@@ -811,9 +811,9 @@ namespace AlvaTro
             // tableLayoutPanel16
             // 
             resources.ApplyResources(this.tableLayoutPanel16, "tableLayoutPanel16");
-            this.tableLayoutPanel16.Controls.Add(this.ComboBox_POAFAIL_5, 5, 0);
-            this.tableLayoutPanel16.Controls.Add(this.ComboBox_POAFAIL_4, 4, 0);
-            this.tableLayoutPanel16.Controls.Add(this.ComboBox_POAFAIL_3, 3, 0);
+            this.tableLayoutPanel16.Controls.Add(this.ComboBox_POAFAIL_5, 1, 2);
+            this.tableLayoutPanel16.Controls.Add(this.ComboBox_POAFAIL_4, 2, 1);
+            this.tableLayoutPanel16.Controls.Add(this.ComboBox_POAFAIL_3, 1, 1);
             this.tableLayoutPanel16.Controls.Add(this.ComboBox_POAFAIL_2, 2, 0);
             this.tableLayoutPanel16.Controls.Add(this.ComboBox_POAFAIL_1, 1, 0);
             this.tableLayoutPanel16.Controls.Add(this.label53, 0, 0);

@@ -478,18 +478,18 @@ namespace AlvaTro
             // tableLayoutPanel12
             // 
             resources.ApplyResources(this.tableLayoutPanel12, "tableLayoutPanel12");
-            this.tableLayoutPanel12.Controls.Add(this.comboBox_SUFFIX_5, 5, 4);
-            this.tableLayoutPanel12.Controls.Add(this.comboBox_SUFFIX_4, 4, 4);
-            this.tableLayoutPanel12.Controls.Add(this.comboBox_SUFFIX_3, 3, 4);
-            this.tableLayoutPanel12.Controls.Add(this.comboBox_SUFFIX_2, 2, 4);
-            this.tableLayoutPanel12.Controls.Add(this.comboBox_SUFFIX_1, 1, 4);
-            this.tableLayoutPanel12.Controls.Add(this.comboBox_PREFIX_5, 5, 3);
-            this.tableLayoutPanel12.Controls.Add(this.comboBox_PREFIX_4, 4, 3);
-            this.tableLayoutPanel12.Controls.Add(this.comboBox_PREFIX_3, 3, 3);
+            this.tableLayoutPanel12.Controls.Add(this.comboBox_SUFFIX_5, 1, 8);
+            this.tableLayoutPanel12.Controls.Add(this.comboBox_SUFFIX_4, 2, 7);
+            this.tableLayoutPanel12.Controls.Add(this.comboBox_SUFFIX_3, 1, 7);
+            this.tableLayoutPanel12.Controls.Add(this.comboBox_SUFFIX_2, 2, 6);
+            this.tableLayoutPanel12.Controls.Add(this.comboBox_SUFFIX_1, 1, 6);
+            this.tableLayoutPanel12.Controls.Add(this.comboBox_PREFIX_5, 1, 5);
+            this.tableLayoutPanel12.Controls.Add(this.comboBox_PREFIX_4, 2, 4);
+            this.tableLayoutPanel12.Controls.Add(this.comboBox_PREFIX_3, 1, 4);
             this.tableLayoutPanel12.Controls.Add(this.comboBox_PREFIX_2, 2, 3);
             this.tableLayoutPanel12.Controls.Add(this.comboBox_PREFIX_1, 1, 3);
             this.tableLayoutPanel12.Controls.Add(this.comboBox_SEPA_2, 2, 2);
-            this.tableLayoutPanel12.Controls.Add(this.label47, 0, 4);
+            this.tableLayoutPanel12.Controls.Add(this.label47, 0, 6);
             this.tableLayoutPanel12.Controls.Add(this.label46, 0, 3);
             this.tableLayoutPanel12.Controls.Add(this.label45, 0, 2);
             this.tableLayoutPanel12.Controls.Add(this.label1, 0, 1);

@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using AlvaTro;
@@ -37,6 +40,42 @@ namespace ReaderConfig.Tests
             Assert.Equal("8,13", Stored("UJEDIGIT"));
             Assert.Equal("0x02", Stored("UJEHEAD"));
             Assert.Equal("2", Stored("AZMODE"));
+        }
+
+        [Fact]
+        public void SystemPagesShowEachControlWithinTheirPanel()
+        {
+            OpenSettings("vision");
+            var hidden = Ui(() =>
+            {
+                Get<TabControl>("Panel_for_Settings").SelectedIndex = 1;
+                var pages = Get<TabControl>("Tab_Reader_Settings");
+                var out_of_view = new List<string>();
+                foreach (TabPage page in pages.TabPages)
+                {
+                    pages.SelectedTab = page;
+                    Application.DoEvents();
+                    out_of_view.AddRange(Shown(page).Where(c => !SeenScrollingDown(page, c)).Select(c => page.Text + ":" + c.Name));
+                }
+                return out_of_view;
+            });
+            Assert.Empty(hidden);
+        }
+
+        private static IEnumerable<Control> Shown(Control parent) =>
+            parent.Controls.Cast<Control>().Where(c => c.Visible).SelectMany(c => new[] { c }.Concat(Shown(c)));
+
+        /// <summary>Whether the control is in view once the page's vertical scroll bar is moved to it (only that one).</summary>
+        private static bool SeenScrollingDown(ScrollableControl page, Control c)
+        {
+            VScrollProperties bar = page.VerticalScroll;
+            if (bar.Visible)
+            {
+                int top = page.RectangleToClient(c.RectangleToScreen(c.ClientRectangle)).Top;
+                bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum - bar.LargeChange + 1, bar.Value + top - 3));
+                Application.DoEvents();
+            }
+            return InView(c);
         }
 
         [Fact]
