@@ -327,10 +327,6 @@ namespace ReaderConfig.Tests
         public void SingleOrMultiAreaCodesShowTheirSteps()
         {
             OpenFlow("code");
-            // The whole frame as the standard area (the flow screen, built before the settings
-            // are read, sent the empty database's area to the reader).
-            AtReader("STPROISIZE=0,0,2448,2048");
-            ReadSettings();
             var mode = Ctl<ComboBox>("cheng_sinbolemode");
 
             Set(() => mode.SelectedIndex = 1);

@@ -323,10 +323,6 @@ namespace ReaderConfig.Tests
         public void DraggingTheFrameSendsTheAreaToTheReader()
         {
             Open();
-            // The whole frame as the standard area (the flow screen, built before the settings
-            // are read, sent the empty database's area to the reader).
-            AtReader("STPROISIZE=0,0,2448,2048");
-            ReadSettings();
             float x = 0, y = 0, w = 0, h = 0, scale = 0;
             int cx = 0, cy = 0;
             On(() =>

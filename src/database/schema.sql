@@ -113,3 +113,17 @@ INSERT INTO rederdata (comandname, type)
     ('RPM', 'MODE'), ('RPM', 'MODELNO'), ('RPM', 'PATTERN'), ('RPM', 'SCORE'), ('RPM', 'SCALE'), ('RPM', 'ANGLE'),
     ('RPM', 'OVERLAP'), ('RPM', 'FAILRETRY'),
     ('OUT', 'VRFYC'), ('OUT', 'VRFYD'), ('OUT', 'VRFYS'), ('PMRMODELNAME', ''));
+-- Settings of several values: DatabeseClass.SetCOMMAND_G joins dats1..dats<datscnt>, so each
+-- has its field count (as the reader reports it) before the first read sets it.
+UPDATE rederdata SET datscnt = 2 WHERE comandname IN ('AZDIGIT', 'AZEDIT', 'C128DIGIT', 'C128EDIT',
+  'C39DIGIT', 'C39EDIT', 'C93DIGIT', 'C93EDIT', 'CAPINTVL', 'CBDIGIT', 'CBEDIT', 'CCDIGIT', 'CCEDIT',
+  'CHATT', 'CONTINTVL', 'CONTROI', 'CONTVTIM', 'DBDIGIT', 'DBEDIT', 'DELAY', 'DMDIGIT', 'DMEDIT',
+  'FCSRANGE1', 'ITFDIGIT', 'ITFEDIT', 'PDFDIGIT', 'PDFEDIT', 'PMRANGLE', 'PMRBINMINMAX', 'PMRSCALE',
+  'QRDIGIT', 'QREDIT', 'TOTALLIM', 'UJEDIGIT', 'UJEEDIT')
+  OR comandname GLOB 'ROI*BINMINMAX' OR comandname GLOB 'ROC*EDIT' OR comandname GLOB 'RPM*SCALE'
+  OR comandname GLOB 'RPM*ANGLE' OR comandname GLOB 'OUT*VRFYC';
+UPDATE rederdata SET datscnt = 3 WHERE comandname GLOB 'RPA*AREA' OR comandname GLOB 'RPA*WIDTH' OR comandname GLOB 'RPA*HEIGHT';
+UPDATE rederdata SET datscnt = 4 WHERE comandname IN ('FCSAREA', 'PMRPYRAMID', 'PMRROISIZE', 'STPROISIZE', 'UMUAREA')
+  OR comandname GLOB 'ROI*SIZE';
+UPDATE rederdata SET datscnt = 5 WHERE comandname GLOB 'TBL*FLASH' OR comandname GLOB 'TBL*IMGPROC';
+UPDATE rederdata SET datscnt = 16 WHERE comandname = 'TRPROI';
