@@ -603,10 +603,15 @@ namespace AlvaTro
 				svpm4 = DatabeseClass.GetSTPROISIZE(4);
 				//登録位置ちらつき防止のため、
 				//もともとのROI位置を保存
-				DatabeseClass.SetSTPROISIZE(DatabeseClass.GetPMRROISIZE(1), 1);
-				DatabeseClass.SetSTPROISIZE(DatabeseClass.GetPMRROISIZE(2), 2);
-				DatabeseClass.SetSTPROISIZE(DatabeseClass.GetPMRROISIZE(3), 3);
-				DatabeseClass.SetSTPROISIZE(DatabeseClass.GetPMRROISIZE(4), 4);
+				// A reference area without a size (none registered yet) leaves the frame on the
+				// set-up area, to be drawn from there.
+				if (DatabeseClass.GetPMRROISIZE(3) > 0 && DatabeseClass.GetPMRROISIZE(4) > 0)
+				{
+					DatabeseClass.SetSTPROISIZE(DatabeseClass.GetPMRROISIZE(1), 1);
+					DatabeseClass.SetSTPROISIZE(DatabeseClass.GetPMRROISIZE(2), 2);
+					DatabeseClass.SetSTPROISIZE(DatabeseClass.GetPMRROISIZE(3), 3);
+					DatabeseClass.SetSTPROISIZE(DatabeseClass.GetPMRROISIZE(4), 4);
+				}
 
 				fg = false;
 				DatabeseClass.Frame_setcolor(Color.Magenta);

@@ -16,12 +16,26 @@ namespace ReaderConfig.Tests
     public class FlowTests : ConnectedProgram
     {
         private UserControl_Flow _flow;
+        private UserControl_Panel _panel;
 
         private UserControl_Flow OpenFlow(string mode = "vision", Bitmap scene = null)
         {
             Start(mode, scene);
-            var panel = Open<UserControl_Panel>("Button_Flow", "Icon_Flow", "scr_6_2");
-            return _flow = _program.On(panel, () => panel.Get_Flow_Obj());
+            _panel = Open<UserControl_Panel>("Button_Flow", "Icon_Flow", "scr_6_2");
+            return _flow = _program.On(_panel, () => _panel.Get_Flow_Obj());
+        }
+
+        /// <summary>Pulls the lower right corner of the frame shown on the image by dx, dy screen pixels, as a user drags it.</summary>
+        private void DragFrameCorner(int dx, int dy)
+        {
+            var box = Field<PictureBox>(_program.On(_panel, () => _panel.ImageDisplay), "pictureBox3");
+            RectangleF frame = DatabeseClass.rectangle[0];
+            int x = (int)frame.Right - 3, y = (int)frame.Bottom - 3;
+            foreach (var (name, at) in new[] { ("OnMouseDown", new Point(x, y)), ("OnMouseMove", new Point(x + dx, y + dy)), ("OnMouseUp", new Point(x + dx, y + dy)) })
+            {
+                _program.On(box, () => typeof(Control).GetMethod(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(box, new object[] { new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0) }));
+            }
         }
 
         private T Ctl<T>(string name) where T : Control => Field<T>(_flow, name);
@@ -173,11 +187,14 @@ namespace ReaderConfig.Tests
             Set(() => { Ctl<TabControl>("tabControl1").SelectedIndex = 1; Ctl<ComboBox>("cheng_bulobuemode").SelectedIndex = 1; });
             Press("Studybutton1");
             WaitFor(() => Ctl<Panel>("panel53").Enabled, "pattern frame shown");
-            // The frame drawn on the image.
-            Set(() => { DatabeseClass.SetSTPROISIZE(100, 1); DatabeseClass.SetSTPROISIZE(120, 2); DatabeseClass.SetSTPROISIZE(300, 3); DatabeseClass.SetSTPROISIZE(200, 4); });
+            // No reference yet: the frame starts on the whole set-up area and is drawn smaller.
+            DragFrameCorner(-40, -30);
             Press("Studybutton1_OK");
             Popup(ProgramSession.Text("msg_9_12"));
-            Assert.Equal("100,120,300,200", Reader("PMRROISIZE"));
+            int[] area = Reader("PMRROISIZE").Split(',').Select(int.Parse).ToArray();
+            Assert.Equal(new[] { 0, 0 }, area.Take(2));
+            Assert.InRange(area[2], 1, 2447);
+            Assert.InRange(area[3], 1, 2047);
 
             Set(() => Ctl<NumericUpDown>("numericUpDown5").Value = 1);
             Press("button_aouttest_5m");
