@@ -337,6 +337,12 @@ namespace ReaderConfig.Tests
             Press("button_aouttest");
             Popup("テスト 2/2");
             WaitFor(() => Ctl<TabControl>("tabControl1").Enabled && !Field<bool>(_flow, "Flag_Aout"), "test ended");
+
+            // In the dark no read succeeds: each failed one is counted, and the run ends.
+            AtReader("TBL1SHUTT=0");
+            Press("button_aouttest");
+            Popup("テスト 2/2  OK 0/2");
+            WaitFor(() => Ctl<TabControl>("tabControl1").Enabled && !Field<bool>(_flow, "Flag_Aout") && _main.MainMenuStrip.Enabled, "failed test ended");
         }
 
 

@@ -354,13 +354,13 @@ namespace ReaderConfig.Tests
         }
 
         [Fact]
-        public void NgResultShowsTheImageButNoText()
+        public void NgResultShowsTheImageAndTheFailedRead()
         {
             Open(codes: "");
             Click("Button_Single");
 
-            Assert.Equal("", On(() => Get<Label>("label_data").Text));
-            Assert.Equal(0, Rows);
+            Assert.Equal("BR", On(() => Get<Label>("label_data").Text));
+            Assert.Equal(1, Rows);
             Assert.Equal(612, On(() => Picture.Width));
             Assert.False(Offline);
         }

@@ -304,7 +304,9 @@ namespace ReaderStub
             _readCount++;
             var areas = Areas(table);
             byte[] scene = Scene(table);
-            _lastResult = _decoder.Result(table, areas, scene, _readCount, Math.Max(1, _store.GetInt("TBL" + table + "TOUT")), started);
+            // The vision model's count, OCR and pattern areas (ROInSET 2-4) read no code.
+            _lastResult = _decoder.Result(table, areas, scene, _readCount, Math.Max(1, _store.GetInt("TBL" + table + "TOUT")), started,
+                roi => _model == "MCR-F1000" || _store.GetInt("ROI" + roi + "SET") < 2);
             Buffer(scene);
             return _lastResult;
         }
@@ -327,7 +329,7 @@ namespace ReaderStub
         /// <summary>?VGD: the grading of the last read: how many codes were decoded, the first one's type and grades.</summary>
         private string Grading()
         {
-            MatchCollection sid = Regex.Matches(_lastResult, @"\(SID:([^)]*)\)");
+            MatchCollection sid = Regex.Matches(_lastResult, @"\(SID:([^)]+)\)");
             Match pqr = Regex.Match(_lastResult, @"\(PQR:([^)]*)\)");
             return "NUM:" + sid.Count + ",SYM:" + (sid.Count > 0 ? sid[0].Groups[1].Value : "-")
                 + (pqr.Success ? ",PQR:" + pqr.Groups[1].Value : "") + "\r\n";

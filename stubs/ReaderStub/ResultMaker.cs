@@ -10,9 +10,10 @@ namespace ReaderStub
 {
     /// <summary>
     /// Each inspection area of the table yields one block. The decoded text is the next line of
-    /// the codes file given at start (no file, or an empty line: nothing decoded); the quality
-    /// figures come from the contrast of the area in the scene, and the times are measured. The
-    /// codes carry their text in the character set given at start, and the reader sends it so.
+    /// the codes file given at start (no file, or an empty line: nothing decoded, and the block's
+    /// symbol data is empty); the quality figures come from the contrast of the area in the
+    /// scene, and the times are measured. The codes carry their text in the character set given
+    /// at start, and the reader sends it so.
     /// </summary>
     public class ResultMaker
     {
@@ -31,7 +32,8 @@ namespace ReaderStub
         /// <summary>The text the next read will find, without using it up.</summary>
         public string PeekCode(int offset) => _codes.Length == 0 ? "" : _codes[(_next + offset) % _codes.Length];
 
-        public string Result(int table, IList<KeyValuePair<int, Rectangle>> areas, byte[] scene, int counter, int timeLimit, DateTime started)
+        /// <param name="decodes">whether the area of that number reads codes (not an inspection of the vision model's)</param>
+        public string Result(int table, IList<KeyValuePair<int, Rectangle>> areas, byte[] scene, int counter, int timeLimit, DateTime started, Func<int, bool> decodes)
         {
             var line = new StringBuilder();
             foreach (var area in areas)
@@ -41,7 +43,7 @@ namespace ReaderStub
                 Rectangle r = Rectangle.Intersect(area.Value, new Rectangle(0, 0, ImageMaker.SensorWidth, ImageMaker.SensorHeight));
                 int contrast = Contrast(scene, r);
                 int elapsed = (int)(DateTime.Now - started).TotalMilliseconds + 1;
-                bool ok = code != "" && contrast >= 40 && elapsed <= timeLimit;
+                bool ok = decodes(area.Key) && code != "" && contrast >= 40 && elapsed <= timeLimit;
 
                 line.AppendFormat("(ROI:{0:D2})(JDG:{1})(TRG:T{2:D2})(NOS:{3:D2})(SNO:01)(TBL:{2:D2})",
                     area.Key, ok ? "OK" : "NG", table, ok ? 1 : 0);
@@ -57,6 +59,11 @@ namespace ReaderStub
                         Charset.GetByteCount(code), code, modules, cell);
                     line.AppendFormat("(PQR:{0})(SPG:0,0)(SMQ:{1},{2},{3},{2},{3},{4},{1},{4})(MRR:0)(UEC:{5:D3})(DEM:{6:D3})",
                         string.Join(",", Enumerable.Repeat(grade, 8)), c.Left, c.Top, c.Right, c.Bottom, contrast * 100 / 255, 0);
+                }
+                else if (decodes(area.Key))
+                {
+                    // A failed read: a symbol block without data, which the program counts as one (BR).
+                    line.Append("(SLN:00000)(SID:)");
                 }
                 line.AppendFormat("(CNT:{0:D3})(RTM:{1:D5})", counter % 1000, elapsed);
             }
