@@ -22,11 +22,11 @@ namespace ReaderConfig.Tests
         private UserControl_ImageDisplay _screen;
         private UserControl_Panel _panel;
 
-        /// <summary>Connects the program to a stand-in that sees the scene (half dark by default) and opens the flow screen.</summary>
-        private void Open(string codes = "HELLO-123\n", Bitmap scene = null)
+        /// <summary>Connects the program to a stand-in that sees the scene (half dark by default; drawn: its own picture of the codes) and opens the flow screen.</summary>
+        private void Open(string codes = "HELLO-123\n", Bitmap scene = null, bool drawn = false)
         {
             Directory.CreateDirectory("/usr/share/AlvaTro");
-            _reader = new StandInReader("code", codes, scene ?? HalfDark());
+            _reader = new StandInReader("code", codes, drawn ? null : scene ?? HalfDark());
             _program = new ProgramSession();
             Window_Connection window = _program.Connection;
             ConnectionWindowTests.Register(_program, window, "line 1", "127.0.0.1", _reader.Port);
@@ -110,6 +110,29 @@ namespace ReaderConfig.Tests
             Assert.True(Mean(0, 150) < 60);
             Assert.True(Mean(460, 612) > 190);
             Assert.True(On(() => Get<Button>("Button_Continue").Enabled));
+        }
+
+        [Fact]
+        public void EachReadShowsTheImageOfTheCodeItReadAndItsContrast()
+        {
+            // The stand-in's camera sees a code of each line in turn, one a read.
+            Open("FIRST\nFIRST\nSECOND\n", drawn: true);
+            var texts = new string[3];
+            var images = new byte[3][];
+            for (int i = 0; i < 3; i++)
+            {
+                Click("Button_Single");
+                texts[i] = On(() => Get<Label>("label_data").Text);
+                images[i] = (byte[])ReaderClass.m_imgArray.Clone();
+            }
+
+            Assert.Equal(new[] { "FIRST", "FIRST", "SECOND" }, texts);
+            Assert.Equal(images[0], images[1]);
+            Assert.NotEqual(images[1], images[2]);
+            // The contrast column (and the chart's 0-100 axis) gets the codes' contrast: both alike.
+            string[] contrast = On(() => Grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[3].Value.ToString()).ToArray());
+            Assert.Single(contrast.Distinct());
+            Assert.InRange(int.Parse(contrast[0]), 16, 100);
         }
 
         [Fact]
@@ -299,10 +322,10 @@ namespace ReaderConfig.Tests
         public void TableImageSizeEmphasisAndDetailChooseWhatIsReadAndDrawn()
         {
             Open();
-            Func<bool> red = () =>
+            Func<bool> green = () =>
             {
                 var b = (Bitmap)Picture;
-                for (int y = 0; y < b.Height; y += 2) for (int x = 0; x < b.Width; x += 2) { Color c = b.GetPixel(x, y); if (c.R > 200 && c.G < 60 && c.B < 60) return true; }
+                for (int y = 0; y < b.Height; y += 2) for (int x = 0; x < b.Width; x += 2) { Color c = b.GetPixel(x, y); if (c.G > 100 && c.R < 60 && c.B < 60) return true; }
                 return false;
             };
             On(() => Get<ComboBox>("comboBox1").SelectedIndex = 1);
@@ -311,10 +334,10 @@ namespace ReaderConfig.Tests
 
             Assert.Equal("2", On(() => Get<TextBox>("textBox7").Text));
             Assert.Equal(2448, On(() => Picture.Width));
-            // Emphasis 1 outlines the code (red: the reader rates it 0); emphasis 0 redraws without.
-            Assert.True(On(red));
+            // Emphasis 1 outlines the code (green: the reader ranks it A); emphasis 0 redraws without.
+            Assert.True(On(green));
             On(() => Get<ComboBox>("comboBox_emphasis").SelectedIndex = 0);
-            Assert.False(On(red));
+            Assert.False(On(green));
             On(() => Get<ComboBox>("comboBox_Detail").SelectedIndex = 2);
             Assert.True(On(() => Get<CheckBox>("checkBox1").Checked));
         }

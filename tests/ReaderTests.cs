@@ -122,7 +122,8 @@ namespace ReaderConfig.Tests
 
             Assert.Equal("QR", ReaderClass.m_sid[0]);
             Assert.Equal("01", ReaderClass.m_tbl[0]);
-            Assert.Equal(1, ReaderClass.m_cntr[0]);
+            // The code's contrast in percent, above the 16 % that decoding needs.
+            Assert.InRange(ReaderClass.m_cntr[0], 16, 100);
             Assert.Equal(1, ReaderClass.m_jdg[1]);
             Assert.True(ReaderClass.m_rtm[0] > 0);
         }

@@ -30,7 +30,6 @@ namespace ReaderStub
         private readonly string _folder;
 
         private int _table = 1;
-        private int _readCount;
         private string _lastResult = "";
         private string _setupState = "STANDBY";
         private int _setupShutter;
@@ -301,11 +300,11 @@ namespace ReaderStub
         {
             DateTime started = DateTime.Now;
             _table = table;
-            _readCount++;
+            _decoder.Advance();
             var areas = Areas(table);
             byte[] scene = Scene(table);
             // The vision model's count, OCR and pattern areas (ROInSET 2-4) read no code.
-            _lastResult = _decoder.Result(table, areas, scene, _readCount, Math.Max(1, _store.GetInt("TBL" + table + "TOUT")), started,
+            _lastResult = _decoder.Result(table, areas, scene, Math.Max(1, _store.GetInt("TBL" + table + "TOUT")), started,
                 roi => _model == "MCR-F1000" || _store.GetInt("ROI" + roi + "SET") < 2);
             Buffer(scene);
             return _lastResult;
