@@ -150,6 +150,11 @@ namespace ReaderConfig.Tests
             int[] area = Reader("RPA" + SingletonModel.Instance.umuno + "AREA").Split(',').Select(int.Parse).ToArray();
             Assert.Equal(3, area.Length);
             Assert.InRange(240 * 160, area[1], area[2]);
+
+            // The inspection test: the reader counts the two blobs in the set-up area.
+            Set(() => { Ctl<NumericUpDown>("numericUpDown15").Value = 2; Ctl<NumericUpDown>("numericUpDown5").Value = 1; });
+            Press("button_aouttest_3m");
+            Popup("OK 1/1\n検出数 2 (設定 2)");
         }
 
         [Fact]

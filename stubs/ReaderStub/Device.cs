@@ -303,9 +303,7 @@ namespace ReaderStub
             _decoder.Advance();
             var areas = Areas(table);
             byte[] scene = Scene(table);
-            // The vision model's count, OCR and pattern areas (ROInSET 2-4) read no code.
-            _lastResult = _decoder.Result(table, areas, scene, Math.Max(1, _store.GetInt("TBL" + table + "TOUT")), started,
-                roi => _model == "MCR-F1000" || _store.GetInt("ROI" + roi + "SET") < 2);
+            _lastResult = _decoder.Result(table, areas, scene, Math.Max(1, _store.GetInt("TBL" + table + "TOUT")), started, _store, _model != "MCR-F1000");
             Buffer(scene);
             return _lastResult;
         }

@@ -41,8 +41,8 @@ namespace ReaderStub
             _inView = 0;
         }
 
-        /// <param name="decodes">whether the area of that number reads codes (not an inspection of the vision model's)</param>
-        public string Result(int table, IList<KeyValuePair<int, Rectangle>> areas, byte[] scene, int timeLimit, DateTime started, Func<int, bool> decodes)
+        /// <param name="vision">the machine-vision model, whose areas (ROInSET in settings) read codes (1), count objects (2), read text (3) or match patterns (4)</param>
+        public string Result(int table, IList<KeyValuePair<int, Rectangle>> areas, byte[] scene, int timeLimit, DateTime started, SettingStore settings, bool vision)
         {
             var line = new StringBuilder();
             foreach (var area in areas)
@@ -50,11 +50,15 @@ namespace ReaderStub
                 string code = PeekCode(_inView++);
                 Rectangle r = Rectangle.Intersect(area.Value, new Rectangle(0, 0, ImageMaker.SensorWidth, ImageMaker.SensorHeight));
                 int contrast = Contrast(scene, r);
+                int kind = vision ? Math.Max(1, settings.GetInt("ROI" + area.Key + "SET")) : 1;
+                bool pass = false;
+                string objects = kind == 2 ? Count(scene, r, area.Key, settings, out pass) : "";
                 int elapsed = (int)(DateTime.Now - started).TotalMilliseconds + 1;
-                bool ok = decodes(area.Key) && code != "" && contrast >= 40 && elapsed <= timeLimit;
+                bool ok = kind == 1 && code != "" && contrast >= 40 && elapsed <= timeLimit;
 
-                line.AppendFormat("(ROI:{0:D2})(JDG:{1})(TRG:T{2:D2})(NOS:{3:D2})(SNO:01)(TBL:{2:D2})",
-                    area.Key, ok ? "OK" : "NG", table, ok ? 1 : 0);
+                // Table 0 (the set-up flow's) reports its one area as area 1, where the program looks.
+                line.AppendFormat("(ROI:{0:D2})(JDG:{1})(TRG:T{2:D2})(NOS:{3:D2})(SNO:01)(TBL:{2:D2}){4}",
+                    table == 0 ? 1 : area.Key, ok || pass ? "OK" : "NG", table, ok ? 1 : 0, objects);
                 if (ok)
                 {
                     // A square code sized for its text; quality grades 0-4 and the unused error
@@ -70,7 +74,7 @@ namespace ReaderStub
                     line.AppendFormat("(PQR:{0})(SPG:0,0)(SMQ:{1},{2},{3},{2},{3},{4},{1},{4})(MRR:0)(UEC:{5:D3})(DEM:{6:D3})",
                         string.Join(",", Enumerable.Repeat(grade, 8)), c.Left, c.Top, c.Right, c.Bottom, (contrast - 40) * 100 / 215, Math.Max(0, grade - 2));
                 }
-                else if (decodes(area.Key))
+                else if (kind == 1)
                 {
                     // A failed read: a symbol block without data, which the program counts as one (BR).
                     line.Append("(SLN:00000)(SID:)");
@@ -80,6 +84,61 @@ namespace ReaderStub
             line.AppendFormat("(ATM:{0:D5})\r\n", (int)(DateTime.Now - started).TotalMilliseconds + 1);
             return line.ToString();
         }
+
+        /// <summary>
+        /// The count inspection of an area: its bright objects (8-connected pixels of 128 and more)
+        /// within the limits switched on (RPAnAREA in pixels, RPAnWIDTH, RPAnHEIGHT: on, min, max),
+        /// each as (PEO:x,y,width,height,pixels), at most 99 (as many as the program takes); it
+        /// passes (PJN:1) when they are as many as RPAnBLOB.
+        /// </summary>
+        private static string Count(byte[] scene, Rectangle r, int roi, SettingStore settings, out bool pass)
+        {
+            var found = new List<string>();
+            var seen = new bool[r.Width * r.Height];
+            var todo = new Stack<int>();
+            Func<int, bool> bright = i => scene[(r.Top + i / r.Width) * ImageMaker.SensorWidth + r.Left + i % r.Width] >= 128;
+            for (int start = 0; start < seen.Length; start++)
+            {
+                if (seen[start] || !bright(start))
+                {
+                    continue;
+                }
+                int left = r.Width, top = r.Height, right = 0, bottom = 0, pixels = 0;
+                seen[start] = true;
+                todo.Push(start);
+                while (todo.Count > 0)
+                {
+                    int i = todo.Pop(), x = i % r.Width, y = i / r.Width;
+                    pixels++;
+                    left = Math.Min(left, x);
+                    top = Math.Min(top, y);
+                    right = Math.Max(right, x);
+                    bottom = Math.Max(bottom, y);
+                    for (int ny = Math.Max(0, y - 1); ny <= Math.Min(r.Height - 1, y + 1); ny++)
+                    {
+                        for (int nx = Math.Max(0, x - 1); nx <= Math.Min(r.Width - 1, x + 1); nx++)
+                        {
+                            int n = ny * r.Width + nx;
+                            if (!seen[n] && bright(n))
+                            {
+                                seen[n] = true;
+                                todo.Push(n);
+                            }
+                        }
+                    }
+                }
+                int width = right - left + 1, height = bottom - top + 1;
+                if (found.Count < 99 && Within(settings, "RPA" + roi + "AREA", pixels) && Within(settings, "RPA" + roi + "WIDTH", width) && Within(settings, "RPA" + roi + "HEIGHT", height))
+                {
+                    found.Add(string.Format("(PEO:{0},{1},{2},{3},{4})", r.Left + left, r.Top + top, width, height, pixels));
+                }
+            }
+            pass = found.Count == settings.GetInt("RPA" + roi + "BLOB");
+            return string.Format("(PJN:{0})(PNO:{1:D2})", pass ? 1 : 0, found.Count) + string.Concat(found);
+        }
+
+        private static bool Within(SettingStore settings, string limit, int value) =>
+            settings.GetInt(limit, 0) == 0 || (value >= settings.GetInt(limit, 1) && value <= settings.GetInt(limit, 2));
 
         /// <summary>Difference between the brightest and darkest twentieth of the area, 0-255.</summary>
         public static int Contrast(byte[] scene, Rectangle r)
