@@ -30,7 +30,6 @@ namespace ReaderStub
         private readonly string _folder;
 
         private int _table = 1;
-        private int _readCount;
         private string _lastResult = "";
         private string _setupState = "STANDBY";
         private int _setupShutter;
@@ -301,10 +300,10 @@ namespace ReaderStub
         {
             DateTime started = DateTime.Now;
             _table = table;
-            _readCount++;
+            _decoder.Advance();
             var areas = Areas(table);
             byte[] scene = Scene(table);
-            _lastResult = _decoder.Result(table, areas, scene, _readCount, Math.Max(1, _store.GetInt("TBL" + table + "TOUT")), started);
+            _lastResult = _decoder.Result(table, areas, scene, Math.Max(1, _store.GetInt("TBL" + table + "TOUT")), started, _store, _model != "MCR-F1000");
             Buffer(scene);
             return _lastResult;
         }
@@ -327,7 +326,7 @@ namespace ReaderStub
         /// <summary>?VGD: the grading of the last read: how many codes were decoded, the first one's type and grades.</summary>
         private string Grading()
         {
-            MatchCollection sid = Regex.Matches(_lastResult, @"\(SID:([^)]*)\)");
+            MatchCollection sid = Regex.Matches(_lastResult, @"\(SID:([^)]+)\)");
             Match pqr = Regex.Match(_lastResult, @"\(PQR:([^)]*)\)");
             return "NUM:" + sid.Count + ",SYM:" + (sid.Count > 0 ? sid[0].Groups[1].Value : "-")
                 + (pqr.Success ? ",PQR:" + pqr.Groups[1].Value : "") + "\r\n";
