@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Threading;
 using System.Windows.Forms;
 
 namespace AlvaTro
@@ -64,13 +63,20 @@ namespace AlvaTro
                 s_dropping = true;
             }
             Application.AddMessageFilter(s_inputFilter);
-            SynchronizationContext.Current.Post(EndDrop, null);
+            if (s_marker == null)
+            {
+                s_marker = new Control();
+                s_marker.CreateControl();
+            }
+            s_marker.BeginInvoke(new Action(EndDrop));
         };
 
         private static readonly InputFilter s_inputFilter = new InputFilter();
         private static bool s_dropping;
+        // Posts the marker to the queue of the calling (UI) thread.
+        [ThreadStatic] private static Control s_marker;
 
-        private static void EndDrop(object state)
+        private static void EndDrop()
         {
             Application.RemoveMessageFilter(s_inputFilter);
             lock (s_inputFilter) s_dropping = false;

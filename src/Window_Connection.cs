@@ -1216,6 +1216,18 @@ namespace AlvaTro
             testGridView1.Enabled = false;
         }
 
+        protected override void WndProc(ref Message m)
+        {
+            // Mono ignores WM_CLOSE (the close box) while the modal main window is the active
+            // form: in display mode 1 the close hides this window as FormClosing does.
+            if (m.Msg == 0x0010 && dispmoded == 1 && ActiveForm != null && ActiveForm != this && ActiveForm.Modal)
+            {
+                Window_Connection_FormClosing(this, new FormClosingEventArgs(CloseReason.UserClosing, false));
+                return;
+            }
+            base.WndProc(ref m);
+        }
+
         private void Window_Connection_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Mode 0 asks before closing unless a close was requested in code. Mode 1 always

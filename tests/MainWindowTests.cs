@@ -79,9 +79,6 @@ namespace ReaderConfig.Tests
             _program.Press(window, "Button_Disconnect");
             _program.Answer(ProgramSession.Text("msg_2_3"), "OK");
             ProgramSession.WaitUntil(() => !ReaderClass.IsConnected() && _program.On(_main, () => _main.Text.Contains(ProgramSession.Text("msg_6_1"))), "offline");
-            // Its close box, which the user's click has made the active window first.
-            _program.On(window, () => { window.Activate(); return 0; });
-            ProgramSession.WaitUntil(() => _program.On(window, () => Form.ActiveForm == window), "the connection window active");
             window.BeginInvoke(new Action(window.Close));
             ProgramSession.WaitUntil(() => _program.On(_main, () => _main.Enabled && !window.Visible), "the main window back");
         }

@@ -51,7 +51,7 @@ namespace ReaderConfig.Tests
         }
 
         [Fact]
-        public void TableLoopStopsAtTheUsersClick()
+        public void TableLoopStopsAtTheUsersPress()
         {
             Start("vision");
             AtReader("ENABLETBL=16");
@@ -62,9 +62,9 @@ namespace ReaderConfig.Tests
 
             loop.BeginInvoke(new Action(loop.PerformClick));
             ProgramSession.WaitUntil(() => _main.Loop_Get(2) != null, "two tables");
-            // The stop comes as the mouse gives it, through the loop's input filter (which the
+            // The stop comes as the user's input, through the loop's input filter (which the
             // loop set at its start, when the click that started it may still be queued).
-            ProgramSession.PostClick(window);
+            ProgramSession.PostSpace(window);
             ProgramSession.WaitUntil(() => _program.On(loop, () => loop.Text) == ProgramSession.Text("msg_11_8"), "the loop's end");
 
             Assert.Null(_main.Loop_Get(16));

@@ -183,13 +183,14 @@ namespace ReaderConfig.Tests
         private void PostQuit() => Post(_pump.Handle, 0x0012, 0);
 
         /// <summary>
-        /// A left click on the window as the mouse gives it, from any thread: button down and up
-        /// posted to the UI thread's queue, where message filters see them as they see a user's.
+        /// A press of the space bar on the window (a button's click from the keyboard), from any
+        /// thread: key down and up posted to the UI thread's queue, where message filters see
+        /// them as they see a user's input.
         /// </summary>
-        public static void PostClick(IntPtr window)
+        public static void PostSpace(IntPtr window)
         {
-            Post(window, 0x0201, 1);
-            Post(window, 0x0202, 0);
+            Post(window, 0x0100, 0x20);
+            Post(window, 0x0101, 0x20);
         }
 
         /// <summary>Whether the window takes the user's input (Mono's own enabled state of its window).</summary>
@@ -201,7 +202,7 @@ namespace ReaderConfig.Tests
             Type xplat = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
             Type msg = typeof(Form).Assembly.GetType("System.Windows.Forms.Msg");
             xplat.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
-                .Invoke(null, new object[] { window, Enum.ToObject(msg, message), (IntPtr)wParam, (IntPtr)(5 << 16 | 5) });
+                .Invoke(null, new object[] { window, Enum.ToObject(msg, message), (IntPtr)wParam, IntPtr.Zero });
         }
 
         public void Dispose()
@@ -233,6 +234,9 @@ namespace ReaderConfig.Tests
                     typeof(EventProxy).GetField(name, BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
                 }
                 typeof(SingletonModel).GetField("m_instance", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, new Lazy<SingletonModel>());
+                // An input drop whose end the ended UI thread no longer takes.
+                Application.RemoveMessageFilter((IMessageFilter)typeof(PlatformInvoke).GetField("s_inputFilter", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null));
+                typeof(PlatformInvoke).GetField("s_dropping", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, false);
                 DatabeseClass.connection_flag = false;
                 Db?.Dispose();
                 foreach (string suffix in new[] { "", "-wal", "-shm" })
