@@ -108,7 +108,7 @@ namespace AlvaTro
         {
             // Mono ignores WM_CLOSE (Close, the close box) of a modeless form while a modal one,
             // the main window, is the active form: the window is disposed as Close would.
-            if (m.Msg == 0x0010 && ActiveForm != null && ActiveForm != this && ActiveForm.Modal)
+            if (Util.CloseRefused(this, m))
             {
                 Dispose();
                 return;

@@ -224,7 +224,7 @@ namespace AlvaTro
         {
             // Mono ignores WM_CLOSE (the close box) of a modeless form while a modal one, the main
             // window, is the active form: the window is closed here as Close would close it.
-            if (m.Msg == 0x0010 && ActiveForm != null && ActiveForm != this && ActiveForm.Modal)
+            if (Util.CloseRefused(this, m))
             {
                 ImagVewForm_FormClosing(this, null);
                 Dispose();

@@ -38,6 +38,15 @@ namespace AlvaTro
         }
 
         /// <summary>
+        /// Whether the message is a WM_CLOSE of the form that Mono ignores: it refuses to close a
+        /// form while another one, a modal one (the main window), is the active form.
+        /// </summary>
+        public static bool CloseRefused(Form form, Message m)
+        {
+            return m.Msg == 0x0010 && Form.ActiveForm != null && Form.ActiveForm != form && Form.ActiveForm.Modal;
+        }
+
+        /// <summary>
         /// Button state change: enables or disables a button and gives it the matching colours.
         /// </summary>
         public static void BSC(Control button, bool enabled = true)

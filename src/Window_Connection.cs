@@ -1220,7 +1220,7 @@ namespace AlvaTro
         {
             // Mono ignores WM_CLOSE (the close box) while the modal main window is the active
             // form: in display mode 1 the close hides this window as FormClosing does.
-            if (m.Msg == 0x0010 && dispmoded == 1 && ActiveForm != null && ActiveForm != this && ActiveForm.Modal)
+            if (dispmoded == 1 && Util.CloseRefused(this, m))
             {
                 Window_Connection_FormClosing(this, new FormClosingEventArgs(CloseReason.UserClosing, false));
                 return;
