@@ -94,6 +94,8 @@ namespace AlvaTro
             InitializeComponent();
 
             _window_Connection = _Connection;
+            // Mono: windows shown after a nested dialog would open behind this modal window.
+            Activated += (sender, e) => Util.KeepModalContext(this);
 
             //2021.03.10:SetOfflineイベントハンドラーとの紐付け
             EventProxy.SetOfflineEvent += new EventProxy.SetOfflineEventHandler(ReaderClass_SetOfflineEvent);

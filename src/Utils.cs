@@ -47,6 +47,22 @@ namespace AlvaTro
         }
 
         /// <summary>
+        /// Gives a modal form whose loop still runs (the main window) its loop's context again.
+        /// Mono clears it when a nested dialog ends, and then takes every window shown later as
+        /// one of the modal form's own and hands activation back to the modal form, so the window
+        /// opens behind it. .NET on Windows has no such field.
+        /// </summary>
+        public static void KeepModalContext(Form form)
+        {
+            var field = typeof(Form).GetField("context", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            var thread = typeof(Application).GetNestedType("MWFThread", System.Reflection.BindingFlags.NonPublic);
+            if (field == null || thread == null || !form.Modal || field.GetValue(form) != null)
+                return;
+            object current = thread.GetProperty("Current").GetValue(null);
+            field.SetValue(form, thread.GetProperty("Context").GetValue(current));
+        }
+
+        /// <summary>
         /// Button state change: enables or disables a button and gives it the matching colours.
         /// </summary>
         public static void BSC(Control button, bool enabled = true)

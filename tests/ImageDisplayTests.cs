@@ -247,6 +247,12 @@ namespace ReaderConfig.Tests
             // while the main window, a modal one, was the active form).
             _program.Press(window, "button2");
             ProgramSession.WaitUntil(() => window.IsDisposed, "the window closed");
+            // Opened again, it comes up and stays in front (Mono gave the activation back to the
+            // modal main window, which covered it).
+            Click("errcorrectbutton");
+            window = Get<Error_Correction>("_window_error_correction");
+            System.Threading.Thread.Sleep(1500);
+            Assert.Same(window, On(() => Form.ActiveForm));
 
             Assert.Equal("%PDF-", Encoding.ASCII.GetString(File.ReadAllBytes(pdf), 0, 5));
             var text = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
