@@ -375,33 +375,36 @@ namespace AlvaTro.CommClass
                 // ReceiveTimeout makes a silent peer raise an IOException, which the catch below
                 // reports as Error, not Timeout. A return of zero means the remote side closed the
                 // connection.
-                if (ns.Read(buf, 0, buf.Length) <= 0)
+                int readLen = ns.Read(buf, 0, buf.Length);
+                if (readLen <= 0)
                 {
                     res.Error = ErrorType.Error;
                     return res;
                 }
+                StringBuilder received = new StringBuilder(Encoding.ASCII.GetString(buf, 0, readLen));
 
                 // フレームの終了を検知するまで受信処理を実行する
                 int eIndex = Array.IndexOf(buf, (byte)(char)Convert.ToChar(13));
                 // Keep reading while no CR byte is in the chunk or more bytes are already waiting.
-                // Each pass clears and refills the buffer, so only the last chunk read is
-                // returned. A reply split over two reads keeps just its tail.
+                // Each pass clears and refills the buffer, and each chunk is appended to the
+                // received text.
                 while (eIndex < 0 || ns.DataAvailable)
                 {
                     Array.Clear(buf, 0, buf.Length);
 
-                    if (ns.Read(buf, 0, buf.Length) <= 0)
+                    readLen = ns.Read(buf, 0, buf.Length);
+                    if (readLen <= 0)
                     {
                         res.Error = ErrorType.Error;
                         return res;
                     }
+                    received.Append(Encoding.ASCII.GetString(buf, 0, readLen));
 
                     eIndex = Array.IndexOf(buf, (byte)(char)Convert.ToChar(13));
                 }
 
-                // The whole 1024-byte buffer is decoded, so unused bytes come back as NUL
-                // characters after the reply.
-                res.ReadBuffer = Encoding.ASCII.GetString(buf);
+                // Only the bytes actually read are decoded.
+                res.ReadBuffer = received.ToString();
             }
             catch (Exception ex)
             {
@@ -449,11 +452,13 @@ namespace AlvaTro.CommClass
 
                 // Awaited only after WhenAny, so a faulted read rethrows here and falls into the
                 // catch below.
-                if (await readTask.ConfigureAwait(false) <= 0)
+                int readLen = await readTask.ConfigureAwait(false);
+                if (readLen <= 0)
                 {
                     res.Error = ErrorType.Error;
                     return res;
                 }
+                StringBuilder received = new StringBuilder(Encoding.ASCII.GetString(receiveData, 0, readLen));
 
                 // フレームの終了を検知するまで受信処理を実行する
                 int eIndex = Array.IndexOf(receiveData, (byte)(char)Convert.ToChar(13));
@@ -472,16 +477,18 @@ namespace AlvaTro.CommClass
                         return res;
                     }
 
-                    if (await readTask.ConfigureAwait(false) <= 0)
+                    readLen = await readTask.ConfigureAwait(false);
+                    if (readLen <= 0)
                     {
                         res.Error = ErrorType.Error;
                         return res;
                     }
+                    received.Append(Encoding.ASCII.GetString(receiveData, 0, readLen));
 
                     eIndex = Array.IndexOf(receiveData, (byte)(char)Convert.ToChar(13));
                 }
 
-                res.ReadBuffer = Encoding.ASCII.GetString(receiveData);
+                res.ReadBuffer = received.ToString();
 
             }
             catch (Exception ex)
@@ -520,13 +527,19 @@ namespace AlvaTro.CommClass
             try
             {
                 m_tcp.ReceiveTimeout = timeout;
-                // A single Read may return fewer than size bytes. The rest of buf stays zero and
-                // is decoded as NUL characters.
-                if (ns.Read(buf, 0, buf.Length) <= 0)
+                // A single Read may return fewer than size bytes, so reading repeats until buf
+                // is full.
+                int total = 0;
+                do
                 {
-                    res.Error = ErrorType.Error;
-                    return res;
-                }
+                    int readLen = ns.Read(buf, total, buf.Length - total);
+                    if (readLen <= 0)
+                    {
+                        res.Error = ErrorType.Error;
+                        return res;
+                    }
+                    total += readLen;
+                } while (total < buf.Length);
 
                 res.ReadBuffer = Encoding.ASCII.GetString(buf);
             }
@@ -565,19 +578,27 @@ namespace AlvaTro.CommClass
             try
             {
                 Task timeoutTask = Task.Delay(timeout);
-                Task<int> readTask = ns.ReadAsync(receiveData, 0, receiveData.Length);
-                if (await Task.WhenAny(timeoutTask, readTask) == timeoutTask)
+                // A single read may return fewer than size bytes, so reading repeats until the
+                // buffer is full.
+                int total = 0;
+                do
                 {
-                    DatabeseClass.WriteMSG("ReadDataAsync timeout", 0);
-                    res.Error = ErrorType.Timeout;
-                    return res;
-                }
+                    Task<int> readTask = ns.ReadAsync(receiveData, total, receiveData.Length - total);
+                    if (await Task.WhenAny(timeoutTask, readTask) == timeoutTask)
+                    {
+                        DatabeseClass.WriteMSG("ReadDataAsync timeout", 0);
+                        res.Error = ErrorType.Timeout;
+                        return res;
+                    }
 
-                if (await readTask.ConfigureAwait(false) <= 0)
-                {
-                    res.Error = ErrorType.Error;
-                    return res;
-                }
+                    int readLen = await readTask.ConfigureAwait(false);
+                    if (readLen <= 0)
+                    {
+                        res.Error = ErrorType.Error;
+                        return res;
+                    }
+                    total += readLen;
+                } while (total < receiveData.Length);
 
                 res.ReadBuffer = Encoding.ASCII.GetString(receiveData);
 
