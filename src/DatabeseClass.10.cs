@@ -112,13 +112,13 @@ namespace AlvaTro
                 Pen pen = new Pen(Color.Orange, 1);
                 pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
                 PointF point1, point2;
-                point1 = new PointF(rectanglemax[0].X, (rectanglemax[0].Y + rectanglemax[0].Height) / 2);
-                point2 = new PointF(rectanglemax[0].Width, (rectanglemax[0].Y + rectanglemax[0].Height) / 2);
+                point1 = new PointF(rectanglemax[0].X, rectanglemax[0].Y + rectanglemax[0].Height / 2);
+                point2 = new PointF(rectanglemax[0].X + rectanglemax[0].Width, rectanglemax[0].Y + rectanglemax[0].Height / 2);
                 gpb.DrawLine(pen, point1, point2);
-                point1.X = (rectanglemax[0].X + rectanglemax[0].Width) / 2;
+                point1.X = rectanglemax[0].X + rectanglemax[0].Width / 2;
                 point1.Y = rectanglemax[0].Y;
-                point2.X = (rectanglemax[0].X + rectanglemax[0].Width) / 2;
-                point2.Y = rectanglemax[0].Height;
+                point2.X = rectanglemax[0].X + rectanglemax[0].Width / 2;
+                point2.Y = rectanglemax[0].Y + rectanglemax[0].Height;
                 gpb.DrawLine(pen, point1, point2);
                 pen.Dispose();
             }
