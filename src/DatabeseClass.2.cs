@@ -99,7 +99,7 @@ namespace AlvaTro
                 sr = null;
 
                 //チェックデジット抜きの文字列数
-                int comandleng = fline.Length;
+                int comandleng = System.Text.Encoding.GetEncoding("shift-jis").GetByteCount(fline);
                 // Characters 33 to 38 of the header hold a six-digit decimal length. A non-numeric
                 // field throws here, and a file shorter than 39 characters throws at this
                 // Substring.
@@ -109,7 +109,7 @@ namespace AlvaTro
                 Console.WriteLine("2023.04.24:文字の長さ4：" + comandleng00.ToString());
                 // When the text is longer than the length field allows, anything past it is left
                 // out of the checksum. Example: a field of "001000" limits the checked span to
-                // 1000 + 41 = 1041 characters, even if trailing bytes follow.
+                // 1000 + 41 = 1041 bytes, even if trailing bytes follow.
                 if (comandleng > comandleng00)
                 {
                     comandleng = comandleng00 + 41;
@@ -119,8 +119,7 @@ namespace AlvaTro
                 byte[] chksum1 = System.Text.Encoding.GetEncoding("shift-jis").GetBytes(fline);
                 byte chksum = 0;
                 // The checksum is computed over the Shift_JIS bytes, not the characters.
-                // comandleng counts characters, so it only matches the byte positions when the
-                // text is single-byte up to that point.
+                // comandleng counts those bytes as well.
                 chksum = get_check_sum(chksum1, comandleng);
 
                 Console.WriteLine("2023.07.13:チェックデジット(受信)：バイト数(Byte)：" + chksum1.Length.ToString());
@@ -584,6 +583,7 @@ namespace AlvaTro
                             }
                         }
                     }
+                    tran.Commit();
                 }
                 catch (SQLiteException exc)
                 {
@@ -592,7 +592,6 @@ namespace AlvaTro
                 }
                 finally
                 {
-                    tran.Commit();
                     sqConnection.Close();
                     sqConnection.Dispose();
                     sqConnection = null;

@@ -111,6 +111,8 @@ namespace ReaderConfig.Tests
         public void SettingsFileIsSavedAndOpenedAgain()
         {
             string file = Path.Combine(_reader.Folder, "line1.sv");
+            // Table names in double-byte characters are saved and checked as Shift_JIS bytes.
+            for (int t = 1; t <= 9; t++) DatabeseClass.SetCOMMAND_S("TBL" + t + "NAME", "組立ライン" + t, 0);
             _program.Press(_main, "hozonToolStripMenuItem", menu: true);
             _program.ChooseFile(file);
             Popup("msg_6_21");
@@ -122,6 +124,7 @@ namespace ReaderConfig.Tests
             _program.Answer(ProgramSession.Text("msg_17_3"), "OK");
 
             Assert.Equal(100, DatabeseClass.GetTBLSHUTT(1));
+            Assert.Equal("組立ライン9", DatabeseClass.GetCOMMAND_S("TBL9NAME", 0));
         }
 
         [Fact]
