@@ -217,8 +217,8 @@ namespace AlvaTro
             tmpChk[0] = chkd;
             Console.WriteLine("2023.07.25:チェックデジット：求めた値(JIS)：" + ascii.GetString(tmpChk));
 
-            // Trailing CR and LF are stripped both before and after the check digit is appended,
-            // so the file and the sent block never end in a line break.
+            // Trailing CR and LF are stripped from the framed block before the check digit is
+            // appended, and the check digit itself is kept even when it is CR or LF.
             comdatas = comdatas.TrimEnd('\r', '\n');
             if (mode == 1)
             {
@@ -232,7 +232,7 @@ namespace AlvaTro
                 comdatas = comdatas + ((char)chkd).ToString();
             }
 
-            comdatas = comdatas.TrimEnd('\r', '\n');
+            comdatas = comdatas.Substring(0, comdatas.Length - 1).TrimEnd('\r', '\n') + comdatas.Substring(comdatas.Length - 1);
             Console.WriteLine("2023.08.07:チェックデジット：求めた値(JIS)1：" + comdatas.Length);
 
 

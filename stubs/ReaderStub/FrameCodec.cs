@@ -49,8 +49,9 @@ namespace ReaderStub
         /// <summary>
         /// Reads the rest of an ALL=/ALL2= line from the stream (the frame after "ALL=", up to and
         /// including the closing CR) and returns its records, or null when the check fails. The
-        /// program puts the check byte just before the CR; when that byte is a CR or LF it trims
-        /// it and the check byte takes the place of ETX (DatabeseClass.3.cs:235, ReaderClass.SetAll).
+        /// program puts the check byte after ETX, just before the CR, also when that byte is a CR
+        /// or LF (DatabeseClass.WriteAllDataGet, ReaderClass.SetAll); a check byte in ETX's
+        /// place is taken too.
         /// </summary>
         public static List<KeyValuePair<string, string>> Decode(Stream input)
         {
