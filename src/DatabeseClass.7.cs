@@ -65,9 +65,9 @@ namespace AlvaTro
             }
             catch (Exception e)
             {
-                // A failed read is only logged; the method goes on with whatever rows dataTable2
-                // holds, which after the Clear above is none, so datas is then set to "".
+                // A failed read is logged and the method returns "" without writing datas.
                 WriteMSG("SetCOMMAND_G:" + e.Message, 1);
+                return "";
             }
 
             // If several rows share the command name, each one overwrites Retstring in turn and
@@ -349,10 +349,10 @@ namespace AlvaTro
                 {
                     try
                     {
-                        // The new row gets type 88 and only datas; check2 and the dats columns are
-                        // not set here, so for kno 1..20 the value lands in datas rather than in
-                        // the chosen datsN.
+                        // The new row gets type 88 and the value, in datas or, for kno 1..20, in
+                        // the chosen datsN; check2 is not set here.
                         string sql2 = "insert into rederdata (type, comandname, datas) VALUES(88,@comandname,@datas);";
+                        if (kno >= 1 && kno <= 20) { sql2 = "insert into rederdata (type, comandname, dats" + kno.ToString() + ") VALUES(88,@comandname,@datas);"; }
                         WriteMSG(sql2,0);
                         SQLiteCommand command = new SQLiteCommand(sql2, m_dbConnection);
                         command.Parameters.AddWithValue("@comandname", COMMAND ?? "");
