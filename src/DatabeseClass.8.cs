@@ -15,7 +15,7 @@ namespace AlvaTro
         {
             // Returns the stored value of one column for the row named COMMAND, parsed as an int.
             // kno 0 reads datas and kno 1 to 20 read dats1 to dats20. Any other kno sets no query
-            // text, so the fill fails, is logged, and the method goes on with an empty table. A
+            // text, so the fill fails, is logged, and 0 is returned. A
             // missing row is created with datas '0', and 0 is returned.
             WriteMSG("GetCOMMAND_N(s):" + COMMAND, 1);
 
@@ -65,8 +65,8 @@ namespace AlvaTro
 
                         DbDataAdapter dataAdapter = factory.CreateDataAdapter();
                         dataAdapter.SelectCommand = cmd;
-                        // Errors from here up are caught and only logged. The code after the catch
-                        // then sees an empty table and takes the missing-row path.
+                        // Errors from here up are caught, logged, and 0 is returned without
+                        // inserting a row.
                         dataAdapter.Fill(dataTable2);
 
                     }
@@ -75,6 +75,7 @@ namespace AlvaTro
             catch (Exception ex)
             {
                 WriteMSG("GetCOMMAND_N(err):" + ex.Message, 1);
+                return 0;
             }
 
             WriteMSG("GetCOMMAND_N(s2):" + COMMAND, 1);
@@ -188,15 +189,15 @@ namespace AlvaTro
                 // Null values are stored as the empty string.
                 cmd.Parameters.AddWithValue("@setdat", db ?? "");
                 cmd.Parameters.AddWithValue("@comandname", COMMAND ?? "");
-                // When no row was updated, the command does not exist yet. The insert fills only
-                // datas, whatever kno was, so a dats value given with kno 1 to 20 lands in datas
-                // for a new row.
+                // When no row was updated, the command does not exist yet. The insert fills
+                // datas, or the matching dats column for kno 1 to 20.
                 if (cmd.ExecuteNonQuery() < 1)
                 {
                     try
                     {
                         // DBに追加
                         string query2 = "insert into rederdata (type, comandname, datas) VALUES(88,@comandname,@setdat);";
+                        if (kno >= 1 && kno <= 20) { query2 = "insert into rederdata (type, comandname, dats" + kno.ToString() + ") VALUES(88,@comandname,@setdat);"; }
                         WriteMSG(query2, 0);
                         SQLiteCommand cmd2 = new SQLiteCommand(query2, connect);
                         cmd2.Parameters.AddWithValue("@comandname", COMMAND ?? "");
@@ -276,8 +277,8 @@ namespace AlvaTro
 
                         DbDataAdapter dataAdapter = factory.CreateDataAdapter();
                         dataAdapter.SelectCommand = cmd;
-                        // Errors up to here are only logged. An empty table afterwards sends the
-                        // call into the insert branch.
+                        // Errors up to here are logged and "" is returned. An empty table afterwards
+                        // sends the call into the insert branch.
                         dataAdapter.Fill(dataTable2);
 
                     }
@@ -286,6 +287,7 @@ namespace AlvaTro
             catch (Exception ex)
             {
                 WriteMSG("GetCOMMAND_S(err):" + ex.Message, 1);
+                return "";
             }
 
             WriteMSG("GetCOMMAND_S(s2):" + COMMAND, 1);

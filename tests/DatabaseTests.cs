@@ -23,6 +23,12 @@ namespace ReaderConfig.Tests
             Assert.Equal(2, DatabeseClass.GetCOMMAND_N("BUZZER", 0));
             Assert.Equal("line-7", DatabeseClass.GetCOMMAND_S("NAME", 0));
             Assert.Equal(2L, _db.Scalar("select count(*) from rederdata where check2 = true"));
+
+            // A command not stored yet gets its row, with the value in the field asked for.
+            DatabeseClass.SetCOMMAND_N("NEWN", 5, 2);
+            DatabeseClass.SetCOMMAND_S("NEWS", "line-8", 3);
+            Assert.Equal(5, DatabeseClass.GetCOMMAND_N("NEWN", 2));
+            Assert.Equal("line-8", DatabeseClass.GetCOMMAND_S("NEWS", 3));
         }
 
         [Fact]
