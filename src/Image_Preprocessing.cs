@@ -243,6 +243,7 @@ namespace AlvaTro
             // The output goes to a new array, so byte_data keeps the source frame until it is
             // replaced after the task finishes.
             byte[] data2 = new byte[img_w * img_h * 1];
+            Bitmap DestImg1 = null;
             // Runs on a pool thread. WaitAll below blocks the caller until the work is done, so
             // this method returns only after the PictureBox and data2 are set.
             System.Threading.Tasks.Task task  = System.Threading.Tasks.Task.Run(async () => 
@@ -276,7 +277,7 @@ namespace AlvaTro
                 img1.UnlockBits(bitmapData);
 
 
-                Bitmap DestImg1 = new Bitmap(Image1_cpy.Width, Image1_cpy.Height);
+                DestImg1 = new Bitmap(Image1_cpy.Width, Image1_cpy.Height);
                 Graphics gra = Graphics.FromImage(DestImg1);
                 // Nearest neighbour keeps thresholded pixels pure black or white when scaled,
                 // without blended grays at edges.
@@ -286,7 +287,6 @@ namespace AlvaTro
                 // 512 high.
                 float rate = (float)Image1_cpy.Width / (float)img_w;
                 gra.DrawImage(img1, 0, 0, img_w * rate, img_h * rate);
-                Image1_cpy.Image = DestImg1;
 
                 img1.Dispose();
                 gra.Dispose();
@@ -294,6 +294,7 @@ namespace AlvaTro
             // Blocks until the task ends, so byte_data below is assigned only after data2 has been
             // filled.
             System.Threading.Tasks.Task.WaitAll(task);
+            Image1_cpy.Image = DestImg1;
             Image1 = Image1_cpy;
             byte_data = data2;
         }
@@ -306,6 +307,7 @@ namespace AlvaTro
         {
             System.Windows.Forms.PictureBox Image1_cpy = Image1;
             byte[] data = byte_data;
+            Bitmap DestImg1 = null;
 
             System.Threading.Tasks.Task task  = System.Threading.Tasks.Task.Run(async () => 
             {
@@ -337,17 +339,17 @@ namespace AlvaTro
                 img1.UnlockBits(bitmapData);
 
 
-                Bitmap DestImg1 = new Bitmap(Image1_cpy.Width, Image1_cpy.Height);
+                DestImg1 = new Bitmap(Image1_cpy.Width, Image1_cpy.Height);
                 Graphics gra = Graphics.FromImage(DestImg1);
                 gra.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor;
                 float rate = (float)Image1_cpy.Width / (float)img_w;
                 gra.DrawImage(img1, 0, 0, img_w * rate, img_h * rate);
-                Image1_cpy.Image = DestImg1;
 
                 img1.Dispose();
                 gra.Dispose();
             });
             System.Threading.Tasks.Task.WaitAll(task);
+            Image1_cpy.Image = DestImg1;
             Image1 = Image1_cpy;
             byte_data = data;
         }
@@ -392,7 +394,7 @@ namespace AlvaTro
             // free would touch memory the library no longer owns.
             Marshal.Copy(p, result, 0, len);
             Free_Memory(ref p);
-            // The PictureBox shows bmp itself. The native result sits in result and is not drawn.
+            bmp = new Bitmap(new MemoryStream(result));
             Image1.Image = bmp;
         }
         public void Black_White_Inv(ref System.Windows.Forms.PictureBox Image1, ref Bitmap bmp)
@@ -404,6 +406,7 @@ namespace AlvaTro
             Byte[] result = new Byte[len];
             Marshal.Copy(p, result, 0, len);
             Free_Memory(ref p);
+            bmp = new Bitmap(new MemoryStream(result));
             Image1.Image = bmp;
         }
         public void Blur(ref System.Windows.Forms.PictureBox Image1, ref Bitmap bmp, int x_size , int y_size)
@@ -415,6 +418,7 @@ namespace AlvaTro
             Byte[] result = new Byte[len];
             Marshal.Copy(p, result, 0, len);
             Free_Memory(ref p);
+            bmp = new Bitmap(new MemoryStream(result));
             Image1.Image = bmp;
         }
 
@@ -492,12 +496,13 @@ namespace AlvaTro
         }
 
         /// <summary>
-        /// The task is started and not waited on, so this method returns while the work may still
-        /// be running. byte_data is the same array that Img_Homography later changes in place.
+        /// The method waits for the task before returning. byte_data is the same array that
+        /// Img_Homography changes in place.
         /// </summary>
         public void Homography2 (ref System.Windows.Forms.PictureBox Image1, ref byte[] byte_data, int img_w, int img_h, Point p1, Point p2, Point p3, Point p4, Point p5, Point p6, Point p7, Point p8)
         {
             System.Windows.Forms.PictureBox Image1_cpy = Image1;
+            Bitmap DestImg1 = null;
             byte[] src_byte_data = byte_data;
 
             System.Threading.Tasks.Task task = System.Threading.Tasks.Task.Run(async () => 
@@ -525,18 +530,18 @@ namespace AlvaTro
                 Marshal.Copy(src_byte_data, 0, bitmapData.Scan0, src_byte_data.Length);
                 img1.UnlockBits(bitmapData);
 
-                Bitmap DestImg1 = new Bitmap(Image1_cpy.Width, Image1_cpy.Height);
+                DestImg1 = new Bitmap(Image1_cpy.Width, Image1_cpy.Height);
                 Graphics gra = Graphics.FromImage(DestImg1);
                 gra.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor;
                 float rate = (float)Image1_cpy.Width / (float)img_w;
                 gra.DrawImage(img1, 0, 0, img_w * rate, img_h * rate);
-                // Set from the pool thread directly, without Invoke.
-                Image1_cpy.Image = DestImg1;
                 await Task.Delay(10);
                 img1.Dispose();
                 gra.Dispose();
             });
 
+            task.Wait();
+            Image1_cpy.Image = DestImg1;
             Image1 = Image1_cpy;
             byte_data = src_byte_data;
         }
@@ -551,12 +556,13 @@ namespace AlvaTro
         }
         /// <summary>
         /// Applies a 3 x 3 matrix given as p1..p9 to byte_data in place. As in Homography2, the
-        /// task is not waited on before returning.
+        /// task is waited on before returning.
         /// </summary>
         public void Homography_From_Mat (ref System.Windows.Forms.PictureBox Image1, ref byte[] byte_data, int img_w, int img_h, float p1, float p2, float p3, float p4, float p5, float p6, float p7, float p8, float p9)
         {
             System.Windows.Forms.PictureBox Image1_cpy = Image1;
             byte[] src_byte_data = byte_data;
+            Bitmap DestImg1 = null;
             System.Threading.Tasks.Task task =System.Threading.Tasks.Task.Run(async () => 
             {
                 Bitmap img1 = new Bitmap(img_w, img_h, PixelFormat.Format8bppIndexed);
@@ -582,16 +588,17 @@ namespace AlvaTro
                 Marshal.Copy(src_byte_data, 0, bitmapData.Scan0, src_byte_data.Length);
                 img1.UnlockBits(bitmapData);
 
-                Bitmap DestImg1 = new Bitmap(Image1_cpy.Width, Image1_cpy.Height);
+                DestImg1 = new Bitmap(Image1_cpy.Width, Image1_cpy.Height);
                 Graphics gra = Graphics.FromImage(DestImg1);
                 gra.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor;
                 float rate = (float)Image1_cpy.Width / (float)img_w;
                 gra.DrawImage(img1, 0, 0, img_w * rate, img_h * rate);
-                Image1_cpy.Image = DestImg1;
                 await Task.Delay(10);
                 img1.Dispose();
                 gra.Dispose();
             });
+            task.Wait();
+            Image1_cpy.Image = DestImg1;
 
             Image1 = Image1_cpy;
             byte_data = src_byte_data;
@@ -599,8 +606,8 @@ namespace AlvaTro
 
 
         /// <summary>
-        /// Sends the encoded BMP and frees the native result. The PictureBox is then given bmp
-        /// unchanged.
+        /// Sends the encoded BMP and frees the native result. The PictureBox is then given the
+        /// decoded result.
         /// </summary>
         public void Erode(ref System.Windows.Forms.PictureBox Image1, ref Bitmap bmp, int x_size, int y_size ,int num)
         {
@@ -612,6 +619,7 @@ namespace AlvaTro
             Byte[] result = new Byte[len];
             Marshal.Copy(p, result, 0, len);
             Free_Memory(ref p);
+            bmp = new Bitmap(new MemoryStream(result));
             Image1.Image = bmp;
             DatabeseClass.WriteMSG("done", 0);
         }
@@ -626,6 +634,7 @@ namespace AlvaTro
             Byte[] result = new Byte[len];
             Marshal.Copy(p, result, 0, len);
             Free_Memory(ref p);
+            bmp = new Bitmap(new MemoryStream(result));
             Image1.Image = bmp;
             DatabeseClass.WriteMSG("done", 0);
         }
@@ -659,6 +668,7 @@ namespace AlvaTro
             // A fresh zeroed array. Codes with no native call leave it all zeros, so the frame
             // comes back black.
             byte[] dst_byte_data = new byte[img_w * img_h * 1];
+            Bitmap DestImg1 = null;
             System.Threading.Tasks.Task task = System.Threading.Tasks.Task.Run(async () =>
             {
                 Bitmap img1 = new Bitmap(img_w, img_h, PixelFormat.Format8bppIndexed);
@@ -738,26 +748,25 @@ namespace AlvaTro
                 img1.UnlockBits(bitmapData);
 
 
-                Bitmap DestImg1 = new Bitmap(Image1_cpy.Width, Image1_cpy.Height);
+                DestImg1 = new Bitmap(Image1_cpy.Width, Image1_cpy.Height);
                 Graphics gra = Graphics.FromImage(DestImg1);
                 gra.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor;
                 float rate = (float)Image1_cpy.Width / (float)img_w;
                 gra.DrawImage(img1, 0, 0, img_w * rate, img_h * rate);
-                Image1_cpy.Image = DestImg1;
 
                 img1.Dispose();
                 gra.Dispose();
             });
             // The wait means byte_data and the PictureBox are both final once this method returns.
             System.Threading.Tasks.Task.WaitAll(task);
+            Image1_cpy.Image = DestImg1;
             Image1 = Image1_cpy;
             byte_data = dst_byte_data;
         }
 
         /// <summary>
-        /// Same code table as Img_Proc, but the result goes to a Bitmap. The task is not waited on,
-        /// so Image1 and byte_data are assigned when it returns, which may be before the task has
-        /// finished.
+        /// Same code table as Img_Proc, but the result goes to a Bitmap. The task is waited on
+        /// before Image1 and byte_data are assigned.
         /// </summary>
         public void Img_Proc2(ref Bitmap Image1, ref byte[] byte_data, int img_w, int img_h, int proc_num)
         {
@@ -843,24 +852,26 @@ namespace AlvaTro
                 float rate = (float)Image1_cpy.Width / (float)img_w;
                 gra.DrawImage(img1, 0, 0, img_w * rate, img_h * rate);
                 // Only the local variable captured by the lambda is replaced. The assignment to
-                // Image1 below reads it when the method returns, not when the task ends.
+                // Image1 below reads it after the task ends.
                 Image1_cpy = DestImg1;
                 await Task.Delay(100);
                 img1.Dispose();
                 gra.Dispose();
             });
+            task.Wait();
             Image1 = Image1_cpy;
             byte_data = dst_byte_data;
         }
 
         /// <summary>
         /// Runs Img_Erode_test in place on byte_data with x and y, and draws the result. The task
-        /// is not waited on before returning.
+        /// is waited on before returning.
         /// </summary>
         public void Erode_test(ref System.Windows.Forms.PictureBox Image1, ref byte[] byte_data, int img_w, int img_h , int x , int y)
         {
             System.Windows.Forms.PictureBox Image1_cpy = Image1;
             byte[] src_byte_data = byte_data;
+            Bitmap DestImg1 = null;
             System.Threading.Tasks.Task task = System.Threading.Tasks.Task.Run(async () =>
             {
                 Bitmap img1 = new Bitmap(img_w, img_h, PixelFormat.Format8bppIndexed);
@@ -889,16 +900,17 @@ namespace AlvaTro
                 img1.UnlockBits(bitmapData);
 
 
-                Bitmap DestImg1 = new Bitmap(Image1_cpy.Width, Image1_cpy.Height);
+                DestImg1 = new Bitmap(Image1_cpy.Width, Image1_cpy.Height);
                 Graphics gra = Graphics.FromImage(DestImg1);
                 gra.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor;
                 float rate = (float)Image1_cpy.Width / (float)img_w;
                 gra.DrawImage(img1, 0, 0, img_w * rate, img_h * rate);
-                Image1_cpy.Image = DestImg1;
                 await Task.Delay(10);
                 img1.Dispose();
                 gra.Dispose();
             });
+            task.Wait();
+            Image1_cpy.Image = DestImg1;
 
             Image1 = Image1_cpy;
             byte_data = src_byte_data;
