@@ -3272,6 +3272,7 @@ namespace AlvaTro
                 catch (CommandSendException) {
                     Set_offline(true, 0);
                     popMessage(AlvaTro.Properties.Resources.msg_6_29, false);       // 設定初期化失敗
+                    Change_ToolBar_and_Icon_Status(true);
                     return;
                 }
 
@@ -3300,6 +3301,7 @@ namespace AlvaTro
                         {
                             Set_offline(true, 0);
                             popMessage(AlvaTro.Properties.Resources.msg_6_29, false);       // 設定初期化失敗
+                            Change_ToolBar_and_Icon_Status(true);
                             return;
                         }
 
