@@ -1186,7 +1186,7 @@ namespace AlvaTro
                 else if (m_type == 1)//全半角英数は自動でセミコロンで囲まれる値への変換
                 {
                     // エンコーディングを変換
-                    char[] strchr = enc.GetString(bytedt.GetBuffer(), 0, (int)bytedt.Length).ToCharArray();
+                    char[] strchr = cenc.GetString(bytedt.GetBuffer(), 0, (int)bytedt.Length).ToCharArray();
                     resMsg = "";
                     foreach (char ch in strchr)
                     {
