@@ -144,9 +144,9 @@ namespace AlvaTro
                     catch (CommandSendException)
                     {
                         // A send failure here switches to offline and leaves before any shutter or
-                        // area setting goes out. The buttons disabled above are not restored on
-                        // this path.
+                        // area setting goes out. Clean-up is left to aoutsetting_off(1).
                         EventProxy.CallSetOfflineEvent(true, 0);
+                        aoutsetting_off(1);
                         return;
                     }
 
