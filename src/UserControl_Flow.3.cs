@@ -63,6 +63,8 @@ namespace AlvaTro
                     // A positive Roi_m sends the selected ROI. Zero or a negative value clears
                     // area and resends the stored ROI size.
                     aoutsetting_roi(Roi_m);
+                    // aoutsetting_off re-enables this button only when the ROI send failed.
+                    if (this.button_aoutsetting.Enabled) { return; }
                 }
                 else
                 {
