@@ -621,9 +621,17 @@ namespace AlvaTro
                 radioButton11.Checked = false;
                 radioButton12.Checked = false;
                 radioButton11.Checked = false;
-                // Runs with g_mode 0, so FCSRANGE4 is sent. A CommandSendException from it is not
-                // caught in this handler.
-                Get_FCSRANGE2();
+                // Runs with g_mode 0, so FCSRANGE4 is sent. A CommandSendException from it
+                // switches the screen offline.
+                try
+                {
+                    Get_FCSRANGE2();
+                }
+                catch (CommandSendException)
+                {
+                    //通信失敗
+                    EventProxy.CallSetOfflineEvent(true);
+                }
             }
         }
 
