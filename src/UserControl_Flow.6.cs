@@ -783,7 +783,7 @@ namespace AlvaTro
                            w[i] = w[i + 1];
                            h[i] = h[i + 1];
                            area[i] = area[i + 1];
-                           num[i] = num[i + 1];
+                           num[i] = (i + 1 < comboBox1.Items.Count) ? num[i + 1] : 0;
 
                             // A moved group is marked present only when its count is positive.
                             SingletonModel.Instance.umu_area1[i] = 0;
