@@ -526,7 +526,7 @@ namespace AlvaTro
 
             string sss = DatabeseClass.GetTBLROINO((int)numericUpDown28.Value);
             System.Console.WriteLine("2023.03.09:s_BTN:" + sss);
-            string[] warr = sss.Split(new char[] { ',' });
+            string[] warr = sss.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             System.Console.WriteLine("2023.03.09:arr.Count=" + warr.Count().ToString());
             // flag_state is rebuilt here and read by Set_aouttbl to form the target table's region
             // list, where false means listed.
@@ -615,7 +615,7 @@ namespace AlvaTro
 
             string dp = DatabeseClass.GetTBLROINO((int)numericUpDown23.Value);
             System.Console.WriteLine("2023.03.09:s_BTN:" + dp);
-            string[] warr = dp.Split(new char[] { ',' });
+            string[] warr = dp.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             System.Console.WriteLine("2023.03.09:arr.Count=" + warr.Count().ToString());
             for (int i = 0; i < MAX_ROI; i++)
             {
