@@ -161,7 +161,7 @@ namespace AlvaTro
 			try
 			{
 				// The device is switched to IMGSEL=2 only to capture this image. The stored IMGSEL
-				// is sent back after the preprocessing window closes.
+				// is sent back afterwards.
 				string cmd = "IMGSEL=2";
 				Console.WriteLine("2023.08.31:画像変更：送信データ：" + cmd);
 				string str = ReaderClass.Commandsend(cmd, 3000, "", "");
@@ -206,6 +206,10 @@ namespace AlvaTro
 					}
 					DatabeseClass.WriteMSG("2021.06.14:画像が1/1でありません", 0);
 				}
+				cmd = "IMGSEL=" + DatabeseClass.GetIMGSEL().ToString();
+				DatabeseClass.WriteMSG("2023.08.31:画像変更：送信データ：" + cmd, 0);
+				str = ReaderClass.Commandsend(cmd, 3000, "", "");
+				DatabeseClass.WriteMSG("2023.08.31:画像変更：取得データ：" + str, 0);
 			}
 			catch (CommandSendException)
 			{
@@ -745,8 +749,18 @@ namespace AlvaTro
 				this._main.Aout_Cheng_Tab(0);
 			}
 			// The inspection parameters are sent to the device before the test starts. A
-			// CommandSendException from setmode is not caught here.
-			setmode(1);
+			// CommandSendException from setmode re-enables the controls and ends the click.
+			try
+			{
+				setmode(1);
+			}
+			catch (CommandSendException)
+			{
+				EventProxy.CallSetOfflineEvent(true, 0);
+				this.tabControl1.Enabled = true;
+				this.button_aouttest_5m.Enabled = true;
+				return;
+			}
 			pm_datset();
 			this.Flag_Aout = false;
 			// TESTmode is set to 4 before aouttest_main(4) is called with the same value.
