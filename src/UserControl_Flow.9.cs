@@ -81,10 +81,9 @@ namespace AlvaTro
             string s_BTN = DatabeseClass.GetTBLROINO((int)numericUpDown37.Value);
             Console.WriteLine("2023.11.06:s_BTN:" + s_BTN);
             // カンマ分割して、配列にする（ex. ”1,4,5” => "1","4","5")
-            string[] arr = s_BTN.Split(',');
+            string[] arr = s_BTN.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             // Each entry must be a whole number whose value minus one indexes flag_state. An empty
-            // s_BTN splits into one empty entry, and int.Parse then throws FormatException, which
-            // the try below does not catch.
+            // s_BTN gives no entries.
             Console.WriteLine("2023.11.06:arr.Count=" + arr.Count().ToString());
             //入力された不良ＮＯの配列に同じ値（ex. 1）が含まれているかをチェック。
             //見つかったら、false を代入する。
