@@ -156,7 +156,6 @@ namespace AlvaTro
             catch (CommandSendException)
             {
                 EventProxy.CallSetOfflineEvent(true, 0);
-                return;
             }
 
             //テンキー横数値設定
