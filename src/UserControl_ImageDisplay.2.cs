@@ -783,6 +783,8 @@ namespace AlvaTro
                     Flag_Live = false;
                     Button_Live.Text = Properties.Resources.msg_11_2;  // リアル実行       開始する
                     if (!livemode) Button_Single_set(0, true); else Button_Single_set(10, true);
+                    if (_main_window != null) _main_window.Tabl_lock(true);
+                    if (_main_window != null) _main_window.Roi_lock(true);
                     EventProxy.CallSetOfflineEvent(true, (int)SingletonModel.Offlinemode.Offlinemode_Real);
                     return;
                 }
