@@ -555,7 +555,7 @@ namespace AlvaTro
             }
             if (System.Text.RegularExpressions.Regex.IsMatch(sinbol, "U"))
             {
-                gengou = 1;
+                gengou = 2;
             }
             if (System.Text.RegularExpressions.Regex.IsMatch(sinbol, "E"))
             {
