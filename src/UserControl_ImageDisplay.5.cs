@@ -380,7 +380,8 @@ namespace AlvaTro
                 {
                     using (MemoryStream ms = new MemoryStream(ReaderClass.m_imgArray))
                     {
-                        Bitmap tmpbmp = new Bitmap(ms);
+                        Bitmap tmpbmp;
+                        using (Bitmap srcbmp = new Bitmap(ms)) tmpbmp = new Bitmap(srcbmp);
                         ms.Dispose();
                         // A copy is drawn into a new bitmap so the outlines go onto Bmpm while
                         // tmpbmp stays unmarked for the backup and viewer.
