@@ -68,7 +68,7 @@ namespace AlvaTro
                 MemoryStream ms = new MemoryStream(ReaderClass.m_imgArray);
                 // The bitmap is built from the reader's byte buffer and then copied into
                 // backupImage, so the backup does not share bmp1 with the picture box.
-                bmp1 = new Bitmap(ms);
+                using (Bitmap srcbmp = new Bitmap(ms)) bmp1 = new Bitmap(srcbmp);
                 ms.Dispose();
                 ms = null;
                 backupImage = null;
@@ -630,7 +630,7 @@ namespace AlvaTro
             // CommandSendException propagates and stops the remaining sends.
             string s_BTN = DatabeseClass.GetTBLROINO(tblno);
             Console.WriteLine("2023.05.23:s_BTN:" + s_BTN);
-            iitems = s_BTN.Split(',');
+            iitems = s_BTN.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             for (int ii = 0; ii < iitems.Count(); ii++)
             {
                 int tblno2 = int.Parse(iitems[ii]);
@@ -644,6 +644,7 @@ namespace AlvaTro
                     throw cse;
                 }
             }
+            ret = true;
             return ret;
 
         }
@@ -784,7 +785,10 @@ namespace AlvaTro
                 _window_autoadjust_msg.set_msg(Properties.Resources.msg_11_9);
                 _window_autoadjust_msg.ShowInTaskbar = false;
                 _window_autoadjust_msg.StartPosition = FormStartPosition.Manual;
-                _window_autoadjust_msg.Location = new Point(_main_window.Left + 100, _main_window.Top + 300);
+                if (_main_window != null)
+                {
+                    _window_autoadjust_msg.Location = new Point(_main_window.Left + 100, _main_window.Top + 300);
+                }
                 _window_autoadjust_msg.Show(this);
             }
 
