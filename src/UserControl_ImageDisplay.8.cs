@@ -327,7 +327,6 @@ namespace AlvaTro
                             // m_nos) are all filled by the Imagesend call just above.
                             MemoryStream ms = new MemoryStream(ReaderClass.m_imgArray);
                             Bitmap orgBmp = new Bitmap(ms);
-                            ms.Dispose();
 
                             // The image is copied to a new bitmap. The outlines are drawn on the
                             // copy, and orgBmp stays unmarked for backupImage.
@@ -395,6 +394,7 @@ namespace AlvaTro
 
                             orgBmp.Dispose();
                             orgBmp = null;
+                            ms.Dispose();
 
                             // pictureBox1 takes ownership of Bmpm. In machine-vision mode, a clone
                             // is passed on so that later changes to the picture box image do not
@@ -447,6 +447,8 @@ namespace AlvaTro
                     }
                     catch (CommandSendException)
                     {
+                        _window_autoAdjust_succeeded.Dispose();
+                        _window_autoAdjust_succeeded = null;
                         this.Invoke(new Action(delegate ()
                         {
                             ReaderRunning(false);
@@ -457,6 +459,7 @@ namespace AlvaTro
                         return;
                     }
                     _window_autoAdjust_succeeded.Set_Dat(getdat);
+                    bool aoutoffline = true;
                     this.Invoke(new Action(delegate ()
                     {
                         // ShowDialog must run on the UI thread. The save count, table and region
@@ -722,6 +725,7 @@ namespace AlvaTro
                             {
                                 _main_window.popMessageclose();
                             }
+                            aoutoffline = false;
                         }
                         else
                         {
@@ -743,8 +747,11 @@ namespace AlvaTro
                                 return;
                             }
                             cancelAout = true;
+                            aoutoffline = false;
                         }
                     }));
+                    if (aoutoffline)
+                        return;
                 }
             }
 
@@ -793,8 +800,8 @@ namespace AlvaTro
             Console.WriteLine("2023.12.25:GetTBLROINO(3)("+tno.ToString()+")=" + roino);
             Console.WriteLine("2023.12.25:rno:" + rno.ToString());
             // Each listed region number is cleared in the mask, so false means enabled. An empty
-            // stored list would make int.Parse throw here.
-            string[] arr = roino.Split(',');
+            // stored list yields no entries here.
+            string[] arr = roino.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             Console.WriteLine("2023.12.25:arr.Count=" + arr.Count().ToString());
             
             for (int idx = 0; idx < 20; idx++)
