@@ -219,7 +219,7 @@ namespace AlvaTro
             {
                 // The value must lie within the control's Minimum and Maximum, otherwise assigning
                 // Value throws.
-                Numeric_cellSize2.Value = (decimal)ret_db;
+                Numeric_cellSize2.Value = Math.Min((decimal)ret_db, Numeric_cellSize2.Maximum);
             }
             else
             {
@@ -232,7 +232,7 @@ namespace AlvaTro
             // falls back to 3.
             if ((decimal)ret_db > 0)
             {
-                Numeric_ketsuzo2.Value = (decimal)ret_db;
+                Numeric_ketsuzo2.Value = Math.Min((decimal)ret_db, Numeric_ketsuzo2.Maximum);
             }
             else
             {
