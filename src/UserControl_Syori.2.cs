@@ -731,7 +731,7 @@ namespace AlvaTro
 
 
                 //--いったんセットしてから画像前処理へ
-                DatabeseClass.SetROCMODE(save_sub_no, ReaderClass.m_ROCMODE[no, 0]);
+                DatabeseClass.SetROCMODE(save_func_no, ReaderClass.m_ROCMODE[no, 0]);
 
                 //--画像前処理呼び出し
                 Window_Image_Preprocessing2 ff = new Window_Image_Preprocessing2();

@@ -141,8 +141,15 @@ namespace ReaderConfig.Tests
             var area = Area(2);
             Ui(() => Field<ComboBox>(area, "ComboBox_syubetu").SelectedIndex = 2);
             Button simulate = Field<Button>(area, "button_simyu");
-            area.BeginInvoke(new System.Action(simulate.PerformClick));
 
+            // Cancelled, the area keeps its own image type.
+            Ui(() => DatabeseClass.SetROCMODE(2, 1));
+            area.BeginInvoke(new System.Action(simulate.PerformClick));
+            _program.Click(_program.Find<Window_Image_Preprocessing2>(f => f.Visible), "Cancel");
+            ProgramSession.WaitUntil(() => Ui(() => area.Enabled && simulate.Enabled), "simulation cancelled");
+            Assert.Equal("1", Stored("ROC2MODE"));
+
+            area.BeginInvoke(new System.Action(simulate.PerformClick));
             var dialog = _program.Find<Window_Image_Preprocessing2>(f => f.Visible);
             _program.On(dialog, () =>
             {
