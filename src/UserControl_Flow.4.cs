@@ -567,7 +567,15 @@ namespace AlvaTro
                 {
                     SingletonModel.Instance.MagFlg = false;
                 }
-                Get_FCSRANGE2();
+                try
+                {
+                    Get_FCSRANGE2();
+                }
+                catch (CommandSendException)
+                {
+                    //通信失敗
+                    EventProxy.CallSetOfflineEvent(true);
+                }
             }
             // The OCR, blob and AI current-focus boxes mirror each other through their handlers.
             // Assigning Checked its current value raises no CheckedChanged, so the chain stops
@@ -598,7 +606,15 @@ namespace AlvaTro
                 {
                     SingletonModel.Instance.MagFlg = false;
                 }
-                Get_FCSRANGE2();
+                try
+                {
+                    Get_FCSRANGE2();
+                }
+                catch (CommandSendException)
+                {
+                    //通信失敗
+                    EventProxy.CallSetOfflineEvent(true);
+                }
             }
             checkBox_Ocr_Current_Focus_Using.Checked = checkBox_Blob_Current_Focus_Using.Checked;
             checkBox_Ai_Current_Focus_Using.Checked = checkBox_Ocr_Current_Focus_Using.Checked;
