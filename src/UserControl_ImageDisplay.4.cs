@@ -675,6 +675,8 @@ namespace AlvaTro
                 catch (CommandSendException)
                 {
                     Button_Single_set(2, true);
+                    if (_main_window != null) { _main_window.Tabl_lock(true); }
+                    if (_main_window != null) { _main_window.Roi_lock(true); }
                     EventProxy.CallSetOfflineEvent(true, 0);
                     return;
                 }
