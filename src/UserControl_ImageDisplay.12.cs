@@ -281,6 +281,8 @@ namespace AlvaTro
                 Flag_Single = false;
                 Flag_Reading = false;
                 Button_Single_set(1, true);
+                if (_main_window != null) { _main_window.Tabl_lock(true); }
+                if (_main_window != null) { _main_window.Roi_lock(true); }
                 EventProxy.CallSetOfflineEvent(true, 0);
                 return;
             }
