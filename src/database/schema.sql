@@ -54,7 +54,7 @@ CREATE TABLE syoriLog (
 );
 -- One row per setting the reader reports in its ?ALLEX reply (the stand-in reader's defaults hold
 -- the same names): the first read then marks each one as present (check1), so that a send carries
--- them all. A name without a row is added by the read without that mark (DatabeseClass.2.cs:568).
+-- them all. A name without a row is added by the read without that mark (DatabeseClass.SettingsFileLoad.cs:567).
 INSERT INTO rederdata (comandname) VALUES
   ('AZDIGIT'), ('AZEDIT'), ('AZFOOT'), ('AZHEAD'), ('AZMODE'), ('BR'), ('BUZ'), ('C128DIGIT'),
   ('C128EDIT'), ('C128FOOT'), ('C128HEAD'), ('C128MODE'), ('C39DIGIT'), ('C39EDIT'), ('C39FOOT'),

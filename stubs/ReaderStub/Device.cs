@@ -44,7 +44,7 @@ namespace ReaderStub
         public Device(bool vision, SettingStore store, ImageMaker camera, ResultMaker decoder, int sceneDistance, string folder, string version = null)
         {
             // Model names as MainOll matches them (ReaderClass.cs:226-276); the version decides
-            // the settings transfer (ALL= up to 1.0, ALL2= after, DatabeseClass.3.cs:257-328).
+            // the settings transfer (ALL= up to 1.0, ALL2= after, DatabeseClass.SettingsFileSave.cs:257-328).
             _model = vision ? "ALDADOR-F1000" : "MCR-F1000";
             _version = version ?? (vision ? "V2.1.0" : "V1.0.3");
             _store = store;

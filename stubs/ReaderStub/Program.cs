@@ -25,7 +25,7 @@ namespace ReaderStub
     {
         /// <summary>The port ReaderClass.ForcedDisconnect sends DISCON to (ReaderClass.cs:941).</summary>
         private const int DisconnectPort = 49460;
-        /// <summary>The FTP port the program's ftp:// addresses imply, and the login it uses (DatabeseClass.9.cs:193).</summary>
+        /// <summary>The FTP port the program's ftp:// addresses imply, and the login it uses (DatabeseClass.FrameDisplay.cs:190).</summary>
         private const int FtpPort = 21;
         private const string FtpUser = "ftpuser";
         private const string FtpPassword = "ftppass";
