@@ -251,6 +251,7 @@ namespace ReaderConfig.Tests
             // modal main window, which covered it).
             Click("errcorrectbutton");
             window = Get<Error_Correction>("_window_error_correction");
+            ProgramSession.WaitUntil(() => On(() => Form.ActiveForm) == window, "the window in front");
             System.Threading.Thread.Sleep(1500);
             Assert.Same(window, On(() => Form.ActiveForm));
 
