@@ -384,7 +384,7 @@ namespace AlvaTro.CommClass
                 StringBuilder received = new StringBuilder(Encoding.ASCII.GetString(buf, 0, readLen));
 
                 // フレームの終了を検知するまで受信処理を実行する
-                int eIndex = Array.IndexOf(buf, (byte)(char)Convert.ToChar(13));
+                int eIndex = Array.IndexOf(buf, (byte)Convert.ToChar(13));
                 // Keep reading while no CR byte is in the chunk or more bytes are already waiting.
                 // Each pass clears and refills the buffer, and each chunk is appended to the
                 // received text.
@@ -400,7 +400,7 @@ namespace AlvaTro.CommClass
                     }
                     received.Append(Encoding.ASCII.GetString(buf, 0, readLen));
 
-                    eIndex = Array.IndexOf(buf, (byte)(char)Convert.ToChar(13));
+                    eIndex = Array.IndexOf(buf, (byte)Convert.ToChar(13));
                 }
 
                 // Only the bytes actually read are decoded.
@@ -461,7 +461,7 @@ namespace AlvaTro.CommClass
                 StringBuilder received = new StringBuilder(Encoding.ASCII.GetString(receiveData, 0, readLen));
 
                 // フレームの終了を検知するまで受信処理を実行する
-                int eIndex = Array.IndexOf(receiveData, (byte)(char)Convert.ToChar(13));
+                int eIndex = Array.IndexOf(receiveData, (byte)Convert.ToChar(13));
                 // Same loop as Read, but each later chunk must arrive within a fixed 100 ms, not
                 // the caller's timeout.
                 while (eIndex < 0 || ns.DataAvailable)
@@ -485,7 +485,7 @@ namespace AlvaTro.CommClass
                     }
                     received.Append(Encoding.ASCII.GetString(receiveData, 0, readLen));
 
-                    eIndex = Array.IndexOf(receiveData, (byte)(char)Convert.ToChar(13));
+                    eIndex = Array.IndexOf(receiveData, (byte)Convert.ToChar(13));
                 }
 
                 res.ReadBuffer = received.ToString();
