@@ -47,7 +47,7 @@ namespace AlvaTro
                 {
                     comdata = "!FCSMAG";
                     System.Console.WriteLine("2023.03.16:現在の倍率を取得する：送信データ：" + comdata);
-                    retdat = ReaderClass.Commandsend(comdata, 3000, "", "");
+                    retdat = ReaderClass.Commandsend(comdata, ReaderClass.TimeOut, "", "");
                     System.Console.WriteLine("2023.03.16:現在の倍率を取得する：取得データ：" + retdat);
                     // The zoom is restored only if the reply held "FCSMAG=...\r". Otherwise mag
                     // stays empty and the restore steps are skipped.
@@ -91,7 +91,7 @@ namespace AlvaTro
                     {
                         comdata = "FCSMAG=" + mag;
                         System.Console.WriteLine("2023.03.16:現在の倍率を戻す：送信データ：" + comdata);
-                        retdat = ReaderClass.Commandsend(comdata, 3000, "", "");
+                        retdat = ReaderClass.Commandsend(comdata, ReaderClass.TimeOut, "", "");
                         System.Console.WriteLine("2023.03.16:現在の倍率を戻す：取得データ：" + retdat);
 
                         // After the zoom is restored, the lens is moved back to the stored focus

@@ -2237,7 +2237,7 @@ namespace AlvaTro
                         //リーダに設定保存を送信し、レスポンスがOKか判定する
                         //WSETSは3秒でタイムアウト
                         //成否結果を表示する
-                        string message = ReaderClass.Commandsend("WSETS", 3000, "WRITE OK", "");
+                        string message = ReaderClass.Commandsend("WSETS", ReaderClass.TimeOut, "WRITE OK", "");
                         DatabeseClass.WriteMSG("設定保存:" + message,0);
                         //2021.11.02:送信完了
                         popMessage(AlvaTro.Properties.Resources.msg_6_16,false);
@@ -3343,7 +3343,7 @@ namespace AlvaTro
             {
                 try
                 {
-                    string message = ReaderClass.Commandsend("RESET", 3000, "", "");
+                    string message = ReaderClass.Commandsend("RESET", ReaderClass.TimeOut, "", "");
                     DatabeseClass.WriteMSG("リーダリセット:" + message, 0);
                     //2021.11.02:再起動
                     popMessage(AlvaTro.Properties.Resources.msg_6_33, false);

@@ -309,7 +309,7 @@ namespace AlvaTro
                             DatabeseClass.SetRSYMULTI(1, 1);
                             string sendMsgs = "RSY1MULTI=1";
                             Console.WriteLine("送信データ：" + sendMsgs);
-                            string returnVal5 = Commandsend(sendMsgs, 3000, "", "");
+                            string returnVal5 = Commandsend(sendMsgs, ReaderClass.TimeOut, "", "");
                             Console.WriteLine("取得データ：" + returnVal5);
                         }
 
@@ -417,7 +417,7 @@ namespace AlvaTro
                             Console.WriteLine("2023.11.06:取得データ：" + returnVal4);
 
                             DatabeseClass.WriteMSG("*CANCEL", 0);
-                            returnVal4 = Commandsend("*CANCEL", 3000, "", "");
+                            returnVal4 = Commandsend("*CANCEL", ReaderClass.TimeOut, "", "");
                             DatabeseClass.WriteMSG(returnVal4, 0);
                         }
                     }

@@ -164,7 +164,7 @@ namespace AlvaTro
 
                     // The combo index is sent as it stands, so no selection sends
                     // "STPSHUTTLIM=-1".
-                    setbuf = ReaderClass.Commandsend("STPSHUTTLIM=" + ComboBox_Shutter.SelectedIndex.ToString(), 3000, "", "");
+                    setbuf = ReaderClass.Commandsend("STPSHUTTLIM=" + ComboBox_Shutter.SelectedIndex.ToString(), ReaderClass.TimeOut, "", "");
 
                     //190603
                     string shuttA;
@@ -761,7 +761,7 @@ namespace AlvaTro
                 setbuf = "STPSHUTTLIM=" + ComboBox_Shutter.SelectedIndex.ToString();
                 try
                 {
-                    ReaderClass.Commandsend(setbuf, 3000, "", "");
+                    ReaderClass.Commandsend(setbuf, ReaderClass.TimeOut, "", "");
                 }
                 catch (CommandSendException)
                 {

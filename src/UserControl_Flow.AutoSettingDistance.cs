@@ -53,10 +53,10 @@ namespace AlvaTro
             {
                 // These commands are sent in a fixed order. If any send fails, the rest are
                 // skipped and the buttons are re-enabled as a failure by aoutsetting_off(1).
-                ReaderClass.Commandsend("STPSHUTTLIM=" + this.ComboBox_Shutter.SelectedIndex.ToString(), 3000, "", "");
-                ReaderClass.Commandsend("STPDECLIM=" + this.numericUpDown4.Value.ToString(), 3000, "", "");
-                ReaderClass.Commandsend("PQTX=" + DatabeseClass.GetPQTX().ToString(), 3000, "", "");
-                ReaderClass.Commandsend("PQTYPE2D=" + DatabeseClass.GetPQTYPE2D().ToString(), 3000, "", "");
+                ReaderClass.Commandsend("STPSHUTTLIM=" + this.ComboBox_Shutter.SelectedIndex.ToString(), ReaderClass.TimeOut, "", "");
+                ReaderClass.Commandsend("STPDECLIM=" + this.numericUpDown4.Value.ToString(), ReaderClass.TimeOut, "", "");
+                ReaderClass.Commandsend("PQTX=" + DatabeseClass.GetPQTX().ToString(), ReaderClass.TimeOut, "", "");
+                ReaderClass.Commandsend("PQTYPE2D=" + DatabeseClass.GetPQTYPE2D().ToString(), ReaderClass.TimeOut, "", "");
                 //ROI サイズ
                 if (Roi_m > 0)
                 {
@@ -70,7 +70,7 @@ namespace AlvaTro
                 {
                     SingletonModel.Instance.area = 0;
                     String command = (string)DatabeseClass.SetSTPROISIZE(DatabeseClass.GetSTPROISIZE(1),1);
-                    ReaderClass.Commandsend("STPROISIZE=" + command, 3000, "", "");
+                    ReaderClass.Commandsend("STPROISIZE=" + command, ReaderClass.TimeOut, "", "");
                 }
             }
             catch (CommandSendException)
@@ -122,7 +122,7 @@ namespace AlvaTro
                     command = (String)DatabeseClass.SetSTPROISIZE(DatabeseClass.GetROISIZE(roi,2),2);
                     command = (String)DatabeseClass.SetSTPROISIZE(DatabeseClass.GetROISIZE(roi,3),3);
                     command = (String)DatabeseClass.SetSTPROISIZE(DatabeseClass.GetROISIZE(roi,4),4);
-                    ReaderClass.Commandsend("STPROISIZE=" + command, 3000, "", "");
+                    ReaderClass.Commandsend("STPROISIZE=" + command, ReaderClass.TimeOut, "", "");
                 }
             }
             catch (CommandSendException)
@@ -247,7 +247,7 @@ namespace AlvaTro
                         //（比較に使用）
                         communication = "!FCSRANGE1";
                         System.Console.WriteLine("2023.12.28:現在の倍率を取得する：送信データ：" + communication);
-                        buf = ReaderClass.Commandsend(communication, 3000, "", "");
+                        buf = ReaderClass.Commandsend(communication, ReaderClass.TimeOut, "", "");
                         System.Console.WriteLine("2023.12.28:現在の倍率を取得する：取得データ：" + buf);
                         if (Regex.IsMatch(buf, "FCSRANGE1=.*" + "\r"))
                         {
@@ -262,7 +262,7 @@ namespace AlvaTro
                         //（比較に使用）
                         communication = "!FCSRANGE2";
                         System.Console.WriteLine("2023.12.28:現在の倍率を取得する：送信データ：" + communication);
-                        buf = ReaderClass.Commandsend(communication, 3000, "", "");
+                        buf = ReaderClass.Commandsend(communication, ReaderClass.TimeOut, "", "");
                         System.Console.WriteLine("2023.12.28:現在の倍率を取得する：取得データ：" + buf);
                         if (Regex.IsMatch(buf, "FCSRANGE2=.*" + "\r"))
                         {
@@ -337,7 +337,7 @@ namespace AlvaTro
                 // The expected reply is "FCSRANGE=min,max\r" with integer distances. If no such
                 // line comes back, minV and maxV stay -1, and that -1 is later written to the
                 // labels and limits.
-                string buf2 = ReaderClass.Commandsend(communication, 3000, "FCSRANGE=" ,"");
+                string buf2 = ReaderClass.Commandsend(communication, ReaderClass.TimeOut, "FCSRANGE=" ,"");
                 System.Console.WriteLine("2023.03.17:取得データ：" + buf2);
                 bool isMatch = Regex.IsMatch(buf2, "FCSRANGE=.*" + "\r");
                 if (isMatch == true)
@@ -368,7 +368,7 @@ namespace AlvaTro
                     //メッセージ表示するため、現在フォーカス距離を確認する
                     bool isMatch2;
                     communication = "FCSRANGE4=" + cellSize.ToString("F3");
-                    buf2 = ReaderClass.Commandsend(communication, 3000, "FCSRANGE=", "");
+                    buf2 = ReaderClass.Commandsend(communication, ReaderClass.TimeOut, "FCSRANGE=", "");
                     System.Console.WriteLine("2023.12.29:取得データ：" + buf2);
                     isMatch2  = Regex.IsMatch(buf2, "FCSRANGE=.*" + "\r");
                     if (isMatch2 == true)
@@ -415,7 +415,7 @@ namespace AlvaTro
                     DatabeseClass.SetFCSRANGE1(cellSize.ToString("F3"), 1);
                     DatabeseClass.SetFCSRANGE1(ketsu_val.ToString("F2"), 2);
 
-                    buf2 = ReaderClass.Commandsend(communication, 3000, "FCSRANGE=", "");
+                    buf2 = ReaderClass.Commandsend(communication, ReaderClass.TimeOut, "FCSRANGE=", "");
                     System.Console.WriteLine("2023.12.29:取得データ：" + buf2);
                     isMatch2 = Regex.IsMatch(buf2, "FCSRANGE=.*" + "\r");
                     if (isMatch2 == true)

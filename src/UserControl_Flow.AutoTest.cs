@@ -204,7 +204,7 @@ namespace AlvaTro
             Application.DoEvents();
             try
             {
-                string rr = ReaderClass.Commandsend("WSETS", 3000, "WRITE OK", "");
+                string rr = ReaderClass.Commandsend("WSETS", ReaderClass.TimeOut, "WRITE OK", "");
                 DatabeseClass.WriteMSG("設定保存:" + rr, 0);
                 _main.Settings_Data(0);
             }

@@ -65,7 +65,7 @@ namespace AlvaTro
                         string aa = DatabeseClass.SetRPAAREA(UnitNo, Check_area.Checked ? 1 : 0, 1);
                         aa = DatabeseClass.SetRPAAREA(UnitNo, (int)numericUpDown9.Value, 2);
                         aa = DatabeseClass.SetRPAAREA(UnitNo, (int)numericUpDown10.Value, 3);
-                        string rr = ReaderClass.Commandsend("RPA" + UnitNo.ToString() + "AREA=" + aa, 3000, "", "");
+                        string rr = ReaderClass.Commandsend("RPA" + UnitNo.ToString() + "AREA=" + aa, ReaderClass.TimeOut, "", "");
                         Console.WriteLine("2023.02.15:RPA0AREA:" + rr);
                         Console.WriteLine("2023.02.10:Get_Max_Info[1]:" + w[comboBox1.SelectedIndex].ToString());
                         int sss = (int)(w[comboBox1.SelectedIndex] * (paret / 100.0));
@@ -74,7 +74,7 @@ namespace AlvaTro
                         string a1 = DatabeseClass.SetRPAWIDTH(UnitNo, Check_range.Checked ? 1 : 0, 1);
                         a1 = DatabeseClass.SetRPAWIDTH(UnitNo, (int)numericUpDown11.Value, 2);
                         a1 = DatabeseClass.SetRPAWIDTH(UnitNo, (int)numericUpDown12.Value, 3);
-                        rr = ReaderClass.Commandsend("RPA" + UnitNo.ToString() + "WIDTH=" + a1, 3000, "", "");
+                        rr = ReaderClass.Commandsend("RPA" + UnitNo.ToString() + "WIDTH=" + a1, ReaderClass.TimeOut, "", "");
                         Console.WriteLine("2023.02.15:RPA0WIDTH:" + rr);
                         Console.WriteLine("2023.02.10:Get_Max_Info[2]:" + h[comboBox1.SelectedIndex].ToString());
                         int ssss = (int)(h[comboBox1.SelectedIndex] * (paret / 100.0));
@@ -84,7 +84,7 @@ namespace AlvaTro
                         string a2 = DatabeseClass.SetRPAHEIGHT(UnitNo, Check_height.Checked ? 1 : 0, 1);
                         a2 = DatabeseClass.SetRPAHEIGHT(UnitNo, (int)numericUpDown13.Value, 2);
                         a2 = DatabeseClass.SetRPAHEIGHT(UnitNo, (int)numericUpDown14.Value, 3);
-                        rr = ReaderClass.Commandsend("RPA" + UnitNo.ToString() + "HEIGHT=" + a2, 3000, "", "");
+                        rr = ReaderClass.Commandsend("RPA" + UnitNo.ToString() + "HEIGHT=" + a2, ReaderClass.TimeOut, "", "");
                         Console.WriteLine("2023.02.15:RPA0HEIGHT:" + rr);
                     }catch (CommandSendException ex)
                     {
@@ -194,7 +194,7 @@ namespace AlvaTro
             {
                 string s = "?TBL=" + tno.ToString() ;
                 Console.WriteLine("2023.03.08:" + s);
-                string r = ReaderClass.Commandsend2(s, 3000, "====================", 2);
+                string r = ReaderClass.Commandsend2(s, ReaderClass.TimeOut, "====================", 2);
                 Console.WriteLine("2023.03.08:" + r);
                 string rr;
                 MatchCollection m;
@@ -214,7 +214,7 @@ namespace AlvaTro
                     if (tno2 > results_enabledat)
                     {
                         DatabeseClass.SetENABLETBL(tno2);
-                        rr = ReaderClass.Commandsend("ENABLETBL=" + tno2.ToString(), 3000, "", "");
+                        rr = ReaderClass.Commandsend("ENABLETBL=" + tno2.ToString(), ReaderClass.TimeOut, "", "");
                         Console.WriteLine("2023.03.27:TBLENABLETBLE:" + rr);
                     }
                 }
@@ -233,7 +233,7 @@ namespace AlvaTro
                     sss = DatabeseClass.SetTBLFLASH(tno2, int.Parse(tmp_array[3]), 3);
                     sss = DatabeseClass.SetTBLFLASH(tno2, int.Parse(tmp_array[4]), 4);
                     sss = DatabeseClass.SetTBLFLASH(tno2, int.Parse(tmp_array[5]), 5);
-                    rr = ReaderClass.Commandsend("TBL" + tno2.ToString() + "FLASH=" + sss, 3000, "", "");
+                    rr = ReaderClass.Commandsend("TBL" + tno2.ToString() + "FLASH=" + sss, ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.08:TBLFLASH:" + rr);
                 }
 
@@ -243,7 +243,7 @@ namespace AlvaTro
                     string[] tmp_array = m[i].Value.Split(new char[] { '=' });
                     System.Console.WriteLine("2023.03.08:results_shuttdat:" + tmp_array[1]);
                     DatabeseClass.SetTBLSHUTT(tno2, int.Parse(tmp_array[1]));
-                    rr = ReaderClass.Commandsend("TBL" + tno2.ToString() + "SHUTT=" + tmp_array[1], 3000, "", "");
+                    rr = ReaderClass.Commandsend("TBL" + tno2.ToString() + "SHUTT=" + tmp_array[1], ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.08:TBLSHUTT:" + rr);
                 }
 
@@ -253,7 +253,7 @@ namespace AlvaTro
                     string[] tmp_array = m[i].Value.Split(new char[] { '=' });
                     System.Console.WriteLine("2023.03.08:results_gaindat:" + tmp_array[1]);
                     DatabeseClass.SetTBLGAIN(tno2, int.Parse(tmp_array[1]));
-                    rr = ReaderClass.Commandsend("TBL" + tno2.ToString() + "GAIN=" + tmp_array[1], 3000, "", "");
+                    rr = ReaderClass.Commandsend("TBL" + tno2.ToString() + "GAIN=" + tmp_array[1], ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.08:TBLGAIN:" + rr);
                 }
 
@@ -263,7 +263,7 @@ namespace AlvaTro
                     string[] tmp_array = m[i].Value.Split(new char[] { '=' });
                     System.Console.WriteLine("2023.03.08:results_blklvdat:" + tmp_array[1]);
                     DatabeseClass.SetTBLBLKLV(tno2, int.Parse(tmp_array[1]));
-                    rr = ReaderClass.Commandsend("TBL" + tno2.ToString() + "BLKLV=" + tmp_array[1], 3000, "", "");
+                    rr = ReaderClass.Commandsend("TBL" + tno2.ToString() + "BLKLV=" + tmp_array[1], ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.08:TBLBLKLV:" + rr);
                 }
 
@@ -273,7 +273,7 @@ namespace AlvaTro
                     string[] tmp_array = m[i].Value.Split(new char[] { '=' });
                     System.Console.WriteLine("2023.03.08:results_toutdat:" + tmp_array[1]);
                     DatabeseClass.SetTBLTOUT(tno2, int.Parse(tmp_array[1]));
-                    rr = ReaderClass.Commandsend("TBL" + tno2.ToString() + "TOUT=" + tmp_array[1], 3000, "", "");
+                    rr = ReaderClass.Commandsend("TBL" + tno2.ToString() + "TOUT=" + tmp_array[1], ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.08:TBLTOUT:" + rr);
                 }
 
@@ -287,7 +287,7 @@ namespace AlvaTro
                     sss = DatabeseClass.SetTBLIMGPROC(tno2, int.Parse(tmp_array[3]), 3);
                     sss = DatabeseClass.SetTBLIMGPROC(tno2, int.Parse(tmp_array[4]), 4);
                     sss = DatabeseClass.SetTBLIMGPROC(tno2, int.Parse(tmp_array[5]), 5);
-                    rr = ReaderClass.Commandsend("TBL" + tno2.ToString() + "IMGPROC=" + sss, 3000, "", "");
+                    rr = ReaderClass.Commandsend("TBL" + tno2.ToString() + "IMGPROC=" + sss, ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.08:TBLIMGPROC:" + rr);
                 }
 
@@ -314,7 +314,7 @@ namespace AlvaTro
                     }
                 }
                 DatabeseClass.SetTBLROINO(tno2, p_s);
-                rr = ReaderClass.Commandsend("TBL" + tno2.ToString() + "ROINO=" + p_s, 3000, "", "");
+                rr = ReaderClass.Commandsend("TBL" + tno2.ToString() + "ROINO=" + p_s, ReaderClass.TimeOut, "", "");
                 Console.WriteLine("2023.03.08-------------------------------------------:TBLROINO:" + rr);
             }
             catch (CommandSendException ex)
@@ -341,7 +341,7 @@ namespace AlvaTro
             DatabeseClass.SetROISET(tno2, results_blockdat);
             try
             {
-                r = ReaderClass.Commandsend("ROI" + tno2.ToString() + "SET=" + results_blockdat.ToString(), 3000, "", "");
+                r = ReaderClass.Commandsend("ROI" + tno2.ToString() + "SET=" + results_blockdat.ToString(), ReaderClass.TimeOut, "", "");
                 Console.WriteLine("2023.03.08:ROISET:" + r);
 
                 // As with the table settings, the parts are stored one by one and the string from
@@ -350,74 +350,74 @@ namespace AlvaTro
                 ss = DatabeseClass.SetROISIZE(tno2, DatabeseClass.GetROISIZE(tno, 2), 2);
                 ss = DatabeseClass.SetROISIZE(tno2, DatabeseClass.GetROISIZE(tno, 3), 3);
                 ss = DatabeseClass.SetROISIZE(tno2, DatabeseClass.GetROISIZE(tno, 4), 4);
-                r = ReaderClass.Commandsend("ROI" + tno2.ToString() + "SIZE=" + ss, 3000, "", "");
+                r = ReaderClass.Commandsend("ROI" + tno2.ToString() + "SIZE=" + ss, ReaderClass.TimeOut, "", "");
                 Console.WriteLine("2023.03.08:ROISIZE:" + r);
 
                 results_blockdat = DatabeseClass.GetROITOUT(tno);
                 DatabeseClass.SetROITOUT(tno2, results_blockdat);
-                r = ReaderClass.Commandsend("ROI" + tno2.ToString() + "TOUT=" + results_blockdat.ToString(), 3000, "", "");
+                r = ReaderClass.Commandsend("ROI" + tno2.ToString() + "TOUT=" + results_blockdat.ToString(), ReaderClass.TimeOut, "", "");
                 Console.WriteLine("2023.03.08:ROITOUT:" + r);
 
                 results_blockdat = DatabeseClass.GetROCMODE(tno);
                 DatabeseClass.SetROCMODE(tno2, results_blockdat);
-                r = ReaderClass.Commandsend("ROC" + tno2.ToString() + "MODE=" + results_blockdat.ToString(), 3000, "", "");
+                r = ReaderClass.Commandsend("ROC" + tno2.ToString() + "MODE=" + results_blockdat.ToString(), ReaderClass.TimeOut, "", "");
                 Console.WriteLine("2023.08.08:ROCMODE:" + r);
 
                 results_blockdat = DatabeseClass.GetROIBINTYPE(tno);
                 DatabeseClass.SetROIBINTYPE(tno2, results_blockdat);
-                r = ReaderClass.Commandsend("ROI" + tno2.ToString() + "BINTYPE=" + results_blockdat.ToString(), 3000, "", "");
+                r = ReaderClass.Commandsend("ROI" + tno2.ToString() + "BINTYPE=" + results_blockdat.ToString(), ReaderClass.TimeOut, "", "");
                 Console.WriteLine("2023.03.08:ROIBINTYPE:" + r);
 
                 results_blockdat = DatabeseClass.GetROIBINMINMAX(tno, 1);
                 DatabeseClass.SetROIBINMINMAX(tno2, results_blockdat, 1);
                 results_blockdat = DatabeseClass.GetROIBINMINMAX(tno, 2);
                 ss = DatabeseClass.SetROIBINMINMAX(tno2, results_blockdat, 2);
-                r = ReaderClass.Commandsend("ROI" + tno2.ToString() + "BINMINMAX=" + ss, 3000, "", "");
+                r = ReaderClass.Commandsend("ROI" + tno2.ToString() + "BINMINMAX=" + ss, ReaderClass.TimeOut, "", "");
                 Console.WriteLine("2023.03.08:ROIBINMINMAX:" + r);
 
                 results_blockdat = DatabeseClass.GetROIBINBLOCK(tno);
                 DatabeseClass.SetROIBINBLOCK(tno2, results_blockdat);
-                r = ReaderClass.Commandsend("ROI" + tno2.ToString() + "BINBLOCK=" + results_blockdat.ToString(), 3000, "", "");
+                r = ReaderClass.Commandsend("ROI" + tno2.ToString() + "BINBLOCK=" + results_blockdat.ToString(), ReaderClass.TimeOut, "", "");
                 Console.WriteLine("2023.03.08:ROIBINBLOCK:" + r);
 
                 if (mode == 0)
                 {
                     results_blockdat = DatabeseClass.GetROIBLUR(tno);
                     DatabeseClass.SetROIBLUR(tno2, results_blockdat);
-                    r = ReaderClass.Commandsend("ROI" + tno2.ToString() + "BLUR=" + results_blockdat.ToString(), 3000, "", "");
+                    r = ReaderClass.Commandsend("ROI" + tno2.ToString() + "BLUR=" + results_blockdat.ToString(), ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.08:ROIBLUR:" + r);
 
                     results_blockdat = DatabeseClass.GetRPAMODE(tno);
                     DatabeseClass.SetRPAMODE(tno2, results_blockdat);
-                    r = ReaderClass.Commandsend("RPA" + tno2.ToString() + "MODE=" + results_blockdat.ToString(), 3000, "", "");
+                    r = ReaderClass.Commandsend("RPA" + tno2.ToString() + "MODE=" + results_blockdat.ToString(), ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.08:RPAMODE:" + r);
 
                     results_blockdat = DatabeseClass.GetRPABLOB(tno);
                     DatabeseClass.SetRPABLOB(tno2, results_blockdat);
-                    r = ReaderClass.Commandsend("RPA" + tno2.ToString() + "BLOB=" + results_blockdat.ToString(), 3000, "", "");
+                    r = ReaderClass.Commandsend("RPA" + tno2.ToString() + "BLOB=" + results_blockdat.ToString(), ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.08:RPABLOB:" + r);
 
                     ss = DatabeseClass.SetRPAAREA(tno2, DatabeseClass.GetRPAAREA(tno, 1), 1);
                     ss = DatabeseClass.SetRPAAREA(tno2, DatabeseClass.GetRPAAREA(tno, 2), 2);
                     ss = DatabeseClass.SetRPAAREA(tno2, DatabeseClass.GetRPAAREA(tno, 3), 3);
-                    r = ReaderClass.Commandsend("RPA" + tno2.ToString() + "AREA=" + ss, 3000, "", "");
+                    r = ReaderClass.Commandsend("RPA" + tno2.ToString() + "AREA=" + ss, ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.08:RPAAREA:" + r);
 
                     ss = DatabeseClass.SetRPAWIDTH(tno2, DatabeseClass.GetRPAWIDTH(tno, 1), 1);
                     ss = DatabeseClass.SetRPAWIDTH(tno2, DatabeseClass.GetRPAWIDTH(tno, 2), 2);
                     ss = DatabeseClass.SetRPAWIDTH(tno2, DatabeseClass.GetRPAWIDTH(tno, 3), 3);
-                    r = ReaderClass.Commandsend("RPA" + tno2.ToString() + "WIDTH=" + ss, 3000, "", "");
+                    r = ReaderClass.Commandsend("RPA" + tno2.ToString() + "WIDTH=" + ss, ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.08:RPAWIDTH:" + r);
 
                     ss = DatabeseClass.SetRPAHEIGHT(tno2, DatabeseClass.GetRPAHEIGHT(tno, 1), 1);
                     ss = DatabeseClass.SetRPAHEIGHT(tno2, DatabeseClass.GetRPAHEIGHT(tno, 2), 2);
                     ss = DatabeseClass.SetRPAHEIGHT(tno2, DatabeseClass.GetRPAHEIGHT(tno, 3), 3);
-                    r = ReaderClass.Commandsend("RPA" + tno2.ToString() + "HEIGHT=" + ss, 3000, "", "");
+                    r = ReaderClass.Commandsend("RPA" + tno2.ToString() + "HEIGHT=" + ss, ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.08:RPAHEIGHT:" + r);
 
                     results_blockdat = DatabeseClass.GetRPAFAILRETRY(tno);
                     DatabeseClass.SetRPAFAILRETRY(tno2, results_blockdat);
-                    r = ReaderClass.Commandsend("RPA" + tno2.ToString() + "FAILRETRY=" + results_blockdat.ToString(), 3000, "", "");
+                    r = ReaderClass.Commandsend("RPA" + tno2.ToString() + "FAILRETRY=" + results_blockdat.ToString(), ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.08:RPAFAILRETRY:" + r);
                 }
                 else if (mode == 1)
@@ -433,30 +433,30 @@ namespace AlvaTro
                     }
                     DatabeseClass.SetROCFONT(tno2, results_blockdat);
                     // The font is stored 0-based but sent 1-based, so index 0 goes out as FONT=1.
-                    r = ReaderClass.Commandsend("ROC" + tno2.ToString() + "FONT=" + (results_blockdat + 1).ToString(), 3000, "", "");
+                    r = ReaderClass.Commandsend("ROC" + tno2.ToString() + "FONT=" + (results_blockdat + 1).ToString(), ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.08:ROCFONT:" + r);
 
                     string w = "";
                     w = DatabeseClass.GetROCREXP(tno);
                     DatabeseClass.SetROCREXP(tno2, w);
-                    r = ReaderClass.Commandsend("ROC" + tno2.ToString() + "REXP=" + w, 3000, "", "");
+                    r = ReaderClass.Commandsend("ROC" + tno2.ToString() + "REXP=" + w, ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.08:ROCREXP:" + r);
 
                     w = DatabeseClass.GetROCSCORE(tno);
                     DatabeseClass.SetROCSCORE(tno2, w);
-                    r = ReaderClass.Commandsend("ROC" + tno2.ToString() + "SCORE=" + w, 3000, "", "");
+                    r = ReaderClass.Commandsend("ROC" + tno2.ToString() + "SCORE=" + w, ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.08:ROCSCORE:" + r);
 
                     results_blockdat = DatabeseClass.GetROCANGLE(tno);
                     DatabeseClass.SetROCANGLE(tno2, results_blockdat);
-                    r = ReaderClass.Commandsend("ROC" + tno2.ToString() + "ANGLE=" + results_blockdat.ToString(), 3000, "", "");
+                    r = ReaderClass.Commandsend("ROC" + tno2.ToString() + "ANGLE=" + results_blockdat.ToString(), ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.08:ROCANGLE:" + r);
 
                     results_blockdat = DatabeseClass.GetROCEDIT(tno, 1);
                     DatabeseClass.SetROCEDIT(tno2, results_blockdat, 1);
                     results_blockdat = DatabeseClass.GetROCEDIT(tno, 2);
                     ss = DatabeseClass.SetROCEDIT(tno2, results_blockdat, 2);
-                    r = ReaderClass.Commandsend("ROC" + tno2.ToString() + "EDIT=" + ss, 3000, "", "");
+                    r = ReaderClass.Commandsend("ROC" + tno2.ToString() + "EDIT=" + ss, ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.08:ROCEDIT:" + r);
                 }
                 else if (mode == 2)
@@ -497,12 +497,12 @@ namespace AlvaTro
                 {
                     results_blockdat = DatabeseClass.GetRSYMIRROR(tno);
                     DatabeseClass.SetRSYMIRROR(tno2, results_blockdat);
-                    r = ReaderClass.Commandsend("RSY" + tno2.ToString() + "MIRROR=" + results_blockdat.ToString(), 3000, "", "");
+                    r = ReaderClass.Commandsend("RSY" + tno2.ToString() + "MIRROR=" + results_blockdat.ToString(), ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.08:RSYMIRROR:" + r);
 
                     results_blockdat = DatabeseClass.GetRSYDPM(tno);
                     DatabeseClass.SetRSYDPM(tno2, results_blockdat);
-                    r = ReaderClass.Commandsend("RSY" + tno2.ToString() + "DPM=" + results_blockdat.ToString(), 3000, "", "");
+                    r = ReaderClass.Commandsend("RSY" + tno2.ToString() + "DPM=" + results_blockdat.ToString(), ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.08:RSYDPM:" + r);
                 }
             }
@@ -576,7 +576,7 @@ namespace AlvaTro
                 Set_aoutsyoti(UnitNo, (int)numericUpDown27.Value, 0);
                 // WSETS runs only after both copies succeed, and it waits for "WRITE OK". A
                 // failure anywhere above skips the save and Settings_Data.
-                string rr = ReaderClass.Commandsend("WSETS", 3000, "WRITE OK", "");
+                string rr = ReaderClass.Commandsend("WSETS", ReaderClass.TimeOut, "WRITE OK", "");
                 DatabeseClass.WriteMSG("設定保存:" + rr, 0);
                 if (_main != null)
                 {
@@ -651,7 +651,7 @@ namespace AlvaTro
                 Set_aouttbl(0, (int)numericUpDown23.Value, (int)numericUpDown22.Value, 0, check_ROI2.Checked);
                 // Follows the same order as the other save, using mode 1 and check_ROI2.
                 Set_aoutsyoti(UnitNo, (int)numericUpDown22.Value, 1);
-                string rr = ReaderClass.Commandsend("WSETS", 3000, "WRITE OK", "");
+                string rr = ReaderClass.Commandsend("WSETS", ReaderClass.TimeOut, "WRITE OK", "");
                 DatabeseClass.WriteMSG("設定保存:" + rr, 0);
                 if (_main != null)
                 {

@@ -285,7 +285,7 @@ namespace AlvaTro
                         // stays changed if the send throws. The values are: symbol 1, blob 2, blob
                         // second sub-mode 4, text 3.
                         DatabeseClass.SetROISET(0, 1); //'ビンゴ
-                        string retdat = ReaderClass.Commandsend("ROI0SET=1",3000);
+                        string retdat = ReaderClass.Commandsend("ROI0SET=1",ReaderClass.TimeOut);
                         Console.WriteLine("2023.05.02:ROI0SET:" + retdat);
 
                         // MULTIRSY_m is forced to 1 only for symbol sub-mode 1, and sub-mode 0
@@ -303,13 +303,13 @@ namespace AlvaTro
                         if (cheng_bulobuemode.SelectedIndex == 0)
                         {
                             DatabeseClass.SetROISET(0, 2); //'ビンゴ
-                            string retdat = ReaderClass.Commandsend("ROI0SET=2",3000);
+                            string retdat = ReaderClass.Commandsend("ROI0SET=2",ReaderClass.TimeOut);
                             Console.WriteLine("2023.05.02:ROI0SET:" + retdat);
                         }
                         else
                         {
                             DatabeseClass.SetROISET(0, 4); //'ビンゴ
-                            string retdat = ReaderClass.Commandsend("ROI0SET=4",3000);
+                            string retdat = ReaderClass.Commandsend("ROI0SET=4",ReaderClass.TimeOut);
                             Console.WriteLine("2023.11.08:ROI0SET:" + retdat);
                         }
 
@@ -321,7 +321,7 @@ namespace AlvaTro
                         SingletonModel.Instance.gamen_Index = 4;
 
                         DatabeseClass.SetROISET(0, 3); //'ビンゴ
-                        string retdat = ReaderClass.Commandsend("ROI0SET=3", 3000);
+                        string retdat = ReaderClass.Commandsend("ROI0SET=3", ReaderClass.TimeOut);
                         Console.WriteLine("2023.05.02:ROI0SET:" + retdat);
 
 
@@ -443,7 +443,7 @@ namespace AlvaTro
                             {
                                 DatabeseClass.SetENABLETBL((int)numericUpDown8.Value);
                                 retdat = "ENABLETBL=" + (numericUpDown8.Value).ToString();
-                                ReaderClass.Commandsend(retdat,3000);
+                                ReaderClass.Commandsend(retdat,ReaderClass.TimeOut);
                             }
 
                             // Mode 0 uses MULTIRSY; any other mode uses RSY0MULTI.
@@ -460,7 +460,7 @@ namespace AlvaTro
                                 retdat = "RSY0MULTI=1";
 
                             }
-                            ReaderClass.Commandsend(retdat,3000);
+                            ReaderClass.Commandsend(retdat,ReaderClass.TimeOut);
 
                             DatabeseClass.SetLABELS(1);  //'範囲 設定 :ラベル拡張
                             _main.Change_multirsy(false);
@@ -468,7 +468,7 @@ namespace AlvaTro
 
                             DatabeseClass.SetTBLROINO((int)numericUpDown8.Value, roiPnt);
                             retdat = "TBL" + (numericUpDown8.Value).ToString() + "ROINO=" + roiPnt;
-                            ReaderClass.Commandsend(retdat,3000);
+                            ReaderClass.Commandsend(retdat,ReaderClass.TimeOut);
 
 
                             if (_main != null) //'21.02.21
@@ -726,26 +726,26 @@ namespace AlvaTro
                 //'TBL0ROINO
                 DatabeseClass.SetTBLROINO(0, mem.ToString());
                 comand = "TBL0ROINO=" + mem.ToString();
-                retdat = ReaderClass.Commandsend(comand,3000);
+                retdat = ReaderClass.Commandsend(comand,ReaderClass.TimeOut);
                 Console.WriteLine("2023.02.15:TBL0ROINO:" + retdat);
 
                 //'TBL0TOUT
                 DatabeseClass.SetTBLTOUT(0, 10000);
                 comand = "TBL0TOUT=" + 10000.ToString();
-                retdat = ReaderClass.Commandsend(comand,3000);
+                retdat = ReaderClass.Commandsend(comand,ReaderClass.TimeOut);
                 Console.WriteLine("2023.03.14:TBL0TOUT:" + retdat);
 
                 //---------'ROInSET
                 DatabeseClass.SetROISET(mem, 3);
                 comand = "ROI" + mem.ToString() + "SET=3";
-                retdat = ReaderClass.Commandsend(comand,3000);
+                retdat = ReaderClass.Commandsend(comand,ReaderClass.TimeOut);
                 Console.WriteLine("2023.02.15:ROI0SET:" + retdat);
 
                 //---------'ROInTOUT
                 DatabeseClass.SetROITOUT(mem, (int)numericUpDown24.Value);
                 comand = "ROI" + mem.ToString() + "TOUT=" + numericUpDown24.Value.ToString();
 
-                retdat = ReaderClass.Commandsend(comand,3000);
+                retdat = ReaderClass.Commandsend(comand,ReaderClass.TimeOut);
                 Console.WriteLine("2023.02.15:ROI0TOUT:" + retdat);
 
                 //---------'ROInSIZE
@@ -773,13 +773,13 @@ namespace AlvaTro
                 DatabeseClass.SetROCFONT(mem, no);
                 // The device font number is 1-based, so combo index 0 is sent as 1.
                 comand = "ROC" + mem.ToString() + "FONT=" + (no + 1).ToString();
-                retdat = ReaderClass.Commandsend(comand,3000);
+                retdat = ReaderClass.Commandsend(comand,ReaderClass.TimeOut);
                 Console.WriteLine("2023.03.08:ROC#FONT:" + retdat);
 
                 //---------'ROCnREXP
                 DatabeseClass.SetROCREXP(mem, textBox23.Text);
                 comand = "ROC" + mem.ToString() + "REXP=" + textBox23.Text;
-                retdat = ReaderClass.Commandsend(comand,3000);
+                retdat = ReaderClass.Commandsend(comand,ReaderClass.TimeOut);
                 Console.WriteLine("2023.03.08:ROC#REXP:" + retdat);
 
                 //---------'ROCnEDIT
@@ -787,7 +787,7 @@ namespace AlvaTro
                 // The second call's return value is the argument of the EDIT command.
                 retdat = DatabeseClass.SetROCEDIT(mem, (int)numericUpDown26.Value, 2);
                 comand = "ROC" + mem.ToString() + "EDIT=" + retdat;
-                retdat = ReaderClass.Commandsend(comand,3000);
+                retdat = ReaderClass.Commandsend(comand,ReaderClass.TimeOut);
                 Console.WriteLine("2023.03.08:ROC#EDIT:" + retdat);
 
                 //---------'ROCnSCORE
@@ -796,7 +796,7 @@ namespace AlvaTro
                 // the current culture.
                 DatabeseClass.SetROCSCORE(mem, buf2.ToString("F3"));
                 comand = "ROC" + mem.ToString() + "SCORE=" + buf2.ToString("F3");
-                retdat = ReaderClass.Commandsend(comand,3000);
+                retdat = ReaderClass.Commandsend(comand,ReaderClass.TimeOut);
                 Console.WriteLine("2023.03.08:ROC#SCORE:" + retdat);
 
                 //---------'ROCnANGLE
@@ -807,7 +807,7 @@ namespace AlvaTro
                 }
                 DatabeseClass.SetROCANGLE(mem, no2);
                 comand = "ROC" + mem.ToString() + "ANGLE=" + no2.ToString();
-                retdat = ReaderClass.Commandsend(comand,3000);
+                retdat = ReaderClass.Commandsend(comand,ReaderClass.TimeOut);
                 Console.WriteLine("2023.03.08:ROC#ANGLE:" + retdat);
             }
             catch (CommandSendException ex)
@@ -833,7 +833,7 @@ namespace AlvaTro
                 {
                     string comand = "!FCSRANGE2";
                     Console.WriteLine("2023.12.28:現在の可能な距離範囲を取得する：送信データ：" + comand);
-                    string retdat = ReaderClass.Commandsend(comand, 3000);
+                    string retdat = ReaderClass.Commandsend(comand, ReaderClass.TimeOut);
                     Console.WriteLine("2023.12.28:現在の可能な距離範囲を取得する：取得データ：" + retdat);
                     // The match runs from "FCSRANGE2=" to the carriage return, and bufx[1] holds
                     // the first value. Example: "FCSRANGE2=120,450\r" gives "120".
@@ -883,7 +883,7 @@ namespace AlvaTro
 
                 string comand = "!FCSRANGE1";
                 Console.WriteLine("2023.12.28:現在の可能な距離範囲を取得する：送信データ：" + comand);
-                string retdat=ReaderClass.Commandsend(comand, 3000);
+                string retdat=ReaderClass.Commandsend(comand, ReaderClass.TimeOut);
                 Console.WriteLine("2023.12.28:現在の可能な距離範囲を取得する：取得データ：" + retdat);
                 if (Regex.IsMatch(retdat, @"FCSRANGE1=.*" + '\r') == true)
                 {
@@ -998,7 +998,7 @@ namespace AlvaTro
 
                 string command = "!FCSMAG";
                 Console.WriteLine("2023.03.17:現在の倍率を取得する：送信データ：" + command);
-                string retdat = ReaderClass.Commandsend(command, 3000);
+                string retdat = ReaderClass.Commandsend(command, ReaderClass.TimeOut);
                 Console.WriteLine("2023.03.17:現在の倍率を取得する：取得データ：" + retdat);
                 if (Regex.IsMatch(retdat, @"FCSMAG=.*" + '\r') == true) 
                 {
@@ -1046,7 +1046,7 @@ namespace AlvaTro
                 {
                     string comand = "FCSMAG2=" + retdatm;
                     Console.WriteLine("2023.03.22:現在の倍率を設定する：送信データ：" + comand);
-                    retdat = ReaderClass.Commandsend(comand, 3000);
+                    retdat = ReaderClass.Commandsend(comand, ReaderClass.TimeOut);
                     Console.WriteLine("2023.03.22:現在の倍率を設定する：取得データ：" + retdat);
                 }
 

@@ -164,7 +164,7 @@ namespace AlvaTro
 				// is sent back afterwards.
 				string cmd = "IMGSEL=2";
 				Console.WriteLine("2023.08.31:画像変更：送信データ：" + cmd);
-				string str = ReaderClass.Commandsend(cmd, 3000, "", "");
+				string str = ReaderClass.Commandsend(cmd, ReaderClass.TimeOut, "", "");
 				Console.WriteLine("2023.08.31:画像変更：取得データ：" + str);
 				this._main.Get_Imageo1_main(4, 0, 0);
 				Bitmap bitmap = new Bitmap(this._main.Get_backupImage_main());
@@ -194,7 +194,7 @@ namespace AlvaTro
 						int IMGSEL = DatabeseClass.GetIMGSEL();
 						cmd = "IMGSEL=" + IMGSEL.ToString();
 						DatabeseClass.WriteMSG("2023.08.31:画像変更：送信データ：" + cmd, 0);
-						str = ReaderClass.Commandsend(cmd, 3000, "", "");
+						str = ReaderClass.Commandsend(cmd, ReaderClass.TimeOut, "", "");
 						DatabeseClass.WriteMSG("2023.08.31:画像変更：取得データ：" + str, 0);
 
 						if (SingletonModel.Instance._poptext != null)
@@ -208,7 +208,7 @@ namespace AlvaTro
 				}
 				cmd = "IMGSEL=" + DatabeseClass.GetIMGSEL().ToString();
 				DatabeseClass.WriteMSG("2023.08.31:画像変更：送信データ：" + cmd, 0);
-				str = ReaderClass.Commandsend(cmd, 3000, "", "");
+				str = ReaderClass.Commandsend(cmd, ReaderClass.TimeOut, "", "");
 				DatabeseClass.WriteMSG("2023.08.31:画像変更：取得データ：" + str, 0);
 			}
 			catch (CommandSendException)
@@ -683,7 +683,7 @@ namespace AlvaTro
 				DatabeseClass.SetPMRROISIZE(DatabeseClass.GetSTPROISIZE(3), 3);
 				string val = DatabeseClass.SetPMRROISIZE(DatabeseClass.GetSTPROISIZE(4), 4);
 				Console.WriteLine("2023.10.30:SetPMRROISIZE:" + val);
-				string buf = ReaderClass.Commandsend("PMRROISIZE=" + val, 3000, "", "");
+				string buf = ReaderClass.Commandsend("PMRROISIZE=" + val, ReaderClass.TimeOut, "", "");
 				Console.WriteLine("2023.10.30:PMRROISIZE:" + buf);
 
 				//基準画像登録

@@ -20,27 +20,27 @@ namespace AlvaTro
                 // deviceId serves both as the table key and inside command names. For example, id
                 // 0 gives "ROI0SET=4".
                 command = "TBL0ROINO=" + deviceId.ToString();
-                ret = ReaderClass.Commandsend(command,3000,"","");
+                ret = ReaderClass.Commandsend(command,ReaderClass.TimeOut,"","");
                 System.Console.WriteLine("2023.02.15:TBL0ROINO:" + ret);
                 //　ＰＭ設定と件数
                 DatabeseClass.SetRPMMODELNO(0, deviceId);
                 command = "RPM0MODELNO=" + deviceId.ToString();
-                ret = ReaderClass.Commandsend(command, 3000, "", "");
+                ret = ReaderClass.Commandsend(command, ReaderClass.TimeOut, "", "");
                 System.Console.WriteLine("2023.11.01:RPM0MODELNO:" + ret);
                 //　出力サイクルＭＡＸ値
                 DatabeseClass.SetTBLTOUT(0, 10000);
                 command = "TBL0TOUT=" + 20000.ToString();
-                ret = ReaderClass.Commandsend(command, 3000, "", "");
+                ret = ReaderClass.Commandsend(command, ReaderClass.TimeOut, "", "");
                 System.Console.WriteLine("2023.03.14:TBL0TOUT:" + ret);
                 //　全体設定
                 DatabeseClass.SetROISET(deviceId, 4);     // 3.0はデフォルトの座標設定と同じ4：拡張4座標
                 command = "ROI" + deviceId.ToString() + "SET=4";
-                ret = ReaderClass.Commandsend(command, 3000, "", "");
+                ret = ReaderClass.Commandsend(command, ReaderClass.TimeOut, "", "");
                 System.Console.WriteLine("2023.11.01:ROI0SET:" + ret);
                 //　出力サイクルＭＡＸ値
                 DatabeseClass.SetROITOUT(deviceId, (int)numericUpDown38.Value);     // 3.0はnumericUpDown38.Value
                 command = "ROI" + deviceId.ToString() + "TOUT=" + numericUpDown38.Value.ToString();
-                ret = ReaderClass.Commandsend(command, 3000, "", "");
+                ret = ReaderClass.Commandsend(command, ReaderClass.TimeOut, "", "");
                 System.Console.WriteLine("2023.02.15:ROI0TOUT:" + ret);
                 //既存のサイズを取得し、各座標に設定
                 int size = DatabeseClass.GetSTPROISIZE(1);
@@ -140,7 +140,7 @@ namespace AlvaTro
 
                 // The commit command goes last, after every region command, and expects "WRITE OK"
                 // as its reply.
-                ret = ReaderClass.Commandsend("WSETS", 3000, "WRITE OK", "");
+                ret = ReaderClass.Commandsend("WSETS", ReaderClass.TimeOut, "WRITE OK", "");
                 DatabeseClass.WriteMSG("設定保存:" + ret, 0);
 
                 if (_main != null)
@@ -191,7 +191,7 @@ namespace AlvaTro
                 // The reader is put into single-ROI mode in both the database and the device
                 // before the branch, whichever index is selected.
                 DatabeseClass.SetROISET(0,1);							// Set single ROI
-                ReaderClass.Commandsend("ROI0SET=1", 3000, "", "");
+                ReaderClass.Commandsend("ROI0SET=1", ReaderClass.TimeOut, "", "");
                 if (cheng_sinbolemode.SelectedIndex == 0)
                 {
                     DatabeseClass.Frame_visible(false);//通信確認OFF
@@ -268,7 +268,7 @@ namespace AlvaTro
                     panel2.Visible = true;
                     panel46.Visible = false;
                     DatabeseClass.SetROISET(0, 2);							// 通常の座標
-                    string ret = ReaderClass.Commandsend("ROI0SET=2", 3000, "", "");
+                    string ret = ReaderClass.Commandsend("ROI0SET=2", ReaderClass.TimeOut, "", "");
                     System.Console.WriteLine("2023.11.17:ROI0SET:" + ret);
                 }
                 else
@@ -278,7 +278,7 @@ namespace AlvaTro
                     panel46.Visible = true;
 
                     DatabeseClass.SetROISET(0, 4);
-                    string ret = ReaderClass.Commandsend("ROI0SET=4", 3000, "", "");
+                    string ret = ReaderClass.Commandsend("ROI0SET=4", ReaderClass.TimeOut, "", "");
                     System.Console.WriteLine("2023.11.17:ROI0SET:" + ret);
                 }
                 // Adding 2 keeps these two modes apart from those of cheng_sinbolemode. For

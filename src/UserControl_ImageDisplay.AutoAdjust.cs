@@ -50,7 +50,7 @@ namespace AlvaTro
                 {
                     // If the reader cannot be put into setup mode, the run is abandoned before
                     // adjustmentnmode is ever set to 1.
-                    retdat = ReaderClass.Commandsend(setdat, 3000, "", "");
+                    retdat = ReaderClass.Commandsend(setdat, ReaderClass.TimeOut, "", "");
                     DatabeseClass.WriteMSG(retdat, 0);
                 }
                 catch (CommandSendException)
@@ -85,7 +85,7 @@ namespace AlvaTro
 
                         try
                         {
-                            DatabeseClass.WriteMSG(ReaderClass.Commandsend(setdat, 3000, "", ""), 0);
+                            DatabeseClass.WriteMSG(ReaderClass.Commandsend(setdat, ReaderClass.TimeOut, "", ""), 0);
                         }
                         catch (CommandSendException)
                         {
@@ -109,7 +109,7 @@ namespace AlvaTro
 
                     try
                     {
-                        retdat = ReaderClass.Commandsend(setdat, 3000, "", "");
+                        retdat = ReaderClass.Commandsend(setdat, ReaderClass.TimeOut, "", "");
                     }
                     catch (CommandSendException)
                     {
@@ -442,7 +442,7 @@ namespace AlvaTro
                     string getdat = "";
                     try
                     {
-                        getdat = ReaderClass.Commandsend(setdat, 3000, "DDMdpmoption", "TOUT");
+                        getdat = ReaderClass.Commandsend(setdat, ReaderClass.TimeOut, "DDMdpmoption", "TOUT");
                         DatabeseClass.WriteMSG("2021.06.22:" + getdat, 7);
                     }
                     catch (CommandSendException)
@@ -675,7 +675,7 @@ namespace AlvaTro
                                         }
                                         try
                                         {
-                                            ReaderClass.Commandsend(setdat01, 3000, "", "");
+                                            ReaderClass.Commandsend(setdat01, ReaderClass.TimeOut, "", "");
                                         }
                                         catch (CommandSendException)
                                         {
@@ -735,7 +735,7 @@ namespace AlvaTro
 
                             try
                             {
-                                getdat = ReaderClass.Commandsend(setdat, 3000, "", "");
+                                getdat = ReaderClass.Commandsend(setdat, ReaderClass.TimeOut, "", "");
                                 DatabeseClass.WriteMSG(getdat, 0);
                             }
                             catch (CommandSendException)
@@ -833,7 +833,7 @@ namespace AlvaTro
             string send = "TBL" + tno.ToString() + "ROINO=" + maekousin;
             try
             {
-                string getter = ReaderClass.Commandsend(send, 3000, "", "");
+                string getter = ReaderClass.Commandsend(send, ReaderClass.TimeOut, "", "");
                 Console.WriteLine("2023.12.25-------------------------------------------:TBLROINO:" + getter);
             }
             catch (CommandSendException cse)
@@ -860,7 +860,7 @@ namespace AlvaTro
             {
                 // Commandsend2 reads until the "====================" delimiter is seen, given 2
                 // as its final argument.
-                string getter = ReaderClass.Commandsend2(setdat, 3000, "====================", 2);
+                string getter = ReaderClass.Commandsend2(setdat, ReaderClass.TimeOut, "====================", 2);
                 DatabeseClass.WriteMSG(getter, 0);
 
 
@@ -961,7 +961,7 @@ namespace AlvaTro
 
             try
             {
-                string getter = ReaderClass.Commandsend2(setdat, 3000, "====================", 2);
+                string getter = ReaderClass.Commandsend2(setdat, ReaderClass.TimeOut, "====================", 2);
                 DatabeseClass.WriteMSG(getter, 0);
 
                 MatchCollection results_sizedat = Regex.Matches(getter, @"SIZE=\d+,\d+,\d+,\d+");

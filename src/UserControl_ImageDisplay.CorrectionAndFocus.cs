@@ -611,7 +611,7 @@ namespace AlvaTro
                     _window_error_correction = null;
                 }
                 //リーダーから総合データを取得する
-                datastr =  ReaderClass.Commandsend("?VGD", 3000, "", "");
+                datastr =  ReaderClass.Commandsend("?VGD", ReaderClass.TimeOut, "", "");
             }
             catch (CommandSendException)
             {

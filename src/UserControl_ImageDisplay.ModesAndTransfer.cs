@@ -282,8 +282,8 @@ namespace AlvaTro
                 atriRequest = ReaderClass.Commandsend("TBL" + mno1.ToString() + "IMGPROC=" + stringRequest, 1500);
                 // PQTX and PQTYPE2D carry no table number, so they are the same for every table.
                 // They get a longer 3000 ms limit.
-                atriRequest = ReaderClass.Commandsend("PQTX=" + DatabeseClass.GetPQTX().ToString(),3000);
-                atriRequest = ReaderClass.Commandsend("PQTYPE2D=" + DatabeseClass.GetPQTYPE2D().ToString(), 3000);
+                atriRequest = ReaderClass.Commandsend("PQTX=" + DatabeseClass.GetPQTX().ToString(),ReaderClass.TimeOut);
+                atriRequest = ReaderClass.Commandsend("PQTYPE2D=" + DatabeseClass.GetPQTYPE2D().ToString(), ReaderClass.TimeOut);
                 string sig7 = DatabeseClass.GetTBLROINO(mno1);
                 atriRequest = ReaderClass.Commandsend("TBL" + mno1.ToString() + "ROINO=" + sig7,1500);
                 // Only the reply to the last command, ROINO, is logged. Earlier replies are

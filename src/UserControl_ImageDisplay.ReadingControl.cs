@@ -159,7 +159,7 @@ namespace AlvaTro
             }
             try
             {
-                ReaderClass.Commandsend(command, 3000, "", "");
+                ReaderClass.Commandsend(command, ReaderClass.TimeOut, "", "");
             }
             catch (CommandSendException)
             {

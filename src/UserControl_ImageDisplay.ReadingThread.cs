@@ -110,7 +110,7 @@ namespace AlvaTro
                                 {
                                     break;
                                 }
-                                ReaderClass.Commandsend(item, 3000, "", "");
+                                ReaderClass.Commandsend(item, ReaderClass.TimeOut, "", "");
                             }
                         }
                         catch (CommandSendException)

@@ -34,7 +34,7 @@ namespace AlvaTro
                 // refresh must stay between the two commands.
                 string sendCmd = "IMGSEL=2";
                 DatabeseClass.WriteMSG("送信データ：" + sendCmd, 0);
-                string res = ReaderClass.Commandsend(sendCmd, 3000);            // キャプチャーボードの撮影画像を取得
+                string res = ReaderClass.Commandsend(sendCmd, ReaderClass.TimeOut);            // キャプチャーボードの撮影画像を取得
                 DatabeseClass.WriteMSG("取得データ：" + res, 0);
                 _main_window.Get_Imageo1_main();                                //メインウィンドウの撮影画像(1)を更新
                 int now_imgsel = DatabeseClass.GetIMGSEL();                     // 画像表示設定を取得
@@ -42,7 +42,7 @@ namespace AlvaTro
                 // its configured selection whatever value 2 selected.
                 sendCmd = "IMGSEL=" + now_imgsel;
                 DatabeseClass.WriteMSG("送信データ：" + sendCmd, 0);
-                res = ReaderClass.Commandsend(sendCmd, 3000);
+                res = ReaderClass.Commandsend(sendCmd, ReaderClass.TimeOut);
                 DatabeseClass.WriteMSG("取得データ：" + res, 0);
 
 
@@ -121,7 +121,7 @@ namespace AlvaTro
                         send_t = DatabeseClass.SetTRPROI(showimg.Get_Pos(8).Y, 16);
                         // Sent only after the region command was accepted and all sixteen slots
                         // were written locally. It waits up to 3000 ms.
-                        string s = ReaderClass.Commandsend("WSETT", 3000, "WRITE OK");
+                        string s = ReaderClass.Commandsend("WSETT", ReaderClass.TimeOut, "WRITE OK");
                         DatabeseClass.WriteMSG("設定保存:" + s, 0);
                         if (_main_window != null)
                         {

@@ -341,7 +341,7 @@ namespace AlvaTro
             {
                 // The reply is awaited for up to 3000 ms. A CommandSendException is passed on to
                 // the caller. Other exceptions are not caught here either.
-                string read_data = ReaderClass.Commandsend(sendDat, 3000, "", "");
+                string read_data = ReaderClass.Commandsend(sendDat, ReaderClass.TimeOut, "", "");
                 Console.WriteLine("2023.03.17:現在の倍率を取得する：取得データ：" + read_data);
                 // In .NET regex, '.' excludes '\n' but not '\r'. The greedy match therefore runs
                 // to the last carriage return before a line feed.
@@ -383,7 +383,7 @@ namespace AlvaTro
                 {
                     // The reply is logged but not checked. A CommandSendException is passed on to
                     // the caller.
-                    string read_data = ReaderClass.Commandsend(sendDat, 3000, "", "");
+                    string read_data = ReaderClass.Commandsend(sendDat, ReaderClass.TimeOut, "", "");
                     Console.WriteLine("2023.03.17:現在の倍率を設定する：取得データ：" + read_data);
                 }
                 catch (CommandSendException ex)
@@ -643,7 +643,7 @@ namespace AlvaTro
                 string sendDat = "IMGSEL=2";
                 DatabeseClass.WriteMSG("送信データ：" + sendDat, 0);
 
-                string ret = ReaderClass.Commandsend(sendDat, 3000, "", "");
+                string ret = ReaderClass.Commandsend(sendDat, ReaderClass.TimeOut, "", "");
                 DatabeseClass.WriteMSG("取得データ：" + ret, 0);
 
                 // The capture runs while IMGSEL is 2.
@@ -655,7 +655,7 @@ namespace AlvaTro
                 sendDat = "IMGSEL=" + num.ToString();
                 DatabeseClass.WriteMSG("送信データ：" + sendDat, 0);
 
-                ret = ReaderClass.Commandsend(sendDat, 3000, "", "");
+                ret = ReaderClass.Commandsend(sendDat, ReaderClass.TimeOut, "", "");
                 DatabeseClass.WriteMSG("取得データ：" + ret, 0);
 
                 // The dialog is loaded with the backup image taken at the start, not with anything

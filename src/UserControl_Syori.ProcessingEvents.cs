@@ -641,7 +641,7 @@ namespace AlvaTro
                 //機種切替
                 strSd = "IMGSEL=1";
                 System.Console.WriteLine("2023.08.31:画像変更：送信データ：" + strSd);
-                strRet = ReaderClass.Commandsend(strSd, 3000, "", "");
+                strRet = ReaderClass.Commandsend(strSd, ReaderClass.TimeOut, "", "");
                 System.Console.WriteLine("2023.08.31:画像変更：取得データ：" + strRet);
 
                 //--最初にカメラ画像のみで二値化画像作る
@@ -750,7 +750,7 @@ namespace AlvaTro
                 int fuu = DatabeseClass.GetIMGSEL();
                 strSd = "IMGSEL=" + fuu.ToString();
                 DatabeseClass.WriteMSG("2023.08.31:画像変更：送信データ：" + strSd, 0);
-                strRet = ReaderClass.Commandsend(strSd, 3000, "", "");
+                strRet = ReaderClass.Commandsend(strSd, ReaderClass.TimeOut, "", "");
                 DatabeseClass.WriteMSG("2023.08.31:画像変更：取得データ：" + strRet, 0);
 
 
@@ -764,7 +764,7 @@ namespace AlvaTro
                     //書き込みコマンド
                     strSd = "TBL" + save_edittableno.ToString() + "IMGPROC=" + strRet;
                     System.Console.WriteLine("2023.02.07:画像前処理セット：送信データ：" + strSd);
-                    strRet = ReaderClass.Commandsend(strSd, 3000, "", "");
+                    strRet = ReaderClass.Commandsend(strSd, ReaderClass.TimeOut, "", "");
                     System.Console.WriteLine("2023.02.07:画像前処理セット：取得データ：" + strRet);
 
 
@@ -774,7 +774,7 @@ namespace AlvaTro
                     strRet = DatabeseClass.SetROIBINTYPE(save_sub_no, i);
                     strSd = "ROI" + save_sub_no.ToString() + "BINTYPE=" + strRet;
                     System.Console.WriteLine("2023.02.09:二値化の方法：送信データ：" + strSd);
-                    strRet = ReaderClass.Commandsend(strSd, 3000, "", "");
+                    strRet = ReaderClass.Commandsend(strSd, ReaderClass.TimeOut, "", "");
                     System.Console.WriteLine("2023.02.09:二値化の方法：取得データ：" + strRet);
 
                     // The ReaderClass arrays are indexed by detection type, 1 to 5, not by area.
@@ -789,7 +789,7 @@ namespace AlvaTro
                     DatabeseClass.SetROCMODE(save_sub_no, i);
                     strSd = "ROC" + save_sub_no.ToString() + "MODE=" + i.ToString();
                     System.Console.WriteLine("2023.08.08:画像タイプ：送信データ：" + strSd);
-                    strRet = ReaderClass.Commandsend(strSd, 3000, "", "");
+                    strRet = ReaderClass.Commandsend(strSd, ReaderClass.TimeOut, "", "");
                     System.Console.WriteLine("2023.08.08:画像タイプ：取得データ：" + strRet);
 
                     ReaderClass.m_ROCMODE[no, 0] = i;
@@ -801,7 +801,7 @@ namespace AlvaTro
                     strRet = DatabeseClass.SetROIBINMINMAX(save_func_no, i, 1);
                     strSd = "ROI" + save_sub_no.ToString() + "BINMINMAX=" + strRet;
                     System.Console.WriteLine("2023.02.09:単純二値化の閾値：送信データ：" + strSd);
-                    strRet = ReaderClass.Commandsend(strSd, 3000, "", "");
+                    strRet = ReaderClass.Commandsend(strSd, ReaderClass.TimeOut, "", "");
                     System.Console.WriteLine("2023.02.09:単純二値化の閾値：取得データ：" + strRet);
 
                     ReaderClass.m_ROIBINMINMAX[no, 0] = i;
@@ -818,7 +818,7 @@ namespace AlvaTro
                     DatabeseClass.SetROIBINBLOCK(save_sub_no, i);
                     strSd = "ROI" + save_sub_no.ToString() + "BINBLOCK=" + i.ToString();
                     System.Console.WriteLine("2023.02.09:ブロックサイズ：送信データ：" + strSd);
-                    strRet = ReaderClass.Commandsend(strSd, 3000, "", "");
+                    strRet = ReaderClass.Commandsend(strSd, ReaderClass.TimeOut, "", "");
                     System.Console.WriteLine("2023.02.09:ブロックサイズ：取得データ：" + strRet);
                     ReaderClass.m_ROIBINBLOCK[no, 0] = i;
 
@@ -830,7 +830,7 @@ namespace AlvaTro
 
                     strSd = "ROI" + save_sub_no.ToString() + "BLUR=" + i.ToString();
                     System.Console.WriteLine("2023.02.09:フィルタの強度：送信データ：" + strSd);
-                    strRet = ReaderClass.Commandsend(strSd, 3000, "", "");
+                    strRet = ReaderClass.Commandsend(strSd, ReaderClass.TimeOut, "", "");
                     System.Console.WriteLine("2023.02.09:フィルタの強度：取得データ：" + strRet);
                     ReaderClass.m_ROIBLUR[no, 0] = i;
 
@@ -840,7 +840,7 @@ namespace AlvaTro
 
 					strSd = "ROI" + save_sub_no.ToString() + "BINBLUR=" + i.ToString();
 					System.Console.WriteLine("2023.05.19:適応的二値化のぼかしフィルタの強度：送信データ：" + strSd);
-					strRet = ReaderClass.Commandsend(strSd, 3000, "", "");
+					strRet = ReaderClass.Commandsend(strSd, ReaderClass.TimeOut, "", "");
 					System.Console.WriteLine("2023.05.19:適応的二値化のぼかしフィルタの強度：取得データ：" + strRet);
 					ReaderClass.m_ROIBINBLUR[no, 0] = i;
 
