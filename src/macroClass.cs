@@ -2739,6 +2739,7 @@ namespace AlvaTro
                                         pp.StartInfo.CreateNoWindow = false;
                                     }
 
+                                    pp.Start();
                                     if (param[0] == "SYSTEM2")
                                     {
                                         pp.CloseMainWindow();
@@ -3003,6 +3004,7 @@ namespace AlvaTro
                         {
                             val += line.Length;
                             val += 2;
+                            rdata += line + "\r\n";
 
                             if (val > (1360) || nUSBSelect == 4)
                                 break;
@@ -3444,6 +3446,7 @@ namespace AlvaTro
             string szData = null;
             string[] szMacro = null;
             mc_PathName = _Firmware_Update.Get_TextBox_Folder_Path();
+            szData = File.ReadAllText(mc_PathName, Encoding.GetEncoding("shift-jis"));
 
             //改行コードをLFに統一する
 
@@ -3518,7 +3521,8 @@ namespace AlvaTro
 
 
         /// <summary>
-        /// Classifies a name or expression by its first term. Leading '+' characters are stripped.
+        /// Classifies a name or expression by its first term. Leading '+' and '-' characters are
+        /// stripped.
         /// A quoted text is a string literal, and a leading digit or ".digit" is a decimal literal.
         /// Anything else is cut at the first '+' or '-' and looked up. For example, with A a user
         /// decimal, "A+1" gives A's type.
@@ -3531,7 +3535,7 @@ namespace AlvaTro
             if (key.Length == 0)
                 return (int)err_Code.none;
 
-            while (key.Length != 0 && key[0] == '+')
+            while (key.Length != 0 && (key[0] == '+' || key[0] == '-'))
                 key = key.Substring(1, key.Length - 1);
 
             if (key.Length == 0)

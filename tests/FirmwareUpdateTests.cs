@@ -182,6 +182,19 @@ namespace ReaderConfig.Tests
             Assert.Equal(new[] { "No checksum", "Update script finished." }, log);
         }
 
+        [Fact]
+        public void ScriptSendsATextFileAndTakesANegativeNumber()
+        {
+            File.WriteAllText(Path.Combine(_folder, "SETTINGS.TXT"), "SHDCORRECTION=1\r\n");
+            var (log, messages) = Run(
+                "UPLOAD \"SETTINGS.TXT\" UPLOAD\r\nA =-1\r\nIF A==-1 THEN NEG\r\nGOTO POS\r\n" +
+                "NEG:\r\nMESSAGE \"Negative\"\r\nEND\r\nPOS:\r\nMESSAGE \"Not negative\"\r\n");
+
+            Assert.Empty(messages);
+            Assert.Equal(new[] { "Negative", "Update script finished." }, log);
+            Assert.Equal("SHDCORRECTION=1\r\n", ReaderClass.Commandsend("!SHDCORRECTION", ReaderClass.TimeOut));
+        }
+
         [Theory]
         [InlineData("FLASH \"fw.bin\"", "識別子[FLASH]を処理できません。続行しますか？")]
         [InlineData("UPLOAD \"missing.bin\" BU", "UPLOADにてuploadファイル[missing.bin]がありません。続行しますか？")]
