@@ -429,10 +429,15 @@ namespace AlvaTro
                         sb = new List<string>();
                         for (int Coloop = 0; Coloop < cnt_m; Coloop++)
                         {
-                            // Null cells are left out, so that row has fewer fields.
+                            // Null cells are written as empty fields, so later values keep
+                            // their columns.
                             if (setgrid[Coloop, rowloop].Value != null)
                             {
                                 sb.Add(setgrid[Coloop, rowloop].Value.ToString());
+                            }
+                            else
+                            {
+                                sb.Add("");
                             }
                         }
                         strings = sb.ToArray();
@@ -697,7 +702,7 @@ namespace AlvaTro
                 Codelist[i].Decode_Time = ReaderClass.m_rtm[i];                             //デコード時間
                 // Each size string is expected as "a,b". If the comma is missing, nms[1] throws.
                 // Cell size is reported as "W × H".
-                if (ReaderClass.m_mnm[i] != "")
+                if (ReaderClass.m_msz[i] != "")
                 {
                     string[] nms = ReaderClass.m_msz[i].Split(',');
                     DatabeseClass.WriteMSG("m_msz：" + nms[0] + ":" + nms[1], 0);
@@ -708,7 +713,7 @@ namespace AlvaTro
                     Codelist[i].Cell_Size = "";
                 }
 
-                if (ReaderClass.m_msz[i] != "")
+                if (ReaderClass.m_mnm[i] != "")
                 {
                     string[] nms = ReaderClass.m_mnm[i].Split(',');
                     DatabeseClass.WriteMSG("m_mnm:" + nms[0] + ":" + nms[1], 0);
@@ -983,7 +988,7 @@ namespace AlvaTro
                             Console.WriteLine("2023.05.12:送信データ：" + strget);
                             strret = ReaderClass.Commandsend(strget, 10000, "", "");
                             Console.WriteLine("2023.05.12:取得データ：" + strret);
-                            if (strret.IndexOf("FCSDIST") >= 0)
+                            if (Regex.IsMatch(strret, "FCSDIST=[0-9]+"))
                             {
                                 Match responsLine1 = Regex.Match(strret, "FCSDIST=[0-9]+");
                                 Console.WriteLine("2023.05.12:" + responsLine1.Value);

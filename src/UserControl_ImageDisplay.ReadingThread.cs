@@ -948,7 +948,6 @@ namespace AlvaTro
                                 using (Bitmap image = new Bitmap(memoryStream))
                                 {
                                     Bitmap bitmap = new Bitmap(image.Width, image.Height);
-                                    memoryStream.Dispose();
                                     // Realease(0, 100) is also called on the no-image path, so it
                                     // runs once per pass either way.
                                     Realease(0, 100);

@@ -21,11 +21,12 @@ namespace AlvaTro
                 int ro_font = 10;
                 try
                 {
-                    // The bitmap decodes the bytes in m_imgArray. Outlines are drawn onto a
-                    // separate copy of the same size, so bmp can be released once it has been
-                    // drawn.
+                    // The bitmap is a copy of the one decoded from m_imgArray, so it no longer
+                    // needs the stream. Outlines are drawn onto a separate copy of the same size,
+                    // so bmp can be released once it has been drawn.
                     System.IO.MemoryStream st = new System.IO.MemoryStream(ReaderClass.m_imgArray);
-                    Bitmap bmp = new Bitmap(st);
+                    Bitmap bmp;
+                    using (Bitmap srcbmp = new Bitmap(st)) bmp = new Bitmap(srcbmp);
                     st.Dispose();
                     st = null;
                     Bitmap Bmpm = new Bitmap(bmp.Width, bmp.Height);
@@ -259,8 +260,9 @@ namespace AlvaTro
                     bmp.Dispose(); bmp = null;
                     Invoke(new Action(delegate ()
                     {
-                        // pictureBox1 keeps Bmpm, so Bmpm is not disposed here. Only the decoded
-                        // bmp and the Graphics are released.
+                        // pictureBox1 keeps Bmpm, so Bmpm is not disposed here. The image it
+                        // showed before, the decoded bmp and the Graphics are released.
+                        if (pictureBox1.Image != null) pictureBox1.Image.Dispose();
                         pictureBox1.Image = Bmpm;
 
                         if (SingletonModel.Instance.machinevisionmode == 1)

@@ -274,7 +274,7 @@ namespace ReaderConfig.Tests
             Click("Button_Continue");
             string csv = Path.Combine(_reader.Folder, "DATAFILE.csv");
             string[] shown = On(() => Grid.Rows.Cast<DataGridViewRow>()
-                .Select(r => string.Join(",", r.Cells.Cast<DataGridViewCell>().Where(c => c.Value != null).Select(c => c.Value.ToString()))).ToArray());
+                .Select(r => string.Join(",", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value == null ? "" : c.Value.ToString()))).ToArray());
 
             Post(_screen, "savebutton");
             _program.ChooseFile(csv);
