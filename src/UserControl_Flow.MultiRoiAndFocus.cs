@@ -895,7 +895,7 @@ namespace AlvaTro
                     float datcheck2 = float.Parse(bufx[1]);
                     Console.WriteLine(datcheck2.ToString());
                     // A zero first value falls back to Calc_Distance2(2) and is not stored. The
-                    // second value is stored as entry 2 only when nonzero.
+                    // second value, when the reply has one, is stored as entry 2 only when nonzero.
                     if (datcheck2 == 0d)
                     {
                         Calc_Distance2(2);
@@ -905,7 +905,7 @@ namespace AlvaTro
                         DatabeseClass.SetFCSRANGE1(bufx[1],1);
                     }
 
-                    if (bufx.Count()>1)
+                    if (bufx.Count()>2 && bufx[2] != "")
                     {
                         datcheck2 = float.Parse(bufx[2]);
                         Console.WriteLine(datcheck2.ToString());
@@ -948,7 +948,7 @@ namespace AlvaTro
                     {
                         Console.WriteLine("2023.04.28:FCSDIST(1:NAK)" + retdat);
                     }
-                    else if (retdat.IndexOf("FCSDIST") >= 0)
+                    else if (Regex.IsMatch(retdat, @"FCSDIST=[0-9]+"))
                     {
                         // Only the digits after FCSDIST= are read. A zero or unparsable result
                         // leaves the blob distance as it is. A positive one must lie within
@@ -1056,8 +1056,8 @@ namespace AlvaTro
                 }
 
 
-                // -1 marks a range that was not parsed. When the reply has no FCSMAG2 line, these
-                // values are still applied to the labels and spinners below.
+                // -1 marks a range that was not parsed. When the reply has no FCSMAG2 line, the
+                // labels and spinners keep their range and nothing is applied.
                 int datchck1 = -1;
                 int datchck2 = -1;
 
@@ -1074,6 +1074,11 @@ namespace AlvaTro
                     //'OK=測距点数,ズーム値(Kx),Lens距離最小値[mm],Lens距離最大値[mm],Acutance【80％以上が合焦】[0.00〜139.99]
                     datchck1 = (int)(int.Parse(bufx[2]));
                     datchck2 = (int)(int.Parse(bufx[3]));
+                }
+                else
+                {
+                    Console.WriteLine("2023.06.16:現在の倍率を設定する(エラー)：" + retdat);
+                    return;
                 }
 
                 Label_Symbol_Dist_Min.Text = datchck1.ToString();

@@ -29,7 +29,7 @@ namespace AlvaTro
                 System.Console.WriteLine("2023.11.01:RPM0MODELNO:" + ret);
                 //　出力サイクルＭＡＸ値
                 DatabeseClass.SetTBLTOUT(0, 10000);
-                command = "TBL0TOUT=" + 20000.ToString();
+                command = "TBL0TOUT=" + 10000.ToString();
                 ret = ReaderClass.Commandsend(command, ReaderClass.TimeOut, "", "");
                 System.Console.WriteLine("2023.03.14:TBL0TOUT:" + ret);
                 //　全体設定

@@ -161,7 +161,7 @@ namespace AlvaTro
                 retdat = ReaderClass.Commandsend(str, 10000, "", "");
                 Console.WriteLine("現在の距離取得：取得データ：" + retdat);
 
-                if (retdat.IndexOf("FCSDIST") >= 0)
+                if (Regex.IsMatch(retdat, @"FCSDIST=[0-9]+"))
                 {
                     Match m = Regex.Match(retdat, @"FCSDIST=[0-9]+");
                     Console.WriteLine(m.Value);

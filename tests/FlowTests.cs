@@ -220,6 +220,9 @@ namespace ReaderConfig.Tests
             Popup("テスト 1/1");
             WaitFor(() => Ctl<TabControl>("tabControl1").Enabled && !Field<bool>(_flow, "Flag_Aout"), "test ended");
             Assert.Equal("4", Reader("ROI" + SingletonModel.Instance.umuno + "SET"));
+            // The output cycle maximum the reader gets is the one stored.
+            Assert.Equal("10000", Reader("TBL0TOUT"));
+            Assert.Equal(10000, DatabeseClass.GetTBLTOUT(0));
 
             // Without the current focus the distance and focus steps come before the model's fields.
             Set(() => Ctl<CheckBox>("checkBox_Blob_Current_Focus_Using").Checked = false);
