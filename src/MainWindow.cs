@@ -3200,21 +3200,21 @@ namespace AlvaTro
 
         private void ToolStripMenuItemSETSHD_Click(object sender, EventArgs e)
         {
-            // Mode 5 asks for confirmation, but mode 4 never asks. This second call therefore runs
-            // whatever answer the first one got.
-            Send_SETDFT(5);
-            Send_SETDFT(4);
+            // Mode 5 asks for confirmation and mode 4 never asks, so the second call runs only when
+            // the first one was confirmed.
+            if (Send_SETDFT(5))
+                Send_SETDFT(4);
         }
         /// <summary>
         /// The mode picks the command: 0 SETDFT, 1 SETLAN, 2 SETFCS, 3 SETTRP, 4 SETSHD, 5
         /// SHDCLEAR, and any other value sends SETDFT. Only mode 0 shows the long confirmation, and
-        /// mode 4 shows none.
+        /// mode 4 shows none. Returns true when the command was confirmed and sent.
         /// </summary>
-        public void Send_SETDFT(int modes = 0)
+        public bool Send_SETDFT(int modes = 0)
         {
-            if (SingletonModel.Instance.TaminalFlg == true) { return; }
+            if (SingletonModel.Instance.TaminalFlg == true) { return false; }
             //2021.03.15:リーダと接続ができない場合
-            if (SingletonModel.Instance.offline == true) { return; }
+            if (SingletonModel.Instance.offline == true) { return false; }
             Change_ToolBar_and_Icon_Status(false);
             DialogResult result;
 
@@ -3273,7 +3273,7 @@ namespace AlvaTro
                     Set_offline(true, 0);
                     popMessage(AlvaTro.Properties.Resources.msg_6_29, false);       // 設定初期化失敗
                     Change_ToolBar_and_Icon_Status(true);
-                    return;
+                    return false;
                 }
 
                 // SHDCLEAR's reply is not checked and no re-read follows.
@@ -3302,7 +3302,7 @@ namespace AlvaTro
                             Set_offline(true, 0);
                             popMessage(AlvaTro.Properties.Resources.msg_6_29, false);       // 設定初期化失敗
                             Change_ToolBar_and_Icon_Status(true);
-                            return;
+                            return false;
                         }
 
                         if (SingletonModel.Instance._poptext != null) { popMessageclose(); }
@@ -3319,6 +3319,7 @@ namespace AlvaTro
                 Application.DoEvents();
             }
             Change_ToolBar_and_Icon_Status(true);
+            return result == DialogResult.OK;
         }
 
         /// <summary>
