@@ -301,7 +301,7 @@ namespace AlvaTro
 
         /// <summary>
         /// Thresholds byte_data in place through Th and then displays it. The frame is processed at
-        /// the fixed 2448 x 2048 size inside Th, while img_w and img_h only size the bitmap.
+        /// its img_w x img_h size.
         /// </summary>
         public void Threshold (ref System.Windows.Forms.PictureBox Image1, ref byte[] byte_data, int img_w, int img_h , int threshold , int min_val , int max_val , int isAdaptive_th_Flag , int blur_size)
         {
@@ -334,7 +334,7 @@ namespace AlvaTro
 
                 // Th changes data in place, so the bytes copied to the bitmap on the next line are
                 // the thresholded ones.
-                Th(ref Image1_cpy, ref data, threshold , min_val , max_val , isAdaptive_th_Flag , blur_size);
+                Th(ref Image1_cpy, ref data, img_w, img_h, threshold , min_val , max_val , isAdaptive_th_Flag , blur_size);
                 Marshal.Copy(data, 0, bitmapData.Scan0, data.Length);
                 img1.UnlockBits(bitmapData);
 
@@ -359,21 +359,19 @@ namespace AlvaTro
         /// min_val and max_val range. Any other value only logs a message and leaves the data
         /// untouched. It always returns 0.
         /// </summary>
-        private int Th(ref System.Windows.Forms.PictureBox Image1, ref byte[] byte_data, int threshold, int min_val , int max_val , int isAdaptive_th_Flag , int blur_size)
+        private int Th(ref System.Windows.Forms.PictureBox Image1, ref byte[] byte_data, int img_w, int img_h, int threshold, int min_val , int max_val , int isAdaptive_th_Flag , int blur_size)
         {
             if (isAdaptive_th_Flag == 1)
             {
                 int th_value = threshold;
 
                 Console.WriteLine("2023.02.07:Img_Threshold_Adaptive:" + th_value.ToString());
-                // The size is fixed at 2448 x 2048, so byte_data must hold at least that many
-                // bytes whatever img_w and img_h are.
-                Img_Threshold_Adaptive(byte_data, 2448, 2048, th_value, blur_size);
+                Img_Threshold_Adaptive(byte_data, img_w, img_h, th_value, blur_size);
             }
             else if (isAdaptive_th_Flag == 0)
             {
                 Console.WriteLine("2023.02.07:Img_Threshold_Fix:" + min_val.ToString() + ":" + max_val.ToString());
-                Img_Threshold_Fix(byte_data, 2448, 2048, min_val, max_val);
+                Img_Threshold_Fix(byte_data, img_w, img_h, min_val, max_val);
             } else {
                 DatabeseClass.WriteMSG("invalid threshold type num", 0);
             }

@@ -157,6 +157,9 @@ namespace AlvaTro.CommClass
         private ushort m_port = 27110;
 
         private TcpClient m_tcp;
+        /// <summary>A read that ReadAsync gave up on at its timeout, and the buffer it fills.</summary>
+        private Task<int> m_pendingRead;
+        private byte[] m_pendingData;
 
         /// <summary>
         /// IPアドレスを判定する
@@ -256,6 +259,7 @@ namespace AlvaTro.CommClass
             {
                 // A new client replaces any previous one each time Open runs while not connected.
                 m_tcp = new TcpClient();
+                m_pendingRead = null;
                 // Wait returns false on timeout. A connect that faults inside the window throws an
                 // AggregateException, which the catch reports as Error.
                 if (!m_tcp.ConnectAsync(m_ipAddress, m_port).Wait(timeout))
@@ -299,6 +303,7 @@ namespace AlvaTro.CommClass
             }
 
             m_tcp = new TcpClient();
+            m_pendingRead = null;
             Task timeoutTask = Task.Delay(timeout);
             Task connectTask = m_tcp.ConnectAsync(m_ipAddress, m_port);
             // If the timer wins, the client is closed and a late connect fault is left unobserved
@@ -440,12 +445,16 @@ namespace AlvaTro.CommClass
             try
             {
                 Task timeoutTask = Task.Delay(timeout);
-                Task<int> readTask = ns.ReadAsync(receiveData, 0, receiveData.Length);
-                // If the timer wins, the pending ReadAsync is not cancelled. It still owns
-                // receiveData and the stream, and it can take the next incoming bytes.
+                // A read left pending by an earlier timeout is awaited again, so the bytes it takes
+                // are not lost.
+                if (m_pendingRead != null) receiveData = m_pendingData;
+                Task<int> readTask = m_pendingRead ?? ns.ReadAsync(receiveData, 0, receiveData.Length);
+                m_pendingRead = null;
                 if (await Task.WhenAny(timeoutTask, readTask) == timeoutTask)
                 {
                     DatabeseClass.WriteMSG("ReadAsync timeout", 0);
+                    m_pendingRead = readTask;
+                    m_pendingData = receiveData;
                     res.Error = ErrorType.Timeout;
                     return res;
                 }
