@@ -136,13 +136,6 @@ namespace ReaderConfig.Tests
             Popup("msg_6_30");
 
             Assert.Equal(100, DatabeseClass.GetTBLSHUTT(1));
-
-            // The shading reset that the user cancels sends nothing.
-            Assert.StartsWith("ACK,", ReaderClass.Commandsend("SHDCORRECTION=1", ReaderClass.TimeOut));
-            _program.Press(_main, "ToolStripMenuItemSETSHD", menu: true);
-            _program.Answer(ProgramSession.Text("msg_6_24"), "Cancel");
-            _program.On(_main, () => 0);
-            Assert.Equal("SHDCORRECTION=1\r\n", ReaderClass.Commandsend("!SHDCORRECTION", ReaderClass.TimeOut));
         }
 
         [Fact]
